@@ -1,0 +1,5 @@
+using FENVOVAN.AudioSystem;
+using UnityEngine.Audio;
+
+public partial class AudioPool {
+}

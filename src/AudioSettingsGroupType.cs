@@ -1,0 +1,9 @@
+public enum AudioSettingsGroupType
+{
+    SFX,
+    Music,
+    VO,
+    UI,
+    Environment,
+    Foley
+}

@@ -1,0 +1,183 @@
+using MyCommonFiles.MyModelClass;
+using MyCommonFiles.MyModelClass.SystemAndUserState;
+
+namespace AudioSystem.Data.UserData.DynamicEQData
+{
+    public class HandleDynamicEQData_Slope : HandleDataBase
+    {
+        public override object Data_handle(object user_State, object dataValue)
+        {
+            int result = 0;
+            User_State state = (User_State)user_State;
+            if (state.readAndWrite_Type == MyEnumClass.ReadAndWrite_Type.Read)
+            {
+                result = GetDisplayValue(state);
+            }
+            else if (state.readAndWrite_Type == MyEnumClass.ReadAndWrite_Type.Write)
+            {
+                SetScaleValue(state, (int)dataValue);
+            }
+            return result;
+        }
+
+        #region public method
+        private int GetDisplayValue(User_State userState)
+        {
+            byte scaleValue = GetScaleValue(userState);
+            int displayValue = ScaleToDisplayValue(scaleValue);
+            return displayValue;
+        }
+
+        private byte GetScaleValue(User_State userState)
+        {
+            byte scaleValue = 0;
+            if (userState.channel_Type == MyEnumClass.Channel_Type.InCh)
+            {
+                if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408A)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0408AData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0206Data.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206B ||
+                         DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206C)
+                {
+
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408B)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0408BData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408C)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0408CData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408X)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0408XData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0404M)
+                {
+                    scaleValue = StructData.StructUserData.stuDA0404MData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408M)
+                {
+
+                    scaleValue = StructData.StructUserData.stuDA0408MData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408N)
+                {
+
+                    scaleValue = StructData.StructUserData.stuDA0408NData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope;
+                }
+            }
+            else if (userState.channel_Type == MyEnumClass.Channel_Type.OutputCh)
+            {
+
+            }
+            return scaleValue;
+        }
+
+        private void SetScaleValue(User_State userState, int slope)
+        {
+            byte scaleValue = DisplayToScaleValue(slope);
+            if (userState.channel_Type == MyEnumClass.Channel_Type.InCh)
+            {
+                if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408A)
+                {
+                    StructData.StructUserData.stuDA0408AData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408)
+                {
+                    StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206)
+                {
+                    StructData.StructUserData.stuDA0206Data.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206B ||
+                         DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0206C)
+                {
+
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408B)
+                {
+                    StructData.StructUserData.stuDA0408BData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408C)
+                {
+                    StructData.StructUserData.stuDA0408CData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408X)
+                {
+                    StructData.StructUserData.stuDA0408XData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0404M)
+                {
+                    StructData.StructUserData.stuDA0404MData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408M)
+                {
+                    StructData.StructUserData.stuDA0408MData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+
+                }
+                else if (DataCollection.Project_Version == (int)MyEnumClass.ProjectVersionType.DA0408N)
+                {
+                    StructData.StructUserData.stuDA0408NData.structUserData.stInChParam[userState.channel_ID]
+                        .stDynamicEQ[userState.module_ID - 35].slope = scaleValue;
+                }
+            }
+            else if (userState.channel_Type == MyEnumClass.Channel_Type.OutputCh)
+            {
+
+            }
+        }
+        #endregion
+
+        #region Static方法
+        /// <summary>
+        /// 计算Slope值
+        /// </summary>
+        /// <param name="scaleValue">下位机内存数值</param>
+        public static int ScaleToDisplayValue(byte scaleValue)
+        {
+            int value = scaleValue;
+            return value;
+        }
+
+        /// <summary>
+        /// 由Slope值计算的到下位机对应的数值
+        /// </summary>
+        public static byte DisplayToScaleValue(int displayValue)
+        {
+            byte value = (byte)displayValue;
+            return value;
+        }
+        #endregion
+
+    }
+}

@@ -1,0 +1,114 @@
+/*
+ * Converts the reverb high-damp parameter between a double shown to the user and one device byte,
+ * with no scaling between the two. Data_handle either reads, widening the fetched byte to a
+ * double, or writes, truncating the double to a byte. The write is then routed by channel and the
+ * shared DataCollection.Project_Version.
+ */
+using System.IO.Ports;
+using System.Windows;
+using System.Windows.Forms.Integration;
+using System.Windows.Threading;
+
+using CommonLib = MyCommonFiles.MyModelClass.CommonLib;
+using MyCommonFiles.MyModelClass;
+
+using MyCommonFiles.MyModelClass.SystemAndUserState;
+using MyCommonFiles.MyModelClass.MyDeviceClass;
+using MyCommonFiles.MyModelClass.MyConfigClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
+
+using AudioSystem.Data.AudioData.TableClass;
+
+namespace AudioSystem.Data.UserData.ReverbData
+{
+    public class HandleReverbData_HighDamp : HandleDataBase
+    {
+        /// <summary>
+        /// On a write, dataValue must be a boxed double or the unboxing cast throws; the method
+        /// then returns the initial 0.
+        /// </summary>
+        public override object Data_handle(object user_State, object dataValue)
+        {
+            double highDamp = 0;
+
+            User_State userState = (User_State)user_State;
+
+            if (userState.readAndWrite_Type == ReadAndWrite_Type.Read) // Read
+            {
+                highDamp = GetDisplayValue(userState);
+            }
+            else if (userState.readAndWrite_Type == ReadAndWrite_Type.Write) // Write
+            {
+                SetScaleValue(userState, ((double)dataValue));
+            }
+
+            return highDamp;
+        }
+
+        private double GetDisplayValue(User_State userState)
+        {
+            byte scaleValue = GetScaleValue(userState);
+            // A device byte of 40 shows as 40.0, so displayed values range from 0 to 255.
+            double displayValue = scaleValue;
+            return displayValue;
+        }
+
+        private byte GetScaleValue(User_State userState)
+        {
+            byte scaleValue = 0;
+
+            // Only Ch1 is routed by version; versions 1 to 4 share one branch, any other version
+            // goes to default, and Ch2 skips the switch.
+            if (userState.channel_Type == Channel_Type.Ch1)
+            {
+                switch (DataCollection.Project_Version)
+                {
+                    default: // do nothing
+                        break;
+
+                    case 0: // V0
+                        break;
+
+                    case 1: // V1
+                    case 2: // V2
+                    case 3: // V3
+                    case 4: // V4
+                        break;
+                }
+            }
+            else if (userState.channel_Type == Channel_Type.Ch2)
+            {
+            }
+
+            return scaleValue;
+        }
+
+        private void SetScaleValue(User_State userState, double highDamp)
+        {
+            // The cast drops the fraction, so 7.8 becomes 7; inputs below 0 or above 255 fall
+            // outside the byte range.
+            byte scaleValue = (byte)highDamp;
+
+            if (userState.channel_Type == Channel_Type.Ch1)
+            {
+                switch (DataCollection.Project_Version)
+                {
+                    default: // do nothing
+                        break;
+
+                    case 0: // V0
+                        break;
+
+                    case 1: // V1
+                    case 2: // V2
+                    case 3: // V3
+                    case 4: // V4
+                        break;
+                }
+            }
+            else if (userState.channel_Type == Channel_Type.Ch2)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,58 @@
+using AudioSystem.Data;
+using AudioSystem.MyEnumClass;
+using MyCommonFiles.FrameTypeBase;
+using MyCommonFiles.MyCommunication;
+using MyCommonFiles.MyCommunication.ConnectionState;
+
+using MyCommonFiles.MyMethods;
+using System;
+using System.Threading;
+
+namespace AudioSystem.FrameAction.Action
+{
+    public class ChangePassword :FrameType
+    {
+        public ChangePassword()
+        {
+            currentType = 0xd8;
+        }
+        public static EventWaitHandle waitEvent = new AutoResetEvent(false);
+        object lockState = new object();
+        public override void HandleReceive(byte[] buffer, MyCommonFiles.MyModelClass.SystemAndUserState.User_State userState)
+        {
+            if (currentType == (int)userState.dataFrame_Type)
+            {
+                // 判断是否连接
+                if (!ConnectionStatus.ConnectionStateFlag)
+                {
+                    return;
+                }
+                waitEvent.Set();
+            }
+            else
+            {
+                nextType.HandleReceive(buffer, userState);
+            }
+        }
+
+        public override void HandleSend(byte[] buffer, MyCommonFiles.MyModelClass.SystemAndUserState.User_State userState)
+        {
+            if (currentType == (int)userState.dataFrame_Type)
+            {
+                // 判断是否连接
+                if (!ConnectionStatus.ConnectionStateFlag)
+                {
+                    return;
+                }
+                lock (lockState)
+                {
+                    MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
+                }
+            }
+            else
+            {
+                nextType.HandleSend(buffer, userState);
+            }
+        }
+    }
+}

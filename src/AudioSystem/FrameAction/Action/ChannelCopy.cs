@@ -1,0 +1,71 @@
+using AudioSystem.Data;
+using AudioSystem.MyEnumClass;
+using MyCommonFiles.FrameTypeBase;
+using MyCommonFiles.MyCommunication;
+using MyCommonFiles.MyCommunication.ConnectionState;
+using MyCommonFiles.MyMethods;
+using System;
+using System.Linq;
+using System.Threading;
+
+namespace AudioSystem.FrameAction.Action
+{
+    public class ChannelCopy:FrameType
+    {
+        public ChannelCopy()
+        {
+            currentType = 0xb5;
+        }
+        public static EventWaitHandle waitEvent = new AutoResetEvent(false);
+        object lockState = new object();
+        public override void HandleReceive(byte[] buffer, MyCommonFiles.MyModelClass.SystemAndUserState.User_State userState)
+        {
+            if (currentType == (int)userState.dataFrame_Type)
+            {
+                // 判断是否连接
+                if (!ConnectionStatus.ConnectionStateFlag)
+                {
+                    return;
+                }
+
+                waitEvent.Set();
+
+            }
+            else
+            {
+                nextType.HandleReceive(buffer, userState);
+            }
+        }
+
+        public override void HandleSend(byte[] buffer, MyCommonFiles.MyModelClass.SystemAndUserState.User_State userState)
+        {
+            if (currentType == (int)userState.dataFrame_Type)
+            {
+                // 判断是否连接
+                if (!ConnectionStatus.ConnectionStateFlag)
+                {
+                    return;
+                }
+                lock (lockState)
+                {
+                    if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
+                    {
+                        MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
+                    }
+                    else
+                    {
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
+                    }
+                }
+            }
+
+            else
+            {
+                nextType.HandleSend(buffer, userState);
+            }
+        }
+    }
+}

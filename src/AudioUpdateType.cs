@@ -1,0 +1,7 @@
+public enum AudioUpdateType
+{
+    Update,
+    FixedUpdate,
+    LateUpdate,
+    SlowUpdate
+}

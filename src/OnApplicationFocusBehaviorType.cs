@@ -1,0 +1,6 @@
+public enum OnApplicationFocusBehaviorType
+{
+    Nothing,
+    Mute,
+    Pause
+}

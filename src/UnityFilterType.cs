@@ -1,0 +1,9 @@
+public enum UnityFilterType
+{
+    LowPassFilter,
+    HighPassFilter,
+    EchoFilter,
+    ChorusFilter,
+    ReverbFilter,
+    DistortionFilter
+}

@@ -1,0 +1,8 @@
+public enum VoiceLimitBehaviorType
+{
+    None = -1,
+    RejectNew,
+    StopMostAttenuated,
+    StopOldest,
+    VirtualizeMostAttenuated
+}
