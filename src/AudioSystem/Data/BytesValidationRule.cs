@@ -3,7 +3,6 @@
  */
 using System.Text;
 using System.Windows.Controls;
-using CommonLib = MyCommonFiles.MyModelClass.CommonLib;
 
 namespace AudioSystem.Data
 {

@@ -13,7 +13,6 @@ using System;
 using System.Collections.Generic;
 using AudioSystem.Data.SystemData;
 using System.Text;
-using AudioSystem.PartClass;
 
 namespace AudioSystem.Data
 {
@@ -29,6 +28,14 @@ namespace AudioSystem.Data
 
         // 软件版本
         public static int Project_Version = 0;
+
+        // Project_Version 取值的另两组名字（EqualizerData、IIRData 的部分处理类用；值按各分支读写的机型结构体定）
+        public enum ProjectName_Num { DA0408A = 0, DA0408 = 1, DA0206 = 2, DA0408F = 3, DA0206F = 4, DA0408B = 5, DA0408C = 6, DA0408X = 7, DA0404M = 8, DA0408M = 9, DA0408N = 10 }
+        public static class Project_Type
+        {
+            public const int DA0408Busbar = 0, DA0408Data = 1, DA0206Data = 2, DA1206Data = 3, DA1007Data = 4, DA0806Busbar = 5,
+                DA0408Mixer = 6, DA0804LvR = 7, DA0804M = 8, DA0804Z = 9, DA0806MX = 10;
+        }
         // 语言标志  默认为英文
         public static String LanguageType = "English";
         public static int VersionChange = 0;

@@ -2,7 +2,6 @@ using AudioSystem.Data;
 using AudioSystem.FrameAction.Action;
 using AudioSystem.Windows;
 using AudioSystem.Data.SystemData;
-using MyCommonFiles.MyCommunication.Tool;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;

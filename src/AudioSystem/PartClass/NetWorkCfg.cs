@@ -1,6 +1,5 @@
 using MyCommonFiles.MyCommunication.CommunicationExample;
 using MyCommonFiles.MyMethods;
-using MyCommonFiles.FormModule.Functions;
 using System;
 using System.Threading;
 

@@ -1,11 +1,7 @@
 using AudioSystem.Data.StructData;
 using AudioSystem.Data.UserData;
-using MyCommonFiles.Commons;
 using System.Windows;
 using WPFUserControls;
-using static WPFUserControls.CustomComboBox2;
-using static WPFUserControls.CustomMessageBox2;
-using static WPFUserControls.CustomNoticeBox;
 
 namespace AudioSystem.Data.StructData
 {

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using System.Security.Policy;
 using AudioSystem.Data.UserData;
-using MyCommonFiles.Commons;
-using MyCommonFiles.Forms;
 
 namespace AudioSystem.Data.StructData
 {

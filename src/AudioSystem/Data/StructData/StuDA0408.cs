@@ -1,5 +1,4 @@
 using AudioSystem.Data.UserData;
-using AudioSystem.Main.UserControls;
 using System.Runtime.InteropServices;
 using System.Windows.Controls;
 

@@ -243,7 +243,7 @@ namespace AudioSystem.Data.StructData
             {
                 structUserData.stInChParam[index].stDynamicEQ[i].freq = (ushort)(19.7 * Math.Pow(2, ((i + 1) * 2.4968971625)));
                 structUserData.stInChParam[index].stDynamicEQ[i].gain = 200;
-                structUserData.stInChParam[index].stDynamicEQ[i].qValue = DynamicEQData.HandleDynamicEQData_QValue.DisplayToScaleValue(28.852);
+                structUserData.stInChParam[index].stDynamicEQ[i].qValue = UserData.DynamicEQData.HandleDynamicEQData_QValue.DisplayToScaleValue(28.852);
                 structUserData.stInChParam[index].stDynamicEQ[i].slope = 0;
                 structUserData.stInChParam[index].stDynamicEQ[i].type = 0;
                 structUserData.stInChParam[index].stDynamicEQ[i].mode = 0;
@@ -261,7 +261,7 @@ namespace AudioSystem.Data.StructData
             {
                 structUserData.stInChParam[index].stEqualizer[i].freq = (ushort)(19.7 * Math.Pow(2, ((i + 1) * 1.24844858125)));
                 structUserData.stInChParam[index].stEqualizer[i].gain = 200;
-                structUserData.stInChParam[index].stEqualizer[i].qValue = EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
+                structUserData.stInChParam[index].stEqualizer[i].qValue = UserData.EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
                 structUserData.stInChParam[index].stEqualizer[i].slope = 0;
                 structUserData.stInChParam[index].stEqualizer[i].type = 0;
                 structUserData.stInChParam[index].stEqualizer[i].enable = 0;
@@ -340,7 +340,7 @@ namespace AudioSystem.Data.StructData
             {
                 structUserData.stOutChParam[index].stEqualizer[i].freq = (ushort)(19.7 * Math.Pow(2, ((i + 1) * 0.624224290625)));
                 structUserData.stOutChParam[index].stEqualizer[i].gain = 200;
-                structUserData.stOutChParam[index].stEqualizer[i].qValue = EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
+                structUserData.stOutChParam[index].stEqualizer[i].qValue = UserData.EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
                 structUserData.stOutChParam[index].stEqualizer[i].slope = 0;
                 structUserData.stOutChParam[index].stEqualizer[i].type = 0;
                 structUserData.stOutChParam[index].stEqualizer[i].enable = 0;

@@ -1,13 +1,8 @@
-using AudioSystem.Data.OperationData;
 using AudioSystem.Data.UserData;
-using AudioSystem.Data.UserData.Base;
-using AudioSystem.Data.UserData.Data;
 using AudioSystem.Data.UserData.DynamicEQData;
 using AudioSystem.Data.UserData.EqualizerData;
 using AudioSystem.Data.UserData.InputSourceData;
 using AudioSystem.Data.UserData.LimiterData;
-using AudioSystem.Data.UserData.ProjectData;
-using AudioSystem.Data.UserData.XoverData;
 using System;
 using System.Runtime.InteropServices;
 
@@ -249,7 +244,7 @@ namespace AudioSystem.Data.StructData
             structUserData.stInChParam[index].stFIR.firType = (byte)0;
             structUserData.stInChParam[index].stFIR.freqL = (ushort)20000;
             structUserData.stInChParam[index].stFIR.freqH = (ushort)20;
-            structUserData.stInChParam[index].stFIR.beta = (ushort)0;
+            structUserData.stInChParam[index].stFIR.beta = (byte)0;
             structUserData.stInChParam[index].stFIR.order = (byte)0;
             structUserData.stInChParam[index].stFIR.winType = (byte)0;
             structUserData.stInChParam[index].stFIR.enable = (byte)0;
@@ -330,7 +325,7 @@ namespace AudioSystem.Data.StructData
             structUserData.stOutChParam[index].stFIR.firType = (byte)0;
             structUserData.stOutChParam[index].stFIR.freqL = (ushort)20000;
             structUserData.stOutChParam[index].stFIR.freqH = (ushort)20;
-            structUserData.stOutChParam[index].stFIR.beta = (ushort)0;
+            structUserData.stOutChParam[index].stFIR.beta = (byte)0;
             structUserData.stOutChParam[index].stFIR.order = (byte)0;
             structUserData.stOutChParam[index].stFIR.winType = (byte)0;
             structUserData.stOutChParam[index].stFIR.enable = (byte)0;

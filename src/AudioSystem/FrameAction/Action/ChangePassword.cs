@@ -1,7 +1,6 @@
 using AudioSystem.Data;
-using AudioSystem.MyEnumClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 
 using MyCommonFiles.MyMethods;

@@ -1,9 +1,7 @@
 using AudioSystem.Data;
-using AudioSystem.MyEnumClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
-using MyCommonFiles.MyCommunication.Disposition;
 using MyCommonFiles.MyMethods;
 using System;
 using System.Threading;

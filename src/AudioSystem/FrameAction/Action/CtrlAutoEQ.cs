@@ -1,12 +1,7 @@
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.EnumClass;
-using AudioSystem.MyEnumClass;
-using AudioSystem.Values;
-using AudioSystem.Values.Availablevalue;
-using AudioSystem.ValueConvert;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyMethods;
 using System;

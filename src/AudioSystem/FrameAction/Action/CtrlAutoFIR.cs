@@ -1,10 +1,6 @@
 using AudioSystem.Data;
-using AudioSystem.EnumClass;
-using AudioSystem.MyEnumClass;
-using AudioSystem.Values.Availablevalue;
-using AudioSystem.ValueConvert;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyMethods;
 using System;

@@ -1,11 +1,8 @@
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.EnumClass;
-using AudioSystem.MyEnumClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;       
-using MyCommonFiles.MyCommunication.DataCntrl;                 
 using MyCommonFiles.MyMethods;
 using System;
 using System.Threading;

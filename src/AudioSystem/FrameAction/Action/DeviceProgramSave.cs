@@ -1,8 +1,7 @@
 using AudioSystem.Data;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
-using MyCommonFiles.MyModelClass.FrameHead;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using System;
 using System.Threading;

@@ -1,5 +1,5 @@
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;

@@ -1,6 +1,6 @@
 using AudioSystem.Data;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using System;
 using System.Threading;

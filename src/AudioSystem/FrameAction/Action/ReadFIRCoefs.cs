@@ -1,16 +1,5 @@
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.Data.StructData.StuDA0206;
-using AudioSystem.Data.StructData.StuDA0206F;
-using AudioSystem.Data.StructData.StuDA0404M;
-using AudioSystem.Data.StructData.StuDA0408;
-using AudioSystem.Data.StructData.StuDA0408A;
-using AudioSystem.Data.StructData.StuDA0408B;
-using AudioSystem.Data.StructData.StuDA0408C;
-using AudioSystem.Data.StructData.StuDA0408F;
-using AudioSystem.Data.StructData.StuDA0408M;
-using AudioSystem.Data.StructData.StuDA0408N;
-using AudioSystem.Data.StructData.StuDA0408X;
 using MyCommonFiles.FrameTypeBase;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyMethods;
@@ -46,7 +35,7 @@ namespace AudioSystem.FrameAction.Action
 
         public override void HandleReceive(byte[] buffer, User_State userState)
         {
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 if (buffer.Length < 13)
                     return;
@@ -192,7 +181,7 @@ namespace AudioSystem.FrameAction.Action
         }
         public override void HandleSend(byte[] buffer, User_State userState)
         {
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 lock (this.lockState)
                 {

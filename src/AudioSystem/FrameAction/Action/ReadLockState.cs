@@ -29,7 +29,7 @@ namespace AudioSystem.FrameAction.Action
         public override void HandleReceive(byte[] buffer, User_State userState)
         {
 
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 if (buffer.Length < 13)
                     return;
@@ -61,7 +61,7 @@ namespace AudioSystem.FrameAction.Action
 
         public override void HandleSend(byte[] buffer, User_State userState)
         {
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 lock (this.lockState)
                 {

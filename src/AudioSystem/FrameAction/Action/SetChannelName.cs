@@ -1,7 +1,7 @@
 using AudioSystem.Data;
 using AudioSystem.PartClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using System;

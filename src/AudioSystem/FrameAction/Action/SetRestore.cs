@@ -2,7 +2,7 @@ using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using AudioSystem.PartClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyModelClass.SystemAndUserState;

@@ -1,6 +1,6 @@
 using AudioSystem.PartClass;
 using MyCommonFiles.FrameTypeBase;
-using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using System.Threading;

@@ -22,7 +22,7 @@ namespace AudioSystem.FrameAction.Action
 
         public override void HandleReceive(byte[] buffer, User_State userState)
         {
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 if (!ConnectionStatus.ConnectionStateFlag)
                 {
@@ -39,7 +39,7 @@ namespace AudioSystem.FrameAction.Action
 
         public override void HandleSend(byte[] buffer, User_State userState)
         {
-            if (this.currentType == userState.dataFrame_Type)
+            if (this.currentType == (int)userState.dataFrame_Type)
             {
                 if (!ConnectionStatus.ConnectionStateFlag)
                 {

@@ -1,3 +1,4 @@
+using System;
 using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass;
 

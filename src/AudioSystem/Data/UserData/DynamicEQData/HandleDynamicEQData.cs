@@ -1,5 +1,5 @@
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using static MyCommonFiles.MyModelClass.MyEnumClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 
 namespace AudioSystem.Data.UserData.DynamicEQData
 {

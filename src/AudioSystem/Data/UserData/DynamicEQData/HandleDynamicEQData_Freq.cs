@@ -1,6 +1,7 @@
 using System;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyModelClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 using AudioSystem.Data.StructData;
 
 namespace AudioSystem.Data.UserData.DynamicEQData

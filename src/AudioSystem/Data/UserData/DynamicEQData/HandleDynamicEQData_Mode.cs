@@ -1,5 +1,6 @@
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyModelClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 using AudioSystem.Data.StructData;
 
 namespace AudioSystem.Data.UserData.DynamicEQData

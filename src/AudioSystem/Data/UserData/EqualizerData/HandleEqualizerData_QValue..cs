@@ -1,7 +1,6 @@
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using MyCommonFiles.UserControls;
 using System;
 using System.IO.Ports;
 

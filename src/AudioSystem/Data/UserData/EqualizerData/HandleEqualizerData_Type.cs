@@ -1,7 +1,6 @@
 using AudioSystem.Data.StructData;
-using AudioSystem.Data.StructData.SubStructL1;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using static MyCommonFiles.MyModelClass.MyEnumClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 
 namespace AudioSystem.Data.UserData.EqualizerData
 {

@@ -1,6 +1,6 @@
 using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using static MyCommonFiles.MyModelClass.MyEnumClass;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 
 namespace AudioSystem.Data.UserData.IIRData
 {
@@ -32,7 +32,7 @@ namespace AudioSystem.Data.UserData.IIRData
         {
             ushort scaleValue = 0;
 
-            if (userState.channel_Type == Channel_Type.OutChannel)
+            if (userState.channel_Type == Channel_Type.XinHao)
             {
                 if (userState.module_ID == 38)
                 {
@@ -65,7 +65,7 @@ namespace AudioSystem.Data.UserData.IIRData
                     }
                 }
             }
-            else if (userState.channel_Type == Channel_Type.XinHao)
+            else if (userState.channel_Type == Channel_Type.OutChannel)
             {
                 //显示层用户操作
                 if (userState.module_ID == 38)
@@ -170,7 +170,7 @@ namespace AudioSystem.Data.UserData.IIRData
         {
             ushort scaleValue = (ushort)freq;
 
-            if (userState.channel_Type == Channel_Type.OutChannel)
+            if (userState.channel_Type == Channel_Type.XinHao)
             {
                 if (userState.module_ID == 38)
                 {
@@ -203,7 +203,7 @@ namespace AudioSystem.Data.UserData.IIRData
                     }
                 }
             }
-            else if (userState.channel_Type == Channel_Type.XinHao)
+            else if (userState.channel_Type == Channel_Type.OutChannel)
             {
                 //显示层用户操作
                 if (userState.module_ID == 38)

@@ -1,6 +1,5 @@
 using MyCommonFiles.MyModelClass;
 using AudioSystem.Data.StructData;
-using AudioSystem.Data.StructData.StructUserData;
 
 namespace AudioSystem.Data.UserData.IIRData
 {

@@ -2,14 +2,11 @@ using AudioSystem.Data;
 using System.Windows;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using AudioSystem.PublicClass;
-using AudioSystem.Data.Tips;
 using AudioSystem.Data.StructData;
 using MyCommonFiles;
+using MyCommonFiles.MyModelClass.MyEnumClass;
+using ProjectHelpFiles.PublicFunctionClass;
 
-using MyCommonFiles.Helpers;
-using ProjectHelpFiles.Helpers;
-using MyCommonFiles.MyClasses;
 using AudioSystem.Data.UserData;
 using ReadAndWrite_Type = MyCommonFiles.MyModelClass.MyEnumClass.ReadAndWrite_Type;
 using Channel_Type = MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type;

@@ -9,15 +9,11 @@ using System.Windows;
 using System.Windows.Forms.Integration;
 using System.Windows.Threading;
 
-using CommonLib = MyCommonFiles.MyModelClass.CommonLib;
 using MyCommonFiles.MyModelClass;
 
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using MyCommonFiles.MyModelClass.MyDeviceClass;
-using MyCommonFiles.MyModelClass.MyConfigClass;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 
-using AudioSystem.Data.AudioData.TableClass;
 
 namespace AudioSystem.Data.UserData.ReverbData
 {

@@ -1,0 +1,174 @@
+// Stand-in for the Unity engine types the game audio code names (UnityEngine.*, UnityEngine.Audio); it is
+// not Unity. Engine objects are plain wrappers over objects of the fake runtime (Il2CppRuntime.cs); value
+// types keep Unity's field layout so that proxies read them from native memory; no engine behaviour runs.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Object : Il2CppSystem.Object
+    {
+        public Object(IntPtr pointer) : base(pointer) { }
+
+        public static implicit operator bool(Object exists) => exists != null;
+    }
+
+    public class Component : Object { public Component(IntPtr pointer) : base(pointer) { } }
+
+    public class Behaviour : Component
+    {
+        public Behaviour(IntPtr pointer) : base(pointer) { }
+
+        public bool enabled { get; set; } = true;
+    }
+
+    public class MonoBehaviour : Behaviour
+    {
+        public MonoBehaviour(IntPtr pointer) : base(pointer) { }
+
+        public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr)) { }
+    }
+
+    public class Transform : Component { public Transform(IntPtr pointer) : base(pointer) { } }
+    public sealed class GameObject : Object { public GameObject(IntPtr pointer) : base(pointer) { } }
+    public sealed class Camera : Behaviour { public Camera(IntPtr pointer) : base(pointer) { } }
+    public class Collider : Component { public Collider(IntPtr pointer) : base(pointer) { } }
+    public sealed class Animator : Behaviour { public Animator(IntPtr pointer) : base(pointer) { } }
+    public class AudioBehaviour : Behaviour { public AudioBehaviour(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioSource : AudioBehaviour
+    {
+        public AudioSource(IntPtr pointer) : base(pointer) { }
+
+        public Audio.AudioMixerGroup outputAudioMixerGroup { get; set; }
+    }
+    public sealed class AudioListener : AudioBehaviour { public AudioListener(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioLowPassFilter : Behaviour { public AudioLowPassFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioHighPassFilter : Behaviour { public AudioHighPassFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioEchoFilter : Behaviour { public AudioEchoFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioReverbFilter : Behaviour { public AudioReverbFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioChorusFilter : Behaviour { public AudioChorusFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioDistortionFilter : Behaviour { public AudioDistortionFilter(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioReverbZone : Behaviour { public AudioReverbZone(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioClip : Object { public AudioClip(IntPtr pointer) : base(pointer) { } }
+    public sealed class PhysicsMaterial : Object { public PhysicsMaterial(IntPtr pointer) : base(pointer) { } }
+    public class ScriptableObject : Object { public ScriptableObject(IntPtr pointer) : base(pointer) { } }
+    public class StateMachineBehaviour : ScriptableObject { public StateMachineBehaviour(IntPtr pointer) : base(pointer) { } }
+    public class Texture2D : Object { public Texture2D(IntPtr pointer) : base(pointer) { } }
+    public sealed class AnimationCurve : Il2CppSystem.Object { public AnimationCurve(IntPtr pointer) : base(pointer) { } }
+    public sealed class GUIStyle : Il2CppSystem.Object { public GUIStyle(IntPtr pointer) : base(pointer) { } }
+    public class PropertyAttribute : Il2CppSystem.Object { public PropertyAttribute(IntPtr pointer) : base(pointer) { } }
+
+    public struct Vector2
+    {
+        public float x, y;
+        public Vector2(float x, float y) { this.x = x; this.y = y; }
+    }
+
+    public struct Vector3
+    {
+        public float x, y, z;
+        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
+        public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
+        public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
+    }
+
+    public struct Color
+    {
+        public float r, g, b, a;
+        public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
+        public static Color white => new Color(1f, 1f, 1f, 1f);
+    }
+
+    public struct Ray
+    {
+        private Vector3 m_Origin, m_Direction;
+        public Ray(Vector3 origin, Vector3 direction) { m_Origin = origin; m_Direction = direction; }
+        public Vector3 origin => m_Origin;
+        public Vector3 direction => m_Direction;
+    }
+
+    public struct RaycastHit
+    {
+        private Vector3 m_Point, m_Normal;
+        private uint m_FaceID;
+        private float m_Distance;
+        private Vector2 m_UV;
+        private int m_Collider;
+        public float distance { get => m_Distance; set => m_Distance = value; }
+        /// <summary>No physics runs here: no hit names a collider.</summary>
+        public Collider collider => null;
+    }
+
+    public struct RaycastCommand
+    {
+        public Vector3 from, direction;
+        public float distance;
+        public int layerMask, maxHits;
+
+        public RaycastCommand(Vector3 from, Vector3 direction, float distance = float.MaxValue, int layerMask = -5, int maxHits = 1)
+        {
+            this.from = from; this.direction = direction; this.distance = distance; this.layerMask = layerMask; this.maxHits = maxHits;
+        }
+    }
+
+    public struct LayerMask
+    {
+        private int m_Mask;
+        public int value { get => m_Mask; set => m_Mask = value; }
+        public static implicit operator int(LayerMask mask) => mask.m_Mask;
+        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
+    }
+
+    public struct BoundingSphere
+    {
+        public Vector3 position;
+        public float radius;
+    }
+
+    public struct AnimatorStateInfo
+    {
+        private int m_Name, m_Path, m_FullPath;
+        private float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
+        private int m_Tag, m_Loop;
+    }
+
+    public enum QueryTriggerInteraction { UseGlobal, Ignore, Collide }
+    public enum AudioSpeakerMode { Mono = 1, Stereo = 2, Quad = 3, Surround = 4, Mode5point1 = 5, Mode7point1 = 6, Prologic = 7 }
+    public enum AudioReverbPreset { Off, Generic, PaddedCell, Room, Bathroom, Livingroom, Stoneroom, Auditorium, Concerthall, Cave, Arena, Hangar, CarpetedHallway, Hallway, StoneCorridor, Alley, Forest, City, Mountains, Quarry, Plain, ParkingLot, SewerPipe, Underwater, Drugged, Dizzy, Psychotic, User }
+    public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
+
+    public static class Mathf
+    {
+        public static float Abs(float f) => Math.Abs(f);
+        public static float Max(float a, float b) => Math.Max(a, b);
+    }
+
+    public static class Debug
+    {
+        public static void LogWarning(object message) => Console.Error.WriteLine("warning: " + message);
+        public static void LogError(object message) => Console.Error.WriteLine("error: " + message);
+    }
+
+    public static class Time
+    {
+        static readonly System.Diagnostics.Stopwatch Clock = System.Diagnostics.Stopwatch.StartNew();
+        public static float realtimeSinceStartup => (float)Clock.Elapsed.TotalSeconds;
+    }
+
+    public static class AudioSettings
+    {
+        /// <summary>The audio clock; it stands still unless the caller sets it.</summary>
+        public static double dspTime { get; set; }
+    }
+}
+
+namespace UnityEngine.Audio
+{
+    public sealed class AudioMixer : Object { public AudioMixer(IntPtr pointer) : base(pointer) { } }
+    public sealed class AudioMixerGroup : Object { public AudioMixerGroup(IntPtr pointer) : base(pointer) { } }
+}
+
+// Engine namespaces that several game files name in usings without using a member from them.
+namespace UnityEngine.Events { public class UnityEvent { } }
+namespace UnityEngine.Rendering { public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly } }
+namespace UnityEngine.SceneManagement { public static class SceneManager { } }
