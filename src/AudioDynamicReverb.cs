@@ -1285,7 +1285,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return (intPtr == (IntPtr)0) ? null : new AudioMixer(intPtr);
             unsafe IntPtr get_Mixer_Public_get_AudioMixer_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_Mixer_Public_get_AudioMixer_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_Mixer_Public_get_AudioMixer_0, null);
             }
         }
         private set
@@ -1301,7 +1301,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_Mixer_Private_set_Void_AudioMixer_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_Mixer_Private_set_Void_AudioMixer_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_Mixer_Private_set_Void_AudioMixer_0, exception, value);
             }
         }
     }
@@ -1313,7 +1313,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_RoomSize_Public_get_Single_0();
             unsafe float get_RoomSize_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_RoomSize_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_RoomSize_Public_get_Single_0, null));
             }
         }
         private set
@@ -1323,7 +1323,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_RoomSize_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_RoomSize_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_RoomSize_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1335,7 +1335,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_Outdoorness_Public_get_Single_0();
             unsafe float get_Outdoorness_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_Outdoorness_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_Outdoorness_Public_get_Single_0, null));
             }
         }
         private set
@@ -1345,7 +1345,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_Outdoorness_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_Outdoorness_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_Outdoorness_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1357,7 +1357,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_ReverbTime_Public_get_Single_0();
             unsafe float get_ReverbTime_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_ReverbTime_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_ReverbTime_Public_get_Single_0, null));
             }
         }
         private set
@@ -1367,7 +1367,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_ReverbTime_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_ReverbTime_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_ReverbTime_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1379,7 +1379,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_Diffusion_Public_get_Single_0();
             unsafe float get_Diffusion_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_Diffusion_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_Diffusion_Public_get_Single_0, null));
             }
         }
         private set
@@ -1389,7 +1389,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_Diffusion_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_Diffusion_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_Diffusion_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1401,7 +1401,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_DryLevel_Public_get_Single_0();
             unsafe float get_DSP_DryLevel_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DryLevel_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DryLevel_Public_get_Single_0, null));
             }
         }
         private set
@@ -1411,7 +1411,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_DryLevel_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DryLevel_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DryLevel_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1423,7 +1423,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_Room_Public_get_Single_0();
             unsafe float get_DSP_Room_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Room_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Room_Public_get_Single_0, null));
             }
         }
         private set
@@ -1433,7 +1433,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_Room_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Room_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Room_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1445,7 +1445,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_RoomHF_Public_get_Single_0();
             unsafe float get_DSP_RoomHF_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_RoomHF_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_RoomHF_Public_get_Single_0, null));
             }
         }
         private set
@@ -1455,7 +1455,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_RoomHF_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_RoomHF_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_RoomHF_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1467,7 +1467,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_RoomLF_Public_get_Single_0();
             unsafe float get_DSP_RoomLF_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_RoomLF_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_RoomLF_Public_get_Single_0, null));
             }
         }
         private set
@@ -1477,7 +1477,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_RoomLF_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_RoomLF_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_RoomLF_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1489,7 +1489,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_DecayTime_Public_get_Single_0();
             unsafe float get_DSP_DecayTime_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DecayTime_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DecayTime_Public_get_Single_0, null));
             }
         }
         private set
@@ -1499,7 +1499,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_DecayTime_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DecayTime_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DecayTime_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1511,7 +1511,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_DecayHFRatio_Public_get_Single_0();
             unsafe float get_DSP_DecayHFRatio_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DecayHFRatio_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_DecayHFRatio_Public_get_Single_0, null));
             }
         }
         private set
@@ -1521,7 +1521,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_DecayHFRatio_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DecayHFRatio_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_DecayHFRatio_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1533,7 +1533,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_Reflections_Public_get_Single_0();
             unsafe float get_DSP_Reflections_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Reflections_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Reflections_Public_get_Single_0, null));
             }
         }
         private set
@@ -1543,7 +1543,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_Reflections_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Reflections_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Reflections_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1555,7 +1555,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_ReflectDelay_Public_get_Single_0();
             unsafe float get_DSP_ReflectDelay_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_ReflectDelay_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_ReflectDelay_Public_get_Single_0, null));
             }
         }
         private set
@@ -1565,7 +1565,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_ReflectDelay_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_ReflectDelay_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_ReflectDelay_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1577,7 +1577,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_Reverb_Public_get_Single_0();
             unsafe float get_DSP_Reverb_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Reverb_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Reverb_Public_get_Single_0, null));
             }
         }
         private set
@@ -1587,7 +1587,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_Reverb_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Reverb_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Reverb_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1599,7 +1599,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_ReverbDelay_Public_get_Single_0();
             unsafe float get_DSP_ReverbDelay_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_ReverbDelay_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_ReverbDelay_Public_get_Single_0, null));
             }
         }
         private set
@@ -1609,7 +1609,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_ReverbDelay_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_ReverbDelay_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_ReverbDelay_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1621,7 +1621,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_HFReference_Public_get_Single_0();
             unsafe float get_DSP_HFReference_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_HFReference_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_HFReference_Public_get_Single_0, null));
             }
         }
         private set
@@ -1631,7 +1631,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_HFReference_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_HFReference_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_HFReference_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1643,7 +1643,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_LFReference_Public_get_Single_0();
             unsafe float get_DSP_LFReference_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_LFReference_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_LFReference_Public_get_Single_0, null));
             }
         }
         private set
@@ -1653,7 +1653,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_LFReference_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_LFReference_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_LFReference_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1665,7 +1665,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_Diffusion_Public_get_Single_0();
             unsafe float get_DSP_Diffusion_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Diffusion_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Diffusion_Public_get_Single_0, null));
             }
         }
         private set
@@ -1675,7 +1675,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_Diffusion_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Diffusion_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Diffusion_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1687,7 +1687,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_DSP_Density_Public_get_Single_0();
             unsafe float get_DSP_Density_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Density_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DSP_Density_Public_get_Single_0, null));
             }
         }
         private set
@@ -1697,7 +1697,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DSP_Density_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Density_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DSP_Density_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1710,7 +1710,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return (intPtr == (IntPtr)0) ? ((Il2CppStructArray<float>)default) : new Il2CppStructArray<float>(intPtr);
             unsafe IntPtr get_DirectionFills_Public_get_Il2CppStructArray_1_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionFills_Public_get_Il2CppStructArray_1_Single_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionFills_Public_get_Il2CppStructArray_1_Single_0, null);
             }
         }
         private set
@@ -1726,7 +1726,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DirectionFills_Private_set_Void_Il2CppStructArray_1_Single_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionFills_Private_set_Void_Il2CppStructArray_1_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionFills_Private_set_Void_Il2CppStructArray_1_Single_0, exception, value);
             }
         }
     }
@@ -1738,7 +1738,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<float>(get_PortalFills_Public_get_Il2CppStructArray_1_Single_0());
             unsafe IntPtr get_PortalFills_Public_get_Il2CppStructArray_1_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_PortalFills_Public_get_Il2CppStructArray_1_Single_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_PortalFills_Public_get_Il2CppStructArray_1_Single_0, null);
             }
         }
         private set
@@ -1754,7 +1754,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_PortalFills_Private_set_Void_Il2CppStructArray_1_Single_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_PortalFills_Private_set_Void_Il2CppStructArray_1_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_PortalFills_Private_set_Void_Il2CppStructArray_1_Single_0, exception, value);
             }
         }
     }
@@ -1766,7 +1766,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_Portalness_Public_get_Single_0();
             unsafe float get_Portalness_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_Portalness_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_Portalness_Public_get_Single_0, null));
             }
         }
         private set
@@ -1776,7 +1776,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_Portalness_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_Portalness_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_Portalness_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1788,7 +1788,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<Vector2>(get_DirectionOffsets_Public_get_Il2CppStructArray_1_Vector2_0());
             unsafe IntPtr get_DirectionOffsets_Public_get_Il2CppStructArray_1_Vector2_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionOffsets_Public_get_Il2CppStructArray_1_Vector2_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionOffsets_Public_get_Il2CppStructArray_1_Vector2_0, null);
             }
         }
         private set
@@ -1804,7 +1804,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DirectionOffsets_Private_set_Void_Il2CppStructArray_1_Vector2_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionOffsets_Private_set_Void_Il2CppStructArray_1_Vector2_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionOffsets_Private_set_Void_Il2CppStructArray_1_Vector2_0, exception, value);
             }
         }
     }
@@ -1816,7 +1816,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<Vector2>(get_DirectionOffsetsSmoothed_Public_get_Il2CppStructArray_1_Vector2_0());
             unsafe IntPtr get_DirectionOffsetsSmoothed_Public_get_Il2CppStructArray_1_Vector2_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionOffsetsSmoothed_Public_get_Il2CppStructArray_1_Vector2_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_DirectionOffsetsSmoothed_Public_get_Il2CppStructArray_1_Vector2_0, null);
             }
         }
         private set
@@ -1832,7 +1832,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_DirectionOffsetsSmoothed_Private_set_Void_Il2CppStructArray_1_Vector2_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionOffsetsSmoothed_Private_set_Void_Il2CppStructArray_1_Vector2_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_DirectionOffsetsSmoothed_Private_set_Void_Il2CppStructArray_1_Vector2_0, exception, value);
             }
         }
     }
@@ -1844,7 +1844,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_SideToTopFillRatio_Public_get_Single_0();
             unsafe float get_SideToTopFillRatio_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_SideToTopFillRatio_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_SideToTopFillRatio_Public_get_Single_0, null));
             }
         }
         private set
@@ -1854,7 +1854,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_SideToTopFillRatio_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_SideToTopFillRatio_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_SideToTopFillRatio_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1866,7 +1866,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_SideFillsAvg_Public_get_Single_0();
             unsafe float get_SideFillsAvg_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_SideFillsAvg_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_SideFillsAvg_Public_get_Single_0, null));
             }
         }
         private set
@@ -1876,7 +1876,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_SideFillsAvg_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_SideFillsAvg_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_SideFillsAvg_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1888,7 +1888,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return get_SideFillsMultiplied_Public_get_Single_0();
             unsafe float get_SideFillsMultiplied_Public_get_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_SideFillsMultiplied_Public_get_Single_0)(Pointer);
+                return *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_SideFillsMultiplied_Public_get_Single_0, null));
             }
         }
         private set
@@ -1898,7 +1898,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_SideFillsMultiplied_Private_set_Void_Single_0(float value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, float, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_SideFillsMultiplied_Private_set_Void_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_SideFillsMultiplied_Private_set_Void_Single_0, exception, (IntPtr)(&value));
             }
         }
     }
@@ -1910,7 +1910,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<float>(get_EchoRatioFlat_Public_get_Il2CppStructArray_1_Single_0());
             unsafe IntPtr get_EchoRatioFlat_Public_get_Il2CppStructArray_1_Single_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_EchoRatioFlat_Public_get_Il2CppStructArray_1_Single_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_EchoRatioFlat_Public_get_Il2CppStructArray_1_Single_0, null);
             }
         }
         private set
@@ -1926,7 +1926,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_EchoRatioFlat_Private_set_Void_Il2CppStructArray_1_Single_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_EchoRatioFlat_Private_set_Void_Il2CppStructArray_1_Single_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_EchoRatioFlat_Private_set_Void_Il2CppStructArray_1_Single_0, exception, value);
             }
         }
     }
@@ -1938,7 +1938,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<Vector3>(get_RandomPoints_Public_get_Il2CppStructArray_1_Vector3_0());
             unsafe IntPtr get_RandomPoints_Public_get_Il2CppStructArray_1_Vector3_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPoints_Public_get_Il2CppStructArray_1_Vector3_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPoints_Public_get_Il2CppStructArray_1_Vector3_0, null);
             }
         }
         private set
@@ -1954,7 +1954,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_RandomPoints_Private_set_Void_Il2CppStructArray_1_Vector3_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPoints_Private_set_Void_Il2CppStructArray_1_Vector3_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPoints_Private_set_Void_Il2CppStructArray_1_Vector3_0, exception, value);
             }
         }
     }
@@ -1966,7 +1966,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<Vector3>(get_RandomPointsUpwards_Public_get_Il2CppStructArray_1_Vector3_0());
             unsafe IntPtr get_RandomPointsUpwards_Public_get_Il2CppStructArray_1_Vector3_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPointsUpwards_Public_get_Il2CppStructArray_1_Vector3_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPointsUpwards_Public_get_Il2CppStructArray_1_Vector3_0, null);
             }
         }
         private set
@@ -1982,7 +1982,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_RandomPointsUpwards_Private_set_Void_Il2CppStructArray_1_Vector3_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPointsUpwards_Private_set_Void_Il2CppStructArray_1_Vector3_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPointsUpwards_Private_set_Void_Il2CppStructArray_1_Vector3_0, exception, value);
             }
         }
     }
@@ -1994,7 +1994,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return new Il2CppStructArray<Vector3>(get_RandomPointsEcho_Public_get_Il2CppStructArray_1_Vector3_0());
             unsafe IntPtr get_RandomPointsEcho_Public_get_Il2CppStructArray_1_Vector3_0()
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPointsEcho_Public_get_Il2CppStructArray_1_Vector3_0)(Pointer);
+                return InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_RandomPointsEcho_Public_get_Il2CppStructArray_1_Vector3_0, null);
             }
         }
         private set
@@ -2010,7 +2010,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             Il2CppException.RaiseExceptionIfNecessary(num);
             unsafe void set_RandomPointsEcho_Private_set_Void_Il2CppStructArray_1_Vector3_0(IntPtr value, nint* exception)
             {
-                ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPointsEcho_Private_set_Void_Il2CppStructArray_1_Vector3_0)(Pointer, value, exception);
+                InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_set_RandomPointsEcho_Private_set_Void_Il2CppStructArray_1_Vector3_0, exception, value);
             }
         }
     }
@@ -2025,7 +2025,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             return result;
             unsafe bool get_Initialized_Public_get_Boolean_0(nint* exception)
             {
-                return ((delegate* unmanaged[Cdecl]<IntPtr, nint*, byte>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_get_Initialized_Public_get_Boolean_0)(Pointer, exception) != 0;
+                return *(byte*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_get_Initialized_Public_get_Boolean_0, exception)) != 0;
             }
         }
     }
@@ -2034,49 +2034,49 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((config == null) ? IntPtr.Zero : ((Il2CppObjectBase)config).Pointer);
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_Initialize_Public_Void_DynamicReverbConfig_0)(Pointer, value, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_Initialize_Public_Void_DynamicReverbConfig_0, &num, value);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     public unsafe void SetQualityLevel(int qualityLevel)
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, int, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_SetQualityLevel_Public_Void_Int32_0)(Pointer, qualityLevel, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_SetQualityLevel_Public_Void_Int32_0, &num, (IntPtr)(&qualityLevel));
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void CreateReverbArrays(int raysAmount)
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, int, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CreateReverbArrays_Private_Void_Int32_0)(Pointer, raysAmount, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CreateReverbArrays_Private_Void_Int32_0, &num, (IntPtr)(&raysAmount));
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void OnDestroy()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_OnDestroy_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_OnDestroy_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     public unsafe void UpdateReverb()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_UpdateReverb_Public_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_UpdateReverb_Public_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void RaycastsReverb()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_RaycastsReverb_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_RaycastsReverb_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void CalculateReverb()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculateReverb_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculateReverb_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -2084,7 +2084,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr intPtr = ((seenMaterials == null) ? IntPtr.Zero : ((Il2CppObjectBase)seenMaterials).Pointer);
         nint num = default(nint);
-        SideRaycastResult result = new SideRaycastResult(((delegate* unmanaged[Cdecl]<IntPtr, int, IntPtr, nint*, IntPtr>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_GetSideRaycastResult_Private_SideRaycastResult_Int32_HashSet_1_PhysicsMaterial_0)(Pointer, hitIndex, intPtr, &num));
+        SideRaycastResult result = new SideRaycastResult(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_GetSideRaycastResult_Private_SideRaycastResult_Int32_HashSet_1_PhysicsMaterial_0, &num, (IntPtr)(&hitIndex), intPtr));
         Il2CppException.RaiseExceptionIfNecessary(num);
         return result;
     }
@@ -2092,7 +2092,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
     private unsafe float GetOcclusionForMaterial(PhysicsMaterial material, float angle)
     {
         nint num = default(nint);
-        float result = ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, float, nint*, float>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_GetOcclusionForMaterial_Private_Single_PhysicsMaterial_Single_0)(Pointer, ((Il2CppObjectBase)material).Pointer, angle, &num);
+        float result = *(float*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_GetOcclusionForMaterial_Private_Single_PhysicsMaterial_Single_0, &num, ((Il2CppObjectBase)material).Pointer, (IntPtr)(&angle)));
         Il2CppException.RaiseExceptionIfNecessary(num);
         return result;
     }
@@ -2101,7 +2101,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((zone == null) ? IntPtr.Zero : ((Il2CppObjectBase)zone).Pointer);
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_EnterReverbZone_Public_Void_ReverbZone_0)(Pointer, value, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_EnterReverbZone_Public_Void_ReverbZone_0, &num, value);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -2109,35 +2109,35 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((zone == null) ? IntPtr.Zero : ((Il2CppObjectBase)zone).Pointer);
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_ExitReverbZone_Public_Void_ReverbZone_0)(Pointer, value, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_ExitReverbZone_Public_Void_ReverbZone_0, &num, value);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void CalculateReverbOverride()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculateReverbOverride_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculateReverbOverride_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     public unsafe void UpdateEcho()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_UpdateEcho_Public_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_UpdateEcho_Public_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void RaycastEcho()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_RaycastEcho_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_RaycastEcho_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     private unsafe void CalculateEcho()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculateEcho_Private_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculateEcho_Private_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -2145,7 +2145,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((fills == null) ? IntPtr.Zero : fills.Pointer);
         nint num = default(nint);
-        Vector2 result = ((delegate* unmanaged[Cdecl]<IntPtr, Vector2, IntPtr, nint*, Vector2>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculateShiftedDirection_Public_Vector2_Vector2_Il2CppStructArray_1_Single_0)(Pointer, direction, value, &num);
+        Vector2 result = *(Vector2*)IL2CPP.il2cpp_object_unbox(InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculateShiftedDirection_Public_Vector2_Vector2_Il2CppStructArray_1_Single_0, &num, (IntPtr)(&direction), value));
         Il2CppException.RaiseExceptionIfNecessary(num);
         return result;
     }
@@ -2153,14 +2153,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
     public unsafe void CalculatePortals()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculatePortals_Public_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculatePortals_Public_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
     public unsafe void CalculateDirectionShifts()
     {
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_CalculateDirectionShifts_Public_Void_0)(Pointer, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_CalculateDirectionShifts_Public_Void_0, &num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -2168,7 +2168,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((portal == null) ? IntPtr.Zero : ((Il2CppObjectBase)portal).Pointer);
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_RegisterPortal_Internal_Void_AudioPortal_0)(Pointer, value, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_RegisterPortal_Internal_Void_AudioPortal_0, &num, value);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
@@ -2176,8 +2176,50 @@ public partial class AudioDynamicReverb : MonoBehaviour
     {
         IntPtr value = ((portal == null) ? IntPtr.Zero : ((Il2CppObjectBase)portal).Pointer);
         nint num = default(nint);
-        ((delegate* unmanaged[Cdecl]<IntPtr, IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr_UnregisterPortal_Internal_Void_AudioPortal_0)(Pointer, value, &num);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr_UnregisterPortal_Internal_Void_AudioPortal_0, &num, value);
         Il2CppException.RaiseExceptionIfNecessary(num);
+    }
+
+    /// <summary>
+    /// Passes the portal as the single argument of the native registration method. What registering
+    /// does with it, including with a duplicate or null portal, is decided entirely on the native
+    /// side.
+    /// </summary>
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600007, XrefRangeEnd = 600011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void RegisterPortal(AudioPortal portal)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        // Native invoke takes an array of pointers, one per parameter. A reference argument is
+        // stored as its object pointer, so one stack slot is enough, and it is released when the
+        // method returns.
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(portal);
+        // The argument array must be filled before this call, because the native method reads the
+        // portal pointer from slot zero.
+        IL2CPP.il2cpp_runtime_invoke(AudioDynamicReverb.NativeMethodInfoPtr_RegisterPortal_Internal_Void_AudioPortal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    /// <summary>
+    /// Mirrors RegisterPortal but calls the removal method. As there, the portal goes through the
+    /// plain pointer conversion, while this goes through the not-null one.
+    /// </summary>
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600011, XrefRangeEnd = 600014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void UnregisterPortal(AudioPortal portal)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr intPtr;
+        void** ptr = stackalloc void*[1];
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(portal);
+        // Any exception raised by the native removal is reported through the out pointer and
+        // rethrown by the next statement.
+        IL2CPP.il2cpp_runtime_invoke(AudioDynamicReverb.NativeMethodInfoPtr_UnregisterPortal_Internal_Void_AudioPortal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
     [CallerCount(0)]
@@ -2190,6 +2232,6 @@ public partial class AudioDynamicReverb : MonoBehaviour
     public unsafe AudioDynamicReverb()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioDynamicReverb>.NativeClassPtr))
     {
-        ((delegate* unmanaged[Cdecl]<IntPtr, nint*, void>)(void*)AudioDynamicReverb.NativeMethodInfoPtr__ctor_Public_Void_0)(Pointer, null);
+        InvokeHandle(AudioDynamicReverb.NativeMethodInfoPtr__ctor_Public_Void_0, null);
     }
 }

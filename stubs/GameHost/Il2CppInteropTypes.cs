@@ -22,9 +22,12 @@ namespace Il2CppInterop.Runtime.InteropTypes
             Il2CppObjectPool.Add(this);
         }
 
-        public T Cast<T>() where T : Il2CppObjectBase => this as T ?? Il2CppObjectPool.Get<T>(Pointer);
-
-        public T TryCast<T>() where T : Il2CppObjectBase => Cast<T>();
+        /// <summary>A new native object of the class stored for this wrapper's own type.</summary>
+        protected Il2CppObjectBase()
+        {
+            Pointer = IL2CPP.il2cpp_object_new(FakeRuntime.StoredClass(GetType()));
+            Il2CppObjectPool.Add(this);
+        }
     }
 }
 
@@ -68,9 +71,13 @@ namespace Il2CppInterop.Runtime.Runtime
     {
         static readonly Dictionary<IntPtr, object> Pool = new();
 
+        /// <summary>Keeps the first wrapper of a pointer, or a later one of a more derived type.</summary>
         internal static void Add(Il2CppObjectBase obj)
         {
-            if (obj.Pointer != IntPtr.Zero) lock (Pool) Pool.TryAdd(obj.Pointer, obj);
+            if (obj.Pointer == IntPtr.Zero) return;
+            lock (Pool)
+                if (!Pool.TryGetValue(obj.Pointer, out var o) || o.GetType() != obj.GetType() && o.GetType().IsInstanceOfType(obj))
+                    Pool[obj.Pointer] = obj;
         }
 
         /// <summary>The wrapper already made for this pointer, else a new one through T's (IntPtr) constructor.</summary>
@@ -123,7 +130,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T))) { }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }
@@ -143,7 +150,7 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
 
         public Il2CppReferenceArray(long size) : base(Allocate(size, IntPtr.Size)) { }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++) this[i] = array[i];
         }

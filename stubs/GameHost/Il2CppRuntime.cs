@@ -133,6 +133,12 @@ namespace Il2CppInterop.Runtime
         internal static FakeField Field(IntPtr h) => (FakeField)Handles[h];
         internal static FakeMethod Method(IntPtr h) => h == IntPtr.Zero ? null : (FakeMethod)Handles[h];
 
+        /// <summary>The class of an object of this runtime, or null.</summary>
+        internal static FakeClass ClassOf(IntPtr obj)
+        {
+            lock (Gate) return obj != IntPtr.Zero && Handles.TryGetValue(*(IntPtr*)obj, out var c) ? c as FakeClass : null;
+        }
+
         internal static FakeClass ClassByName(string name)
         {
             lock (Gate)
@@ -168,7 +174,6 @@ namespace Il2CppInterop.Runtime
             if (cls.Types.Contains(type)) return;
             cls.Types.Add(type);
             if (cls.Parent != null || cls.Fields.Count > 0 || type.BaseType == null) return;
-            RuntimeHelpers.RunClassConstructor(type.BaseType.TypeHandle);
             IntPtr parent = StoredClass(type.BaseType);
             if (parent != IntPtr.Zero && parent != klass)
             {
@@ -177,8 +182,9 @@ namespace Il2CppInterop.Runtime
             }
         }
 
-        static IntPtr StoredClass(Type t) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t)
-            .GetField("ptr", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+        /// <summary>Il2CppClassPointerStore&lt;t&gt;.NativeClassPtr.</summary>
+        internal static IntPtr StoredClass(Type t) => (IntPtr)typeof(Il2CppClassPointerStore<>).MakeGenericType(t)
+            .GetProperty(nameof(Il2CppClassPointerStore<object>.NativeClassPtr)).GetValue(null);
 
         /// <summary>get_X / set_X read or write the field declared for X; any other method returns a null result.</summary>
         internal static IntPtr Invoke(FakeMethod m, IntPtr obj, void** args)
@@ -187,10 +193,10 @@ namespace Il2CppInterop.Runtime
             string name = m.Name ?? "";
             bool get = name.StartsWith("get_"), set = name.StartsWith("set_");
             if (!get && !set) return IntPtr.Zero;
-            FakeClass owner = obj != IntPtr.Zero ? Class(*(IntPtr*)obj) : m.Class;
-            FakeField f = owner.PropertyField(name.Substring(4)) ?? m.Class.PropertyField(name.Substring(4));
+            FakeClass owner = ClassOf(obj);
+            FakeField f = owner?.PropertyField(name.Substring(4)) ?? m.Class.PropertyField(name.Substring(4));
             if (f == null) return IntPtr.Zero;
-            IntPtr addr = obj != IntPtr.Zero && f.Class.IsBaseOf(Class(*(IntPtr*)obj)) ? obj + f.Offset : f.Static;
+            IntPtr addr = f.Class.IsBaseOf(owner) ? obj + f.Offset : f.Static;
             if (set)
             {
                 if (f.IsReference) *(IntPtr*)addr = (IntPtr)args[0];
@@ -288,18 +294,18 @@ namespace Il2CppInterop.Runtime
 
         internal IntPtr Static => staticData != IntPtr.Zero ? staticData : staticData = FakeRuntime.Alloc(FakeRuntime.Slot);
 
-        /// <summary>The type of the proxy property that reads this field (named after its NativeFieldInfoPtr_ handle).</summary>
+        /// <summary>The type of the proxy property that reads this field (named after its NativeFieldInfoPtr_ handle), else of the property X it backs.</summary>
         internal Type Type
         {
             get
             {
                 if (type != null) return type;
-                string prop = Class.HandleName(Handle, "NativeFieldInfoPtr_");
-                foreach (var t in Class.Types)
-                {
-                    var p = prop == null ? null : t.GetProperty(prop, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-                    if (p != null) return type = p.PropertyType;
-                }
+                foreach (var name in new[] { Class.HandleName(Handle, "NativeFieldInfoPtr_"), PropertyName })
+                    foreach (var t in Class.Types)
+                    {
+                        var p = name == null ? null : t.GetProperty(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                        if (p != null) return type = p.PropertyType;
+                    }
                 return typeof(IntPtr);
             }
         }

@@ -11,14 +11,14 @@ namespace Il2CppSystem
     {
         public Object(IntPtr pointer) : base(pointer) { }
 
-        public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr)) { }
+        public Object() { }
     }
 
     public class ValueType : Object
     {
         public ValueType(IntPtr pointer) : base(pointer) { }
 
-        public ValueType() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ValueType>.NativeClassPtr)) { }
+        public ValueType() { }
     }
 
     public class Delegate : Object

@@ -10,14 +10,23 @@ namespace UnityEngine
     {
         public Object(IntPtr pointer) : base(pointer) { }
 
+        protected Object() { }
+
         public static implicit operator bool(Object exists) => exists != null;
     }
 
-    public class Component : Object { public Component(IntPtr pointer) : base(pointer) { } }
+    public class Component : Object
+    {
+        public Component(IntPtr pointer) : base(pointer) { }
+
+        protected Component() { }
+    }
 
     public class Behaviour : Component
     {
         public Behaviour(IntPtr pointer) : base(pointer) { }
+
+        protected Behaviour() { }
 
         public bool enabled { get; set; } = true;
     }
@@ -26,7 +35,7 @@ namespace UnityEngine
     {
         public MonoBehaviour(IntPtr pointer) : base(pointer) { }
 
-        public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr)) { }
+        public MonoBehaviour() { }
     }
 
     public class Transform : Component { public Transform(IntPtr pointer) : base(pointer) { } }
@@ -157,8 +166,8 @@ namespace UnityEngine
 
     public static class AudioSettings
     {
-        /// <summary>The audio clock; it stands still unless the caller sets it.</summary>
-        public static double dspTime { get; set; }
+        /// <summary>The audio clock: seconds since the stand-in started.</summary>
+        public static double dspTime => Time.realtimeSinceStartup;
     }
 }
 

@@ -1,17 +1,10 @@
 using AudioSystem.ControlModel.InputOptions;
 using AudioSystem.ControlModel.OutputOptions;
 using AudioSystem.Data;
-using AudioSystem.Data.StructControlParam;
 using AudioSystem.Windows;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
-using MyCommonFiles.MyCommunication.MySerialPort;
-using MyCommonFiles.MyDal.MyData;
-using MyCommonFiles.MyHelper.MyJson;
-using MyCommonFiles.MyHelper.MyRegular;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using MyCommonFiles.MyModelClass.WPFEnum;
-using MyCommonFiles.MyUserForm.CoolUiForm;
 using System;
 using System.Collections.Generic;
 using System.Windows;

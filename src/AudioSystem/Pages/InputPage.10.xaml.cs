@@ -7,16 +7,9 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows;
 using System.Windows.Controls;
-using AudioSystem.Communication;
-using AudioSystem.ControlModel.Compress;
 using AudioSystem.ControlModel.DynamicEQ;
 using AudioSystem.ControlModel.Equalizer;
-using AudioSystem.ControlModel.Gain;
-using AudioSystem.ControlModel.Noisegate;
-using AudioSystem.ControlModel.Meter;
-using AudioSystem.ControlModel.Delay;
 using AudioSystem.Data;
-using AudioSystem.ControlModel.Xover;
 using AudioSystem.Windows;
 
 namespace AudioSystem.Pages

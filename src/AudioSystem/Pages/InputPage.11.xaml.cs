@@ -6,7 +6,6 @@ using AudioSystem.Data;
 using AudioSystem.Windows;
 using Microsoft.Win32;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
-using MyCommonFiles.MyHelpClass;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using Newtonsoft.Json;

@@ -2,21 +2,13 @@ using AudioSystem.ControlModel.FIR;
 using AudioSystem.ControlModel.InXover;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.UDP;
 using MyCommonFiles.MyModelClass;
-using MyCommonFiles.MyModelClass.DataBaseState;
-using MyCommonFiles.MyModelClass.InputState;
-using MyCommonFiles.MyModelClass.OutputState;
-using MyCommonFiles.MyModelClass.StaticData;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using Newtonsoft.Json;
 using WPFUserControls;
 using static AudioSystem.Pages.InputPage;
 using System.Windows;
-using WPFUserControls.Notification;
-using Notification = WPFUserControls.Notification.Notification;
 using System.Windows.Controls;
-using AudioSystem.UserContorlManager;
 using System.Resources;
 namespace AudioSystem.Pages
 {

@@ -1,11 +1,7 @@
-using AudioSystem.ControlModel.BackupSave;
 using AudioSystem.ControlModel.DynamicEQ;
-using AudioSystem.ControlModel.EQ;
 using AudioSystem.ControlModel.FreqShifter;
 using AudioSystem.ControlModel.IIR;
 using AudioSystem.ControlModel.InXover;
-using AudioSystem.ControlModel.LevelMeter;
-using AudioSystem.ControlModel.Polarity;
 using AudioSystem.ControlModel.Volume;
 using AudioSystem.Data;
 using MyCommonFiles.MyModelClass;

@@ -18,7 +18,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using AudioSystem.Base;
 using Newtonsoft.Json;
 using WPFUserControls;
 using System.Numerics;

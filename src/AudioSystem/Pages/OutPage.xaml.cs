@@ -2,7 +2,6 @@ using AudioSystem.ControlModel.Compressor;
 using AudioSystem.ControlModel.Delayed;
 using AudioSystem.ControlModel.Limiter;
 using AudioSystem.Data;
-using AudioSystem.Properties;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;

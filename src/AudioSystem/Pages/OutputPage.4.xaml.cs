@@ -3,29 +3,20 @@ using System.Windows;
 using System.Windows.Controls;
 using AudioSystem.ControlModel.Volume;
 using MyCommonFiles.MyModelClass;
-using MyCommonFiles.MyUserControl.AudioControl;
 using MyCommonFiles;
 using System.Windows.Markup;
-using MyCommonFiles.MyUserControl.DragBorderUserControl;
-using AudioSystem.Pages.OutputChildPage;
-using AudioSystem.ControlModel.EQGraphic;
 using AudioSystem.ControlModel.IIR;
 using System.Windows.Threading;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using AudioSystem.ControlModel.OutXover;
 using AudioSystem.ControlModel.FIR;
 using ProjectHelpFiles;
-using AudioSystem.ControlModel.AEC;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
-using MyCommonFiles.MyCommunication.MyModel;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyUserControl;
-using MyCommonFiles.MyUserControl.Figure.Line;
-using MyCommonFiles.MyUserControl.RangeSliderControl;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
-using MyCommonFiles.ViewModel;
 
 namespace AudioSystem.Pages
 {

@@ -1,12 +1,10 @@
 using AudioSystem.ControlModel.Equalizer;
 using AudioSystem.ControlModel.IIR;
-using AudioSystem.ControlModel.OutEq;
 using AudioSystem.ControlModel.OutXover;
 using AudioSystem.Data;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
-using MyCommonFiles.MyMVVM;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
 using System.Linq;
 using System.Windows.Controls;

@@ -7,8 +7,6 @@ using System.Windows.Documents;
 
 using AudioSystem.Data;
 using AudioSystem.ControlModel.OutXover;
-using AudioSystem.ControlModel.OutEq;
-using AudioSystem.ControlModel.OutBiquad;
 using AudioSystem.ControlModel.FIR;
 using AudioSystem.Data.StructData;
 using AudioSystem.FrameAction;

@@ -1,16 +1,9 @@
 using AudioSystem.ControlModel.Delayed;
-using AudioSystem.ControlModel.Delayed.ViewModel;
-using AudioSystem.CustomWindow;
 using AudioSystem.Data;
 using AudioSystem.FrameAction.Action;
-using AudioSystem.ItemControl;
-using AudioSystem.ValueConvert;
-using AudioSystem.Values;
-using AudioSystem.Values.Availablevalue;
 using AudioSystem.Windows;
 using Microsoft.Win32;
 using MyCommonFiles.MyCommunication;
-using MyCommonFiles.MyCommunication.DataCntrl;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;

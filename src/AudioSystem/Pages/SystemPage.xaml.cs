@@ -1,24 +1,16 @@
 using AudioSystem.ControlModel.CentralControlOrder;
 using AudioSystem.ControlModel.ChannelReplication;
-using AudioSystem.ControlModel.CJSZ;
 using AudioSystem.ControlModel.EquipmentInfo;
 using AudioSystem.ControlModel.FirmwareUpdate;
-using AudioSystem.ControlModel.Language;
 using AudioSystem.ControlModel.LanguageSwitching;
 using AudioSystem.ControlModel.PasswordModification;
 using AudioSystem.ControlModel.Recovery;
 using AudioSystem.ControlModel.UserProgram;
-using AudioSystem.ControlModel.Version;
 using AudioSystem.Data;
 using AudioSystem.FrameAction.Action;
-using AudioSystem.MyEnumClass;
-using AudioSystem.ValueConvert;
-using AudioSystem.Values;
-using AudioSystem.Values.Availablevalue;
 using AudioSystem.Windows;
 using Microsoft.Win32;
 using MyCommonFiles.MyCommunication.ConnectionState;
-using MyCommonFiles.MyCommunication.DataCntrl;
 using MyCommonFiles.MyMethods;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -26,7 +18,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using WPFUserControls.WPFUserControl.Tools;
 
 namespace AudioSystem.Pages
 {

@@ -23,7 +23,6 @@ using AudioSystem.PartClass;
 using WPFUserControls.AssistFile;
 using AudioSystem.ControlModel.PasswordModification;
 using MyCommonFiles.MyCommunication.ConnectionState;
-using AudioSystem.FrameAction.ActionAssist;
 using System.Threading.Tasks;
 using WPFUserControls.WPFUserControl.UserButton;
 using AudioSystem.ControlModel.LanguageSwitching;

@@ -1,7 +1,6 @@
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
-using AudioSystem.Common;
 using AudioSystem.ControlModel.CentralControlOrder;
 using AudioSystem.ControlModel.ChannelReplication;
 using AudioSystem.ControlModel.EquipmentInfo;

@@ -10,8 +10,6 @@ using System.Threading;
 using AudioSystem.Pages;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.MyEnumClass;
-using MyCommonFiles.MyModelClass.MyEnumClass.MySystemAndUserState;
-using MyCommonFiles.MyModelClass.MyEnumClass.MyTransmitEquipmentInfo;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using AudioSystem.PartClass;
 using Microsoft.Win32;

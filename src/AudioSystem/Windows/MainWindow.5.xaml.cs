@@ -10,9 +10,7 @@ using AudioSystem.Windows;
 using MyCommonFiles.MyCommunication.CommunicationExample;
 using MyCommonFiles.MyCommunication.ConnectionState;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
-using MyCommonFiles.MyConnectionInterface;
 using MyCommonFiles.MyMethods;
-using MyCommonFiles.MyModelClass.FrameContent.SystemState;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 namespace AudioSystem.Windows

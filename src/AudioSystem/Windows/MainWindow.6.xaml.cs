@@ -11,7 +11,6 @@ namespace AudioSystem.Windows
     using MyCommonFiles.MyModelClass;
     using MyCommonFiles.MyModelClass.MyEnumClass;
     using MyCommonFiles.MyModelClass.SystemAndUserState;
-    using MyCommonFiles.UserControlWindow;
     using ProjectHelpFiles.LogHelper;
     using System;
     using System.Collections.Generic;

@@ -1,24 +1,16 @@
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using AudioSystem.Pages;
-using AudioSystem.Windows.DiviceConnectWindow;
 using AudioSystem.ControlModel;
-using AudioSystem.ControlModel.AdvanceSetting;
 using AudioSystem.ControlModel.ChannelReplication;
 using AudioSystem.ControlModel.LanguageSwitching;
 using AudioSystem.ControlModel.Recovery;
 using AudioSystem.ControlModel.UserProgram;
-using AudioSystem.ControlModel.Virtualization;
 using AudioSystem.PartClass;
-using MyCommonFiles.MyComtrolClass;
 using MyCommonFiles.MyCommunication;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
-using MyCommonFiles.MyCommunication.MyModelClass;
-using MyCommonFiles.MyCommunication.ReceivePartClass;
-using MyCommonFiles.MyCommunication.SendPartClass;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.MyEnumClass;
-using MyCommonFiles.SystemDefinition;
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -30,17 +22,9 @@ using System.Windows.Documents;
 using System.Windows.Input;
 using System.Windows.Threading;
 using System.Net.Sockets;
-using AudioSystem.ControlModel.HomeProject;
-using AudioSystem.Data.ExternalProgram;
-using AudioSystem.ControlModel.Remote;
 using AudioSystem.Data.UserData.BaseData;
-using AudioSystem.ControlModel.Remote.Hardkey;
 using MyCommonFiles;
-using MyCommonFiles.MyComtrolClass.MyReceiverPlayerControl;
-using AudioSystem.ControlModel.Remote.Network;
-using AudioSystem.ControlModel.Remote.Network.Devices;
 using System.Security.Policy;
-using AudioSystem.ControlModel.Bluetooth;
 
 namespace AudioSystem.Windows
 {

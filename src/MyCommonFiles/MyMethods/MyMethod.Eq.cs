@@ -9,37 +9,46 @@ namespace MyCommonFiles.MyMethods
         #region EQ 频响
         /// <summary>
         /// 一段 EQ 在 freq 的前 n 个频点上的幅频响应 (dB)，写入 outDb。
-        /// type：0 峰值 (peak)，1 低架 (low shelf)，2 高架 (high shelf)。
+        /// type 为画板类型：0 峰值，1 高架，2 低架，5 一阶全通，6 二阶全通，7 陷波。
         /// bandwidth 为倍频程带宽，fs 为采样率；按二阶 IIR (biquad) 计算。
         /// </summary>
         public static void PEQ_Filter_Draw(double[] outDb, double[] freq, int n, int type, float f0, float gain, float bandwidth, float fs)
         {
-            double b0, b1, b2, a0, a1, a2;
-            double A = Math.Pow(10, gain / 40.0);
-            double w0 = 2 * Math.PI * f0 / fs;
-            double cs = Math.Cos(w0), sn = Math.Sin(w0);
+            double w0 = 2 * Math.PI * f0 / fs, sn = Math.Sin(w0);
             double alpha = sn * Math.Sinh(Math.Log(2) / 2 * bandwidth * w0 / sn);
-            if (type == 1 || type == 2)
-            {
-                double sq = 2 * Math.Sqrt(A) * alpha, s = type == 1 ? 1 : -1;
-                b0 = A * ((A + 1) - s * (A - 1) * cs + sq);
-                b1 = s * 2 * A * ((A - 1) - s * (A + 1) * cs);
-                b2 = A * ((A + 1) - s * (A - 1) * cs - sq);
-                a0 = (A + 1) + s * (A - 1) * cs + sq;
-                a1 = -s * 2 * ((A - 1) + s * (A + 1) * cs);
-                a2 = (A + 1) + s * (A - 1) * cs - sq;
-            }
-            else
-            {
-                b0 = 1 + alpha * A; b1 = -2 * cs; b2 = 1 - alpha * A;
-                a0 = 1 + alpha / A; a1 = -2 * cs; a2 = 1 - alpha / A;
-            }
             for (int i = 0; i < n; i++)
+                outDb[i] = 20 * Math.Log10(Math.Max(PeqResponse(type, f0, gain, alpha, freq[i], fs).Magnitude, 1e-12));
+        }
+
+        /// <summary>画板类型 type 的一段 EQ 在频率 f 处的复数响应；alpha 由带宽或 Q 算出 (sin(w0)/(2Q))</summary>
+        internal static Complex PeqResponse(int type, double f0, double gain, double alpha, double f, double fs)
+        {
+            double A = Math.Pow(10, gain / 40.0), w0 = 2 * Math.PI * f0 / fs, cs = Math.Cos(w0), sq = 2 * Math.Sqrt(A) * alpha;
+            double b0, b1, b2, a0, a1, a2;
+            switch (type)
             {
-                Complex z1 = Complex.FromPolarCoordinates(1, -2 * Math.PI * freq[i] / fs);
-                Complex h = (b0 + b1 * z1 + b2 * z1 * z1) / (a0 + a1 * z1 + a2 * z1 * z1);
-                outDb[i] = 20 * Math.Log10(Math.Max(h.Magnitude, 1e-12));
+                case 1:
+                case 2:
+                    double s = type == 2 ? 1 : -1; // 2 低架，1 高架
+                    b0 = A * ((A + 1) - s * (A - 1) * cs + sq); b1 = s * 2 * A * ((A - 1) - s * (A + 1) * cs); b2 = A * ((A + 1) - s * (A - 1) * cs - sq);
+                    a0 = (A + 1) + s * (A - 1) * cs + sq; a1 = -s * 2 * ((A - 1) + s * (A + 1) * cs); a2 = (A + 1) + s * (A - 1) * cs - sq;
+                    break;
+                case 5:
+                    double c = (Math.Tan(w0 / 2) - 1) / (Math.Tan(w0 / 2) + 1);
+                    b0 = c; b1 = 1; b2 = 0; a0 = 1; a1 = c; a2 = 0;
+                    break;
+                case 6:
+                    b0 = 1 - alpha; b1 = -2 * cs; b2 = 1 + alpha; a0 = 1 + alpha; a1 = -2 * cs; a2 = 1 - alpha;
+                    break;
+                case 7:
+                    b0 = 1; b1 = -2 * cs; b2 = 1; a0 = 1 + alpha; a1 = -2 * cs; a2 = 1 - alpha;
+                    break;
+                default:
+                    b0 = 1 + alpha * A; b1 = -2 * cs; b2 = 1 - alpha * A; a0 = 1 + alpha / A; a1 = -2 * cs; a2 = 1 - alpha / A;
+                    break;
             }
+            Complex z1 = Complex.FromPolarCoordinates(1, -2 * Math.PI * f / fs);
+            return (b0 + b1 * z1 + b2 * z1 * z1) / (a0 + a1 * z1 + a2 * z1 * z1);
         }
 
         /// <summary>

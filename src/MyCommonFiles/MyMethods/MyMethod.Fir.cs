@@ -88,6 +88,63 @@ namespace MyCommonFiles.MyMethods
         }
         #endregion
 
+        #region 窗函数法 FIR（FIR 面板）
+        // 窗函数序号与 FIR 面板下拉框的顺序一致：KAISER, HANNING, HAMMING, BLACKMAN, FLATTOP, BLACKMAN_HARRIS,
+        // BLACKMAN_NUTTALL, NUTTALL, KAISER_BESSEL, TRAPEZOID, GAUSS, SINE；余弦和窗的系数如下
+        private static readonly double[][] cosineWindows =
+        {
+            null, new[] { 0.5, 0.5 }, new[] { 0.54, 0.46 }, new[] { 0.42, 0.5, 0.08 },
+            new[] { 0.21557895, 0.41663158, 0.277263158, 0.083578947, 0.006947368 },
+            new[] { 0.35875, 0.48829, 0.14128, 0.01168 }, new[] { 0.3635819, 0.4891775, 0.1365995, 0.0106411 },
+            new[] { 0.355768, 0.487396, 0.144232, 0.012604 },
+        };
+
+        /// <summary>
+        /// 窗函数法设计线性相位 FIR，taps 个系数写入 coefs：type 0 低通 (lpFreq)，1 高通 (hpFreq)，2 带通 (hpFreq..lpFreq)；
+        /// window 为窗函数序号，KAISER 类窗按阻带衰减 attenuation (dB) 取 β。
+        /// </summary>
+        internal static void WindowedFirDesign(double[] coefs, int taps, int type, double hpFreq, double lpFreq, double fs, int window, double attenuation)
+        {
+            double m = (taps - 1) / 2.0;
+            double beta = attenuation > 50 ? 0.1102 * (attenuation - 8.7)
+                        : attenuation > 21 ? 0.5842 * Math.Pow(attenuation - 21, 0.4) + 0.07886 * (attenuation - 21) : 0;
+            for (int i = 0; i < taps; i++)
+            {
+                double t = i - m;
+                double lp = Sinc(lpFreq / fs, t), hp = Sinc(hpFreq / fs, t);
+                double ideal = type == 0 ? lp : type == 1 ? Sinc(0.5, t) - hp : lp - hp;
+                double x = taps > 1 ? i / (double)(taps - 1) : 0.5, w = 0;
+                if (window < cosineWindows.Length && cosineWindows[window] != null)
+                {
+                    for (int k = 0; k < cosineWindows[window].Length; k++)
+                        w += (k % 2 == 0 ? 1 : -1) * cosineWindows[window][k] * Math.Cos(2 * Math.PI * k * x);
+                }
+                else if (window == 9) w = Math.Min(1, Math.Min(x, 1 - x) * 4);
+                else if (window == 10) w = Math.Exp(-0.5 * Math.Pow((x - 0.5) / 0.2, 2));
+                else if (window == 11) w = Math.Sin(Math.PI * x);
+                else w = BesselI0(beta * Math.Sqrt(Math.Max(0, 1 - Math.Pow(2 * x - 1, 2)))) / BesselI0(beta);
+                coefs[i] = ideal * w;
+            }
+        }
+
+        /// <summary>截止频率 fc/fs 的理想低通脉冲响应在 t 处的值</summary>
+        private static double Sinc(double fc, double t)
+        {
+            return t == 0 ? 2 * fc : Math.Sin(2 * Math.PI * fc * t) / (Math.PI * t);
+        }
+
+        private static double BesselI0(double x)
+        {
+            double sum = 1, term = 1;
+            for (int k = 1; k < 50; k++)
+            {
+                term *= x / (2 * k) * (x / (2 * k));
+                sum += term;
+            }
+            return sum;
+        }
+        #endregion
+
         #region FIR 频响绘制
         private static double[] firOmega = new double[0];
         private static int firFs = 96000;
@@ -103,7 +160,7 @@ namespace MyCommonFiles.MyMethods
             firFs = fs;
         }
 
-        private static Complex FirResponse(double[] coefs, int taps, double omega)
+        internal static Complex FirResponse(double[] coefs, int taps, double omega)
         {
             Complex sum = 0;
             for (int k = 0; k < taps; k++) sum += coefs[k] * Complex.FromPolarCoordinates(1, -omega * k);

@@ -104,7 +104,7 @@ namespace AudioSystem.Data.StructData
         }
         private void InstantiationDataStruct()
         {
-            if (DataCollection.Project_Version == 5)
+            if (DataCollection.Project_Version == 1)
             {
                 structUserData = new StructUserData();
                 structFIRCoefsData = new StructFIRCoefsData();

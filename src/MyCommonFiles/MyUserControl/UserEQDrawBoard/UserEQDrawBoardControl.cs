@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Numerics;
 using System.Windows;
 using System.Windows.Media;
+using MyCommonFiles.MyMethods;
 
 namespace MyCommonFiles.MyUserControl.UserEQDrawBoard
 {
@@ -26,33 +27,8 @@ namespace MyCommonFiles.MyUserControl.UserEQDrawBoard
         /// <summary>一段 EQ 在频率 f 处的复数响应 (二阶 IIR，采样率 fs)</summary>
         private static Complex BandResponse(EQValue v, double f, double fs)
         {
-            double A = Math.Pow(10, v.Gain / 40), w0 = 2 * Math.PI * v.Freq / fs, cs = Math.Cos(w0);
-            double alpha = Math.Sin(w0) / (2 * Math.Max(v.QValue, 0.01)), sq = 2 * Math.Sqrt(A) * alpha;
-            double b0, b1, b2, a0, a1, a2;
-            switch (v.Type)
-            {
-                case 1:
-                case 2:
-                    double s = v.Type == 2 ? 1 : -1; // 2 低架，1 高架
-                    b0 = A * ((A + 1) - s * (A - 1) * cs + sq); b1 = s * 2 * A * ((A - 1) - s * (A + 1) * cs); b2 = A * ((A + 1) - s * (A - 1) * cs - sq);
-                    a0 = (A + 1) + s * (A - 1) * cs + sq; a1 = -s * 2 * ((A - 1) + s * (A + 1) * cs); a2 = (A + 1) + s * (A - 1) * cs - sq;
-                    break;
-                case 5: // 一阶全通
-                    double k = Math.Tan(w0 / 2);
-                    b0 = (k - 1) / (k + 1); b1 = 1; b2 = 0; a0 = 1; a1 = b0; a2 = 0;
-                    break;
-                case 6: // 二阶全通
-                    b0 = 1 - alpha; b1 = -2 * cs; b2 = 1 + alpha; a0 = 1 + alpha; a1 = -2 * cs; a2 = 1 - alpha;
-                    break;
-                case 7: // 陷波
-                    b0 = 1; b1 = -2 * cs; b2 = 1; a0 = 1 + alpha; a1 = -2 * cs; a2 = 1 - alpha;
-                    break;
-                default: // 峰值 EQ
-                    b0 = 1 + alpha * A; b1 = -2 * cs; b2 = 1 - alpha * A; a0 = 1 + alpha / A; a1 = -2 * cs; a2 = 1 - alpha / A;
-                    break;
-            }
-            Complex z1 = Complex.FromPolarCoordinates(1, -2 * Math.PI * f / fs);
-            return (b0 + b1 * z1 + b2 * z1 * z1) / (a0 + a1 * z1 + a2 * z1 * z1);
+            double alpha = Math.Sin(2 * Math.PI * v.Freq / fs) / (2 * Math.Max(v.QValue, 0.01));
+            return MyMethod.PeqResponse(v.Type, v.Freq, v.Gain, alpha, f, fs);
         }
 
         /// <summary>高通/低通在频率 f 处的复数响应：Butterworth（Bessel 也按它画），Linkwitz-Riley 为两个半阶 Butterworth 串联</summary>

@@ -1,0 +1,245 @@
+using AudioSystem.Data;
+using AudioSystem.Data.StructData;
+using AudioSystem.Data.UserData.BaseData;
+using AudioSystem.FrameAction.Action;
+using AudioSystem.PartClass;
+using Device;
+using MyCommonFiles.FrameTypeBase;
+using MyCommonFiles.MyCommunication.CommunicationExample;
+using MyCommonFiles.MyCommunication.ConnectionState;
+using MyCommonFiles.MyCommunication.MyMessageQueue;
+using MyCommonFiles.MyMethods;
+using MyCommonFiles.MyModelClass.MyEnumClass;
+using MyCommonFiles.MyModelClass.SystemAndUserState;
+using System;
+using System.Linq;
+using System.Net.NetworkInformation;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Threading;
+using Xunit;
+
+namespace AudioSystem.Tests.Comm
+{
+    [CollectionDefinition("Comm", DisableParallelization = true)]
+    public class CommCollection : ICollectionFixture<LinkFixture> { }
+
+    /// <summary>
+    /// The client joined as MainWindow/DeviceConnectWindow join it (frame chain from the embedded mapper, UDP server,
+    /// send/receive threads), on loopback, with a DA0408A stand-in; then found and selected as the connect button does.
+    /// </summary>
+    public class LinkFixture : IDisposable
+    {
+        public readonly DeviceStandIn Device = new DeviceStandIn(14, "DA0408A", Marshal.SizeOf<StuDA0408A.StructUserData>(), 4, 8, 12);
+
+        public LinkFixture()
+        {
+            DataCollection.Project_Version = 0;
+            StructUserData.ChangeUserData();
+            new FrameTypeSetGenerator(typeof(ReadGroup).Assembly.GetManifestResourceStream("AudioSystem.FrameAction.FrameMapper.FrameMapper.xml"), "assemblyName");
+            Device.Start(0);
+
+            UdpServer.BroadcastAddress = "127.0.0.1";
+            CommunicationExamples communication = new CommunicationExamples();
+            communication.InitCommunicationExample("UDP");
+            string loopback = NetworkInterface.GetAllNetworkInterfaces().First(n => n.NetworkInterfaceType == NetworkInterfaceType.Loopback).Name;
+            CommunicationExamples.udpServer.StartServer(loopback);
+            CommunicationExamples.udpServer.SetOpenState(true);
+            ConnectionStatus.ConnectionMode = (int)Connection_Mode.UDP;
+            communication.SetCommunicationMode("UDP");
+            if (!SendQueue.thread_send.IsAlive) SendQueue.thread_send.Start();
+            if (!ReceiveQueue.thread_Receive.IsAlive) ReceiveQueue.thread_Receive.Start();
+        }
+
+        /// <summary>DeviceConnectWindow.SearchScanning (UDP) + waiting on ReadDeviceId.</summary>
+        public bool Search()
+        {
+            UdpServer udp = CommunicationExamples.udpServer;
+            User_State st = new User_State { dataFrame_Type = DataFrame_Type.DEVICEID_SEARCH, version = 1, device_Number = 0xFF, module_ID = 17, channel_ID = 51, data_ID = 85 };
+            byte[] ip = udp.UDPSourceIP.Split('.').Select(byte.Parse).Concat(new[] { (byte)(udp.UDPSourcePort >> 8), (byte)udp.UDPSourcePort }).ToArray();
+            ReadDeviceId.waitEvent.Reset();
+            udp.BroadcastPort = Device.Port;
+            return udp.Broadcast(SendQueue.GetDataFrame(ip, st)) && ReadDeviceId.waitEvent.WaitOne(2000);
+        }
+
+        /// <summary>Search, then select the found row as the connect button does.</summary>
+        public void Connect()
+        {
+            if (CommunicationExamples.udpServer.socketClientItem != "")
+                return;
+            DataCollection.GetInstance().EquipmentInfomationData.Clear();
+            Assert.True(Search());
+            var row = DataCollection.GetInstance().EquipmentInfomationData[0];
+            CommunicationExamples.udpServer.socketClientItem = row.IP + ":" + row.Port;
+            DataCollection.GetInstance().systemSate.device_Number = Convert.ToByte(row.DeviceNumber);
+        }
+
+        public void Dispose()
+        {
+            Device.Dispose();
+        }
+    }
+
+    [Collection("Comm")]
+    public class CommTests
+    {
+        private readonly LinkFixture link;
+        private DeviceStandIn Device => link.Device;
+
+        public CommTests(LinkFixture link)
+        {
+            this.link = link;
+            ConnectionStatus.ConnectionStateFlag = false;
+            DataCollection.Project_Version = 0;
+        }
+
+        private static User_State State(DataFrame_Type type)
+        {
+            return new User_State(DataCollection.GetInstance().systemSate) { dataFrame_Type = type };
+        }
+
+        private static bool Eventually(Func<bool> condition)
+        {
+            for (int i = 0; i < 100 && !condition(); i++)
+                Thread.Sleep(20);
+            return condition();
+        }
+
+        [Fact]
+        public void Search_FindsTheDevice_WithItsModel()
+        {
+            DataCollection.GetInstance().EquipmentInfomationData.Clear();
+            DataCollection.deviceInfo = 0xff;
+
+            Assert.True(link.Search());
+
+            var row = Assert.Single(DataCollection.GetInstance().EquipmentInfomationData);
+            Assert.Equal("DA0408A-", row.MachineModel);
+            Assert.Equal(Device.Port.ToString(), row.Port);
+            Assert.Equal("APP", row.AppBootMode);
+            Assert.Equal(0, DataCollection.deviceInfo);
+        }
+
+        [Fact]
+        public void HandShake_FillsTheLevels()
+        {
+            link.Connect();
+            // HandShake reads HandShakeTimer.isTimerCheck; its constructor builds a WPF DispatcherTimer, so the test
+            // puts an instance in place without running it (ResetCheckTimer then fails on the receive thread, after the levels)
+            var timer = (HandShakeTimer)RuntimeHelpers.GetUninitializedObject(typeof(HandShakeTimer));
+            timer.isTimerCheck = true;
+            typeof(HandShakeTimer).GetField("handShakeTimer", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, timer);
+            Array.Clear(DataCollection.levelIn);
+            Array.Clear(DataCollection.levelOut);
+            ConnectionStatus.ConnectionStateFlag = true;
+
+            SendQueue.SendFrame(null, State(DataFrame_Type.HandShake));
+
+            Assert.True(Eventually(() => DataCollection.levelOut[7] == Device.Levels[11]));
+            Assert.Equal(Device.Levels.Take(4), DataCollection.levelIn);
+        }
+
+        [Fact]
+        public void GroupRead_FillsTheCurrentModelsStruct()
+        {
+            link.Connect();
+            StuDA0408A.StructUserData onDevice = new StuDA0408A().structUserData;
+            onDevice.stInChParam[2].stBase.gain = 555;
+            onDevice.stOutChParam[7].stBase.delay = 77;
+            Device.UserData = SerializationTool.StructToBytes(onDevice);
+
+            ReadGroup.waitEvent.Reset();
+            SendQueue.SendFrame(null, State(DataFrame_Type.GROUP_READ));
+
+            Assert.True(ReadGroup.waitEvent.WaitOne(2500));
+            Assert.Equal(555, StructUserData.stuDA0408AData.structUserData.stInChParam[2].stBase.gain);
+            Assert.Equal(77, StructUserData.stuDA0408AData.structUserData.stOutChParam[7].stBase.delay);
+        }
+
+        [Fact]
+        public void FirRead_FillsTheCoefficients()
+        {
+            link.Connect();
+            for (int k = 0; k < 12; k++)
+                BitConverter.GetBytes(k + 0.5f).CopyTo(Device.FirCoefs[k], 4);
+
+            // DeviceConnectWindow.GetFirCoefs for DA0408A: the 4 inputs, then the 8 outputs
+            User_State st = State(DataFrame_Type.FIR_READ);
+            ReadFIRCoefs.readIndex = 0;
+            for (int k = 0; k < 12; k++)
+            {
+                st.channel_Type = k < 4 ? Channel_Type.InputChannel : Channel_Type.OutputChannel;
+                st.channel_ID = (byte)(k < 4 ? k : k - 4);
+                ReadFIRCoefs.waitEvent.Reset();
+                SendQueue.SendFrame(null, st);
+                Assert.True(ReadFIRCoefs.waitEvent.WaitOne(1800));
+            }
+
+            var coefs = StructUserData.stuDA0408AData.structFIRCoefsData;
+            Assert.Equal(new[] { 0.5f, 1.5f, 2.5f, 3.5f }, coefs.stInFIRCoefs.Select(c => c.firCoefs[1]));
+            Assert.Equal(Enumerable.Range(4, 8).Select(k => k + 0.5f), coefs.stOutFIRCoefs.Select(c => c.firCoefs[1]));
+        }
+
+        [Fact]
+        public void GainWrite_LandsInTheStruct_AndReachesTheDeviceInAModuleWrite()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            // InputPage.VolumeSendValue("Volume") for input 1
+            User_State st = new User_State(DataCollection.GetInstance().systemSate)
+            {
+                channel_Type = Channel_Type.Input, readAndWrite_Type = ReadAndWrite_Type.Write, module_ID = 1, data_ID = 1, channel_ID = 1,
+            };
+            DataCollection.GetInstance().handleBaseData.Data_handle(st, -12.5);
+            ushort gain = StructUserData.stuDA0408AData.structUserData.stInChParam[1].stBase.gain;
+            st.dataFrame_Type = DataFrame_Type.sound_Cedar;
+            SendQueue.SendFrame(gain, st);
+
+            Assert.Equal(HandleBaseData_Gain.DisplayToScaleValue(-12.5), gain);
+            Assert.True(Eventually(() => Device.Received.Any(f => f.Key.dataFrame_Type == DataFrame_Type.In_Module_FIR_164 &&
+                f.Key.channel_ID == 1 && f.Key.module_ID == 1 && f.Value.SequenceEqual(BitConverter.GetBytes(gain)))));
+        }
+
+        [Fact]
+        public void GroupReply_WithAnotherModelByte_IsRefused()
+        {
+            link.Connect();
+            StuDA0408A.StructUserData onDevice = new StuDA0408A().structUserData;
+            onDevice.stInChParam[0].stBase.gain = 321;
+            Device.UserData = SerializationTool.StructToBytes(onDevice);
+            StructUserData.stuDA0408AData.structUserData.stInChParam[0].stBase.gain = 1;
+            Device.Model = 10; // a DA0408 answers a client set to DA0408A
+            try
+            {
+                ReadGroup.waitEvent.Reset();
+                SendQueue.SendFrame(null, State(DataFrame_Type.GROUP_READ));
+                Assert.False(ReadGroup.waitEvent.WaitOne(500));
+            }
+            finally
+            {
+                Device.Model = 14;
+            }
+            Assert.Equal(1, StructUserData.stuDA0408AData.structUserData.stInChParam[0].stBase.gain);
+        }
+
+        [Fact]
+        public void Frame_WhoseLengthDoesNotFit_IsDropped()
+        {
+            link.Connect();
+            byte[] names = new byte[750];
+            names[0] = (byte)'Z';
+            byte[] frame = FrameFormat.Build(names, State(DataFrame_Type.USERNAME_READ), 14);
+            frame[12] += 1; // length field 256 bytes past the payload
+            DataCollection.userName[0, 0] = (byte)'U';
+
+            GetUserNameFrame.waitEvent.Reset();
+            using (UdpClient peer = new UdpClient(CommunicationExamples.udpServer.UDPSourceIP, CommunicationExamples.udpServer.UDPSourcePort))
+                peer.Send(frame, frame.Length);
+
+            Assert.False(GetUserNameFrame.waitEvent.WaitOne(500));
+            Assert.Equal((byte)'U', DataCollection.userName[0, 0]);
+        }
+    }
+}
