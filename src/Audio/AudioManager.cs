@@ -1,21 +1,10 @@
-using Audio.Diagnostic;
-using Audio.Handlers;
-using Audio.Handlers.Sound_Banks;
-using Audio.Handlers.Sound_Banks.Sections;
-using Audio.Presets;
-using Audio.Utility;
-using Audio.Utility.Wwise;
-using GameData;
 using Il2CppSystem;
-using SNetwork;
 using System.Runtime.CompilerServices;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Runtime;
 
-namespace Audio
-{
 	public partial class AudioManager : MonoBehaviour
 	{
 		public unsafe AudioGUI3DDebugText _AudioGUI3DDebugText_k__BackingField
@@ -292,4 +281,3 @@ namespace Audio
 			}
 		}
 	}
-}

@@ -5,6 +5,7 @@
 // for X (X or <X>k__BackingField) and otherwise returns the default of the return type (a null result).
 // No game logic runs here.
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
@@ -115,17 +116,16 @@ namespace Il2CppInterop.Runtime
     {
         internal const int Header = 16, Slot = 64;
         internal static readonly IntPtr Zeros = Alloc(256);
-        internal static readonly Dictionary<IntPtr, string> Strings = new();
-        static readonly Dictionary<IntPtr, object> Handles = new();
-        static readonly Dictionary<string, FakeClass> Classes = new();
-        static readonly object Gate = new();
+        internal static readonly ConcurrentDictionary<IntPtr, string> Strings = new();
+        static readonly ConcurrentDictionary<IntPtr, object> Handles = new();
+        static readonly ConcurrentDictionary<string, FakeClass> Classes = new();
 
         internal static IntPtr Alloc(int size) => (IntPtr)NativeMemory.AllocZeroed((nuint)size);
 
         internal static IntPtr NewHandle(object record)
         {
             IntPtr h = Alloc(8);
-            lock (Gate) Handles[h] = record;
+            Handles[h] = record;
             return h;
         }
 
@@ -134,24 +134,18 @@ namespace Il2CppInterop.Runtime
         internal static FakeMethod Method(IntPtr h) => h == IntPtr.Zero ? null : (FakeMethod)Handles[h];
 
         /// <summary>The class of an object of this runtime, or null.</summary>
-        internal static FakeClass ClassOf(IntPtr obj)
-        {
-            lock (Gate) return obj != IntPtr.Zero && Handles.TryGetValue(*(IntPtr*)obj, out var c) ? c as FakeClass : null;
-        }
+        internal static FakeClass ClassOf(IntPtr obj) =>
+            obj != IntPtr.Zero && Handles.TryGetValue(*(IntPtr*)obj, out var c) ? c as FakeClass : null;
 
         internal static FakeClass ClassByName(string name)
         {
-            lock (Gate)
-            {
-                if (!Classes.TryGetValue(name, out var c)) Classes[name] = c = new FakeClass(name);
-                return c;
-            }
+            lock (Classes) return Classes.GetOrAdd(name, n => new FakeClass(n));
         }
 
-        /// <summary>A zeroed object: the header holds the class handle, the fields follow.</summary>
+        /// <summary>A zeroed object: the header holds the class handle, the fields (at least one slot) follow.</summary>
         internal static IntPtr NewObject(FakeClass cls, int dataSize)
         {
-            IntPtr p = Alloc(Math.Max(cls.Size, Header + dataSize));
+            IntPtr p = Alloc(Math.Max(cls.Size, Header + Math.Max(dataSize, Slot)));
             *(IntPtr*)p = cls.Handle;
             return p;
         }
@@ -160,7 +154,7 @@ namespace Il2CppInterop.Runtime
         {
             if (s == null) return IntPtr.Zero;
             IntPtr p = NewObject(ClassByName("System.String"), 0);
-            lock (Gate) Strings[p] = s;
+            Strings[p] = s;
             return p;
         }
 

@@ -37,7 +37,6 @@ namespace Il2CppSystem
     public sealed class Func<TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
     public sealed class Func<T, TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
     public sealed class Func<T1, T2, TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
-    public sealed class AsyncCallback : MulticastDelegate { public AsyncCallback(IntPtr pointer) : base(pointer) { } }
     public class IAsyncResult : Object { public IAsyncResult(IntPtr pointer) : base(pointer) { } }
     public sealed class Random : Object { public Random(IntPtr pointer) : base(pointer) { } }
 

@@ -40,9 +40,7 @@ namespace UnityEngine
 
     public class Transform : Component { public Transform(IntPtr pointer) : base(pointer) { } }
     public sealed class GameObject : Object { public GameObject(IntPtr pointer) : base(pointer) { } }
-    public sealed class Camera : Behaviour { public Camera(IntPtr pointer) : base(pointer) { } }
     public class Collider : Component { public Collider(IntPtr pointer) : base(pointer) { } }
-    public sealed class Animator : Behaviour { public Animator(IntPtr pointer) : base(pointer) { } }
     public class AudioBehaviour : Behaviour { public AudioBehaviour(IntPtr pointer) : base(pointer) { } }
     public sealed class AudioSource : AudioBehaviour
     {
@@ -57,7 +55,6 @@ namespace UnityEngine
     public sealed class AudioReverbFilter : Behaviour { public AudioReverbFilter(IntPtr pointer) : base(pointer) { } }
     public sealed class AudioChorusFilter : Behaviour { public AudioChorusFilter(IntPtr pointer) : base(pointer) { } }
     public sealed class AudioDistortionFilter : Behaviour { public AudioDistortionFilter(IntPtr pointer) : base(pointer) { } }
-    public sealed class AudioReverbZone : Behaviour { public AudioReverbZone(IntPtr pointer) : base(pointer) { } }
     public sealed class AudioClip : Object { public AudioClip(IntPtr pointer) : base(pointer) { } }
     public sealed class PhysicsMaterial : Object { public PhysicsMaterial(IntPtr pointer) : base(pointer) { } }
     public class ScriptableObject : Object { public ScriptableObject(IntPtr pointer) : base(pointer) { } }
@@ -84,16 +81,11 @@ namespace UnityEngine
     public struct Color
     {
         public float r, g, b, a;
-        public Color(float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
-        public static Color white => new Color(1f, 1f, 1f, 1f);
     }
 
     public struct Ray
     {
         private Vector3 m_Origin, m_Direction;
-        public Ray(Vector3 origin, Vector3 direction) { m_Origin = origin; m_Direction = direction; }
-        public Vector3 origin => m_Origin;
-        public Vector3 direction => m_Direction;
     }
 
     public struct RaycastHit
@@ -134,41 +126,12 @@ namespace UnityEngine
         public float radius;
     }
 
-    public struct AnimatorStateInfo
-    {
-        private int m_Name, m_Path, m_FullPath;
-        private float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
-        private int m_Tag, m_Loop;
-    }
-
     public enum QueryTriggerInteraction { UseGlobal, Ignore, Collide }
     public enum AudioSpeakerMode { Mono = 1, Stereo = 2, Quad = 3, Surround = 4, Mode5point1 = 5, Mode7point1 = 6, Prologic = 7 }
     public enum AudioReverbPreset { Off, Generic, PaddedCell, Room, Bathroom, Livingroom, Stoneroom, Auditorium, Concerthall, Cave, Arena, Hangar, CarpetedHallway, Hallway, StoneCorridor, Alley, Forest, City, Mountains, Quarry, Plain, ParkingLot, SewerPipe, Underwater, Drugged, Dizzy, Psychotic, User }
-    public enum HideFlags { None = 0, HideInHierarchy = 1, HideInInspector = 2, DontSaveInEditor = 4, NotEditable = 8, DontSaveInBuild = 16, DontUnloadUnusedAsset = 32, DontSave = 52, HideAndDontSave = 61 }
 
-    public static class Mathf
-    {
-        public static float Abs(float f) => Math.Abs(f);
-        public static float Max(float a, float b) => Math.Max(a, b);
-    }
-
-    public static class Debug
-    {
-        public static void LogWarning(object message) => Console.Error.WriteLine("warning: " + message);
-        public static void LogError(object message) => Console.Error.WriteLine("error: " + message);
-    }
-
-    public static class Time
-    {
-        static readonly System.Diagnostics.Stopwatch Clock = System.Diagnostics.Stopwatch.StartNew();
-        public static float realtimeSinceStartup => (float)Clock.Elapsed.TotalSeconds;
-    }
-
-    public static class AudioSettings
-    {
-        /// <summary>The audio clock: seconds since the stand-in started.</summary>
-        public static double dspTime => Time.realtimeSinceStartup;
-    }
+    /// <summary>Named by a using alias only.</summary>
+    public static class Mathf { }
 }
 
 namespace UnityEngine.Audio

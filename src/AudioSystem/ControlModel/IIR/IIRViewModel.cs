@@ -1,5 +1,4 @@
 using AudioSystem.Model.IIR;
-using AudioSystem.ViewModel.IIR;
 using System;
 
 namespace AudioSystem.ControlModel.IIR
