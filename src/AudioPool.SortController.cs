@@ -1,7 +1,6 @@
 /*
  * Orders controllers by descending spatial blend, so 1.0 comes before 0.5.
  */
-using FENVOVAN.AudioSystem;
 using System.Collections.Generic;
 
 public partial class AudioPool {

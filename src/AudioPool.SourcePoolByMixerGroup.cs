@@ -1,4 +1,3 @@
-using FENVOVAN.AudioSystem;
 using UnityEngine.Audio;
 
 public partial class AudioPool {

@@ -5,7 +5,6 @@
  * the fullest other queue, and otherwise falls back to the controller's own assigned source.
  * StealSource frees the quietest player of equal priority, then fetches a source for the caller.
  */
-using FENVOVAN.AudioSystem;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -149,6 +148,7 @@ public partial class AudioPool : MonoBehaviour {
 
 	public AudioSourceRefs StealSource(AudioSourceController controller) {
 		AudioSourceRefs stolenRef = null;
+		AudioSourceController stolen = null;
 		// Starting at 1 means only players with loudness below 1 can be stolen; ties keep the
 		// first found.
 		var min = 1f;
@@ -161,6 +161,7 @@ public partial class AudioPool : MonoBehaviour {
 				if(ctrl.Loudness < min) {
 					min = ctrl.Loudness;
 					stolenRef = ctrl.AssignedSource;
+					stolen = ctrl;
 				}
 			}
 		}
@@ -170,7 +171,7 @@ public partial class AudioPool : MonoBehaviour {
 
 		// Freeing the victim puts its source back into a pool, so the next call can hand that
 		// source to the caller.
-		FreeController(stolenRef.Controller);
+		FreeController(stolen);
 		controller.AssignedSource = GetAudioSource(controller);
 
 		return stolenRef;

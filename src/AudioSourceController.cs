@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using IL2CPP = Il2CppInterop.Runtime.Il2CppType;
 
 public unsafe partial class AudioSourceController : MonoBehaviour
 {

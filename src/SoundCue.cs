@@ -9,7 +9,6 @@
  */
 using UnityEngine;
 
-using AudioSystem.DataTypes;
 using System;
 
 using Il2CppSystem.Collections.Generic;

@@ -5,15 +5,10 @@ using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using AudioSystem.Utilities;
 using UnityEngine.Assertions;
-using static Il2CppSystem.DateTimeOffset;
-using AudioSystem.Utilities.HarmonyStuff;
-using static UnityEngine.GraphicsBuffer;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 
-namespace AudioSystem;
 
 public partial class AudioSourceController : MonoBehaviour
 {
@@ -73,19 +68,19 @@ public partial class AudioSourceController : MonoBehaviour
 
     private unsafe T GetNativeValue<T>(nint method) where T : unmanaged
     {
-        nint boxed = InvokeNative(method, null);
+        nint boxed = InvokeNative(method, (void**)null);
         return *(T*)IL2CPP.il2cpp_object_unbox(boxed);
     }
 
     private unsafe T GetNativeObject<T>(nint method)
     {
-        nint pointer = InvokeNative(method, null);
+        nint pointer = InvokeNative(method, (void**)null);
         return pointer == 0 ? default : Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<T>(pointer);
     }
 
     private unsafe string GetNativeString(nint method)
     {
-        return IL2CPP.Il2CppStringToManaged(InvokeNative(method, null));
+        return IL2CPP.Il2CppStringToManaged(InvokeNative(method, (void**)null));
     }
 
     private unsafe void SetNativeObject(nint method, Il2CppObjectBase value)

@@ -18,8 +18,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.XrefScans;
 using Unity.Collections;
-using static AudioSystem.Main;
-using static Il2CppSystem.Linq.Expressions.Interpreter.CastInstruction.CastInstructionNoT;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using System.Runtime.CompilerServices;

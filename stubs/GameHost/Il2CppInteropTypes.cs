@@ -15,7 +15,7 @@ namespace Il2CppInterop.Runtime.InteropTypes
     {
         public IntPtr Pointer { get; }
 
-        /// <summary>Wraps a native object; the first wrapper made for a pointer is the one the pool hands out.</summary>
+        /// <summary>Wraps a native object and offers the wrapper to the pool.</summary>
         public Il2CppObjectBase(IntPtr pointer)
         {
             Pointer = pointer;
@@ -206,3 +206,11 @@ namespace Il2CppInterop.Common.XrefScans { public static class XrefScanner { } }
 namespace Il2CppInterop.Runtime.Attributes { [AttributeUsage(AttributeTargets.All)] public sealed class HideFromIl2CppAttribute : Attribute { } }
 namespace Il2CppInterop.Runtime.Injection { public static class ClassInjector { } }
 namespace Il2CppInterop.Runtime.InteropTypes.Fields { public sealed class Il2CppValueField<T> { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Class { public interface INativeClassStructHandler { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo { public interface INativeFieldInfoStructHandler { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo { public interface INativeMethodInfoStructHandler { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.Type { public interface INativeTypeStructHandler { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature { public interface INativeTypeSignatureStructHandler { } }
+namespace Il2CppInterop.Runtime.Runtime.VersionSpecificImplementations { public static class UnityVersionHandler { } }
+namespace Il2CppInterop.Runtime.Startup { public static class Il2CppInteropRuntime { } }
+namespace Il2CppInterop.Runtime.ReferenceParameters { public sealed class Il2CppReferenceParameter<T> { } }

@@ -111,6 +111,13 @@ namespace Il2CppInterop.Runtime
         }
     }
 
+    /// <summary>Lets a caller watch the host: called on every il2cpp_runtime_invoke with the method's name, the object
+    /// and the argument slots (void**); a non-zero result is returned to the proxy instead of the stand-in's own.</summary>
+    public static class HostStandIn
+    {
+        public static Func<string, IntPtr, IntPtr, IntPtr> OnInvoke;
+    }
+
     /// <summary>The fake runtime's own records: classes, fields, methods and the memory they describe.</summary>
     internal static unsafe class FakeRuntime
     {
@@ -185,6 +192,8 @@ namespace Il2CppInterop.Runtime
         {
             if (m == null) return IntPtr.Zero;
             string name = m.Name ?? "";
+            IntPtr seen = HostStandIn.OnInvoke?.Invoke(name, obj, (IntPtr)args) ?? IntPtr.Zero;
+            if (seen != IntPtr.Zero) return seen;
             bool get = name.StartsWith("get_"), set = name.StartsWith("set_");
             if (!get && !set) return IntPtr.Zero;
             FakeClass owner = ClassOf(obj);

@@ -35,8 +35,6 @@ namespace Il2CppSystem
     public sealed class Action<T> : MulticastDelegate { public Action(IntPtr pointer) : base(pointer) { } }
     public sealed class Action<T1, T2> : MulticastDelegate { public Action(IntPtr pointer) : base(pointer) { } }
     public sealed class Func<TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
-    public sealed class Func<T, TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
-    public sealed class Func<T1, T2, TResult> : MulticastDelegate { public Func(IntPtr pointer) : base(pointer) { } }
     public class IAsyncResult : Object { public IAsyncResult(IntPtr pointer) : base(pointer) { } }
     public sealed class Random : Object { public Random(IntPtr pointer) : base(pointer) { } }
 

@@ -40,6 +40,7 @@ namespace UnityEngine
 
     public class Transform : Component { public Transform(IntPtr pointer) : base(pointer) { } }
     public sealed class GameObject : Object { public GameObject(IntPtr pointer) : base(pointer) { } }
+    public sealed class Camera : Behaviour { public Camera(IntPtr pointer) : base(pointer) { } }
     public class Collider : Component { public Collider(IntPtr pointer) : base(pointer) { } }
     public class AudioBehaviour : Behaviour { public AudioBehaviour(IntPtr pointer) : base(pointer) { } }
     public sealed class AudioSource : AudioBehaviour
@@ -67,7 +68,6 @@ namespace UnityEngine
     public struct Vector2
     {
         public float x, y;
-        public Vector2(float x, float y) { this.x = x; this.y = y; }
     }
 
     public struct Vector3
@@ -130,7 +130,6 @@ namespace UnityEngine
     public enum AudioSpeakerMode { Mono = 1, Stereo = 2, Quad = 3, Surround = 4, Mode5point1 = 5, Mode7point1 = 6, Prologic = 7 }
     public enum AudioReverbPreset { Off, Generic, PaddedCell, Room, Bathroom, Livingroom, Stoneroom, Auditorium, Concerthall, Cave, Arena, Hangar, CarpetedHallway, Hallway, StoneCorridor, Alley, Forest, City, Mountains, Quarry, Plain, ParkingLot, SewerPipe, Underwater, Drugged, Dizzy, Psychotic, User }
 
-    /// <summary>Named by a using alias only.</summary>
     public static class Mathf { }
 }
 
@@ -140,7 +139,9 @@ namespace UnityEngine.Audio
     public sealed class AudioMixerGroup : Object { public AudioMixerGroup(IntPtr pointer) : base(pointer) { } }
 }
 
-// Engine namespaces that several game files name in usings without using a member from them.
+// Engine names that game files name in usings without using a member from them.
+namespace UnityEngine { public static class Random { } }
+namespace UnityEngine.Assertions { public static class Assert { } }
 namespace UnityEngine.Events { public class UnityEvent { } }
 namespace UnityEngine.Rendering { public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly } }
 namespace UnityEngine.SceneManagement { public static class SceneManager { } }

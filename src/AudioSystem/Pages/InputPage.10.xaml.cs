@@ -11,6 +11,8 @@ using AudioSystem.ControlModel.DynamicEQ;
 using AudioSystem.ControlModel.Equalizer;
 using AudioSystem.Data;
 using AudioSystem.Windows;
+using StructData = AudioSystem.Data.StructData;
+using SystemAndUserState = MyCommonFiles.MyModelClass.SystemAndUserState;
 
 namespace AudioSystem.Pages
 {

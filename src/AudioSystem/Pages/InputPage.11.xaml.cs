@@ -16,6 +16,8 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
+using StructData = AudioSystem.Data.StructData;
 
 namespace AudioSystem.Pages
 {

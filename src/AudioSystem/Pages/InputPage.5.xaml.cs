@@ -2,6 +2,7 @@ using AudioSystem.Data;
 using MyCommonFiles.MyModelClass;
 using System;
 using System.Windows.Controls;
+using SystemAndUserState = MyCommonFiles.MyModelClass.SystemAndUserState;
 
 namespace AudioSystem.Pages
 {

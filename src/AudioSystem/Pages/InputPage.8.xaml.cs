@@ -12,6 +12,8 @@ using MyCommonFiles.MyCommunication;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
+using StructData = AudioSystem.Data.StructData;
 
 namespace AudioSystem.Pages
 {

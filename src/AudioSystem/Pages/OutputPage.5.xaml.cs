@@ -8,6 +8,7 @@ using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
 using System.Linq;
 using System.Windows.Controls;
+using StructData = AudioSystem.Data.StructData;
 
 namespace AudioSystem.Pages
 {

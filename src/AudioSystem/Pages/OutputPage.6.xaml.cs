@@ -16,6 +16,7 @@ using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using System.Windows.Controls;
+using StructData = AudioSystem.Data.StructData;
 
 namespace AudioSystem.Pages
 {

@@ -18,6 +18,7 @@ using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyCommunication;
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 namespace AudioSystem.Pages
 {
     /// <summary>

@@ -19,6 +19,7 @@ namespace AudioSystem.Windows
     using System.Threading;
     using System.Windows;
     using System.Windows.Controls;
+    using MessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 
     public partial class MainWindow : Window
     {

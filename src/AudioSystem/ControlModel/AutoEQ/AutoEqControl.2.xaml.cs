@@ -1,17 +1,11 @@
-using AudioSystem.ClassModel;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.MyInterface;
-using AudioSystem.MyUserControl.UserCurveForm;
 using AudioSystem.Windows;
 using Microsoft.Win32;
-using MyCommonFiles.MyCommonStaticClass;
-using MyCommonFiles.MyFileFilter;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyModelClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
-using MyCommonFiles.MyUserControl.UserDrawCurveConfig;
 using System;
 using System.Linq;
 using System.Windows;

@@ -1,5 +1,6 @@
 using AudioSystem.ControlModel.AutoEQAssembly;
 using AudioSystem.Data;
+using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
@@ -23,22 +24,22 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if(User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].base_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructData.StructUserData.stAutoEqData.
+                (StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].base_source_data);
             }
             else
             {
-                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructData.StructUserData.stAutoEqData.
+                (StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].base_source_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -53,44 +54,44 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int count = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                int count = StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data.Length;
                 for (int i = 0; i < count; i++)
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].base_source_data[i] +
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].OffsetGain;
 
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructData.StructUserData.stAutoEqData.
+                (StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].inport_source_data);
             }
             else
             {
-                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int count = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                int count = StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data.Length;
                 for (int i = 0; i < count; i++)
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].base_source_data[i] +
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].OffsetGain;
 
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructData.StructUserData.stAutoEqData.
+                (StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].inport_source_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -106,46 +107,46 @@ namespace AudioSystem.ControlModel.AutoEQ
             calc_TargetEQ_spec();
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         target_curve_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].target_curve_data[i] =
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_target_data[i] +
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].design_target_data[i];
                 }
                 eqDrawBoardControl.ChangeBoardTargetCurve(
-                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_target_data,
-                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].design_target_data,
-                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].target_curve_data);
             }
             else
             {
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         target_curve_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].target_curve_data[i] =
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_target_data[i] +
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].design_target_data[i];
                 }
                 eqDrawBoardControl.ChangeBoardTargetCurve(
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_target_data,
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].design_target_data,
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].target_curve_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -159,11 +160,11 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].autoeq_design_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
@@ -171,49 +172,49 @@ namespace AudioSystem.ControlModel.AutoEQ
                     if (AutoEqViewModel.AutoEqDataModel.MinFreq > 20.0
                         && (eqDrawBoardControl.picDate.wholeFreq[i] <
                         AutoEqViewModel.AutoEqDataModel.MinFreq))
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else if ((AutoEqViewModel.AutoEqDataModel.MaxFreq < 20000.0) &&
                         (eqDrawBoardControl.picDate.wholeFreq[i] >
                         AutoEqViewModel.AutoEqDataModel.MaxFreq))
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
-                    if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    if (StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] > AutoEqViewModel.AutoEqDataModel.MaxGain)
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MaxGain;
-                    if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    if (StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] < AutoEqViewModel.AutoEqDataModel.MinGain)
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                                 User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MinGain;
                 }
 
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructData.StructUserData.stAutoEqData.
+                StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].autoeq_design_data,
-                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                StructUserData.stAutoEqData.stInAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             else
             {
-                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
@@ -221,40 +222,40 @@ namespace AudioSystem.ControlModel.AutoEQ
                     if (AutoEqViewModel.AutoEqDataModel.MinFreq > 20.0 &&
                         eqDrawBoardControl.picDate.wholeFreq[i] <
                         AutoEqViewModel.AutoEqDataModel.MinFreq)
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else if (AutoEqViewModel.AutoEqDataModel.MaxFreq < 20000.0 &&
                         eqDrawBoardControl.picDate.wholeFreq[i] >
                         AutoEqViewModel.AutoEqDataModel.MaxFreq)
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
-                    if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    if (StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] > AutoEqViewModel.AutoEqDataModel.MaxGain)
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MaxGain;
-                    if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    if (StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] < AutoEqViewModel.AutoEqDataModel.MinGain)
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                         AutoEqViewModel.AutoEqDataModel.MinGain;
                 }
 
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data,
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -269,50 +270,50 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].final_autoeq_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         final_autoeq_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].final_autoeq_data[i] =
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].autoeq_design_data[i] +
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i];
                 }
 
                 eqDrawBoardControl.ChangeBoardFinalCurve(
-                StructData.StructUserData.stAutoEqData.
+                StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].final_autoeq_data);
             }
             else
             {
-                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].final_autoeq_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         final_autoeq_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].final_autoeq_data[i] =
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].autoeq_design_data[i] +
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i];
                 }
 
                 eqDrawBoardControl.ChangeBoardFinalCurve(
-                StructData.StructUserData.stAutoEqData.
+                StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].final_autoeq_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -323,68 +324,68 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
+                    StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].base_source_data[i] + gain;
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
                 }
 
 
                 eqDrawBoardControl.ChangeBoardSourceCurve(
-                StructData.StructUserData.stAutoEqData.
+                StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].inport_source_data);
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructData.StructUserData.stAutoEqData.
+                StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].autoeq_design_data,
-                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                StructUserData.stAutoEqData.stInAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             else
             {
-                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructData.StructUserData.stAutoEqData.init_spec_data_space
+                    StructUserData.stAutoEqData.init_spec_data_space
                     (eqDrawBoardControl.picDate.lineWidth);
-                int len = StructData.StructUserData.stAutoEqData.
+                int len = StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].base_source_data[i] + gain;
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
                 }
 
 
                 eqDrawBoardControl.ChangeBoardSourceCurve(
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data);
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data,
-                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructUserData.stAutoEqData.stOutAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
 
             }
@@ -406,16 +407,16 @@ namespace AudioSystem.ControlModel.AutoEQ
 
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                targetFileText.Text = StructData.StructUserData.stAutoEqData
+                targetFileText.Text = StructUserData.stAutoEqData
                     .stInAutoEQParam[User_State.channel_ID].target_path;
-                SourcefileText.Text = StructData.StructUserData.stAutoEqData
+                SourcefileText.Text = StructUserData.stAutoEqData
                  .stInAutoEQParam[User_State.channel_ID].source_path;
             }
             else
             {
-                targetFileText.Text = StructData.StructUserData.stAutoEqData
+                targetFileText.Text = StructUserData.stAutoEqData
                     .stOutAutoEQParam[User_State.channel_ID].target_path;
-                SourcefileText.Text = StructData.StructUserData.stAutoEqData.
+                SourcefileText.Text = StructUserData.stAutoEqData.
                     stOutAutoEQParam[User_State.channel_ID].source_path;
             }
         }
@@ -432,19 +433,19 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(122, 124, 133));
                 if (User_State.channel_Type == Channel_Type.inport_channel)
                 {
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].enable =
                     Convert.ToInt32(AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.EnabledSwitch);
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.FreqValue;
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.GainValue;
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
                     AutoeqAssemblyList[eq_Num].titleBorder.Background =
@@ -452,33 +453,33 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(25, 225, 255));
                     eqDrawBoardControl.designEQ_Value[eq_Num].Enable
                         = Convert.ToBoolean(
-                        StructData.StructUserData.stAutoEqData.
+                        StructUserData.stAutoEqData.
                     stInAutoEQParam[User_State.channel_ID].eqDesignParam[eq_Num].enable);
                     eqDrawBoardControl.designEQ_Value[eq_Num].Freq =
-                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq;
                     eqDrawBoardControl.designEQ_Value[eq_Num].Gain =
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain;
                     eqDrawBoardControl.designEQ_Value[eq_Num].QValue =
-                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval;
                 }
                 else
                 {
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].enable =
                     Convert.ToInt32(eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.EnabledSwitch);
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.FreqValue;
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.GainValue;
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
                     eqAssemblyList[eq_Num].titleBorder.Background =
@@ -486,16 +487,16 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(90, 239, 174));
                     eqDrawBoardControl.designEQ_Value[eq_Num].Enable
                         = Convert.ToBoolean(
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].enable);
                     eqDrawBoardControl.designEQ_Value[eq_Num].Freq =
-                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq;
                     eqDrawBoardControl.designEQ_Value[eq_Num].Gain =
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].gain;
                     eqDrawBoardControl.designEQ_Value[eq_Num].QValue =
-                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].qval;
                 }
                 update_target_curve();

@@ -3,21 +3,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Markup;
 using AudioSystem.ControlModel.AutoEQAssembly;
-using AudioSystem.Data.InstructionCode;
 using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
 using System.Drawing.Drawing2D;
-using AudioSystem.Control_Communication;
 using AudioSystem.Data;
-using AudioSystem.ViewModel;
-using MyCommonFiles.MyModelClass.ToolModelClass;
 using System.Windows.Threading;
-using AudioSystem.Data.StructData.DataModel;
-using MyCommonFiles.ToolModels;
 using System.Linq;
-using AudioSystem.Data.JsonEntity;
-using AudioSystem.Data.StructData.Entity.PEQEntity;
 
 namespace AudioSystem.ControlModel.AutoEQ
 {

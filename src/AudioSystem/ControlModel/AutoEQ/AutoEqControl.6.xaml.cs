@@ -8,9 +8,6 @@ using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using AudioSystem.ControlModel.AutoEQAssembly;
-using AudioSystem.Data.DefaultData;
-using AudioSystem.Model.mTunningModel;
-using AudioSystem.Data.DefaultData.DefaultDataRange;
 
 namespace AudioSystem.ControlModel.AutoEQ
 {

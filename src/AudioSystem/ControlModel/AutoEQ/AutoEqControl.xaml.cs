@@ -12,8 +12,6 @@ using AudioSystem.ControlModel.AutoEQAssembly;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using Microsoft.Win32;
-using MyCommonFiles.MyFiles.AutoEQMath;
-using MyCommonFiles.MyModelClass.MyEqCore.AutoEQ;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
 using System;

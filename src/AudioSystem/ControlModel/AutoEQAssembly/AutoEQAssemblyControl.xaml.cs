@@ -1,8 +1,5 @@
-using AudioSystem.Common.HelpTools;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
-using AudioSystem.Data.StructSpaceData;
-using AudioSystem.UdpClientCommunication;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyResources.AssistFiles;

@@ -25,7 +25,6 @@ using AudioSystem.ControlModel.OutXover;
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using AudioSystem.FrameAction.Action;
-using AudioSystem.FrameAction.UserResponse;
 using AudioSystem.Pages;
 using AudioSystem.Windows;
 using Microsoft.Win32;

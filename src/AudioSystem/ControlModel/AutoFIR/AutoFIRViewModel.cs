@@ -5,10 +5,8 @@ using System;
 using System.Windows.Controls;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using WPFUserControls.WPFUserControl.UserNumericUpDown;
-using static MyCommonFiles.MyMethodClass.MyMethod;
 using AudioSystem.Data.StructData;
-using static MyCommonFiles.MyModelClass.MyEnumClass;
-using MyCommonFiles.MyModelClass.ParamModel;
+using MyCommonFiles.MyModelClass.MyEnumClass;
 
 namespace AudioSystem.ControlModel.AutoFIR
 {

@@ -8,7 +8,6 @@
  * keys such as btnInput1, and their style comes from the shared combo box style dictionary.
  */
 using AudioSystem.Data;
-using AudioSystem.Data.MyData.DevData;
 using System;
 using System.Windows;
 using System.Windows.Controls;

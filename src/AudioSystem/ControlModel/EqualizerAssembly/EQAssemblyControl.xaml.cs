@@ -1,5 +1,4 @@
 using MyCommonFiles.MyResources.AssistFiles;
-using ProjectHelpFiles.XMLHelper;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
@@ -9,7 +8,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Documents;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using ProjectHelpFiles.EnumHelper;
 
 namespace AudioSystem.ControlModel.EqualizerAssembly
 {

@@ -1,6 +1,4 @@
 using MyCommonFiles.MyResources.AssistFiles;
-using MyCommonFiles.MyResources.EffectFiles;
-using ProjectHelpFiles.EnumHelper;
 using ProjectHelpFiles.MVVMHelper;
 
 namespace AudioSystem.ControlModel.EqualizerAssembly

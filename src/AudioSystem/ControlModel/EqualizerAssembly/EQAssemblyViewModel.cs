@@ -1,4 +1,3 @@
-using AudioSystem.ControlModel.MainControl;
 using AudioSystem.Data.UserData.EqualizerData;
 using ProjectHelpFiles.MVVMHelper;
 using System;

@@ -6,8 +6,6 @@
  */
 using AudioSystem.ControlModel.FIR;
 using AudioSystem.ControlModel.IIR;
-using AudioSystem.ControlModel.INorOUTGroup.ParameterSubItem.Meter;
-using AudioSystem.ControlModel.INorOUTGroup.ParameterSubItem.Xover;
 
 using ProjectHelpFiles.MVVMHelper;
 

@@ -1,4 +1,3 @@
-using AudioSystem.ViewModel.Mastering.Limiter;
 using MyCommonFiles.MyMethods;
 using ProjectHelpFiles.MVVMHelper;
 using System;

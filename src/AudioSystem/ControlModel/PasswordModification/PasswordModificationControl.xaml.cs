@@ -9,6 +9,7 @@
 using AudioSystem.Data;
 using AudioSystem.Windows;
 
+using MyCommonFiles.MyCommunication;
 using MyCommonFiles.MyCommunication.ConnectionState;			
 using MyCommonFiles.MyCommunication.MyMessageQueue;				
 using MyCommonFiles.MyModelClass;								

@@ -126,6 +126,11 @@ namespace WPFUserControls.WPFUserControl.UserNumericUpDown
         /// </summary>
         public string OldText { get; set; } = "";
 
+        /// <summary>
+        /// 标记本框是频率框（DEQAssemblyControl 的频率框设为 true），控件本身不按它改变行为
+        /// </summary>
+        public bool IsFreqFrame { get; set; }
+
         public event RoutedEventHandler CurrentValueChange
         {
             add { AddHandler(CurrentValueChangeEvent, value); }
