@@ -19,7 +19,7 @@ namespace AudioSystem.Data
     /// <summary>
     /// 传送过来的设备信息类
     /// </summary>
-    public class DataCollection
+    public partial class DataCollection
     {
         private static DataCollection dataCollection;
 

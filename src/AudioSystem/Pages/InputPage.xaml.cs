@@ -661,15 +661,15 @@ namespace AudioSystem.Pages
                     //添加命令
                     if ((((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ImportAction == null))
                     {
-                        (((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ImportAction = FIRImportEvent);
+                        ((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ImportAction = FIRImportEvent;
                     }
                     if ((((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ExportAction == null))
                     {
-                        (((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ExportAction = FIRExportEvent);
+                        ((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.ExportAction = FIRExportEvent;
                     }
                     if ((((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.SendValueAction == null))
                     {
-                        (((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.SendValueAction = FIRSendValue);
+                        ((XoverContent.Content as InXoverControl).FIRContent.Content as FIRControl).fIRViewModel.SendValueAction = FIRSendValue;
                     }
                     #endregion
 

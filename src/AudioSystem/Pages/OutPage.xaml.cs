@@ -2,6 +2,7 @@ using AudioSystem.ControlModel.Compressor;
 using AudioSystem.ControlModel.Delayed;
 using AudioSystem.ControlModel.Limiter;
 using AudioSystem.Data;
+using AudioSystem.Data.StructData;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
@@ -49,57 +50,57 @@ namespace AudioSystem.Pages
 
             if(DataCollection.Project_Version == 0)
             {
-                ushort data = DataCollection.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 1  )
             {
-                ushort data = DataCollection.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if(DataCollection.Project_Version == 2)
             {
-                ushort data = DataCollection.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 3)
             {
-                ushort data = DataCollection.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 4)
             {
-                ushort data = DataCollection.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 5)
             {
-                ushort data = DataCollection.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 6)
             {
-                ushort data = DataCollection.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 7)
             {
-                ushort data = DataCollection.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 8)
             {
-                ushort data = DataCollection.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 9)
             {
-                ushort data = DataCollection.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data,user_state);
             }
             else if (DataCollection.Project_Version == 10)
             {
-                ushort data = DataCollection.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
+                ushort data = StructUserData.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stBase.delay;
                 SendQueue.SendFrame(data, user_state);
             }
         }
@@ -189,57 +190,57 @@ namespace AudioSystem.Pages
 
             if (DataCollection.Project_Version == 0)
             {
-                StructLimiter data = DataCollection.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 1)
             {
-                StructLimiter data = DataCollection.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 2)
             {
-                StructLimiter data = DataCollection.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 3)
             {
-                StructLimiter data = DataCollection.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 4)
             {
-                StructLimiter data = DataCollection.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 5)
             {
-                StructLimiter data = DataCollection.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 6)
             {
-                StructLimiter data = DataCollection.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 7)
             {
-                StructLimiter data = DataCollection.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 8)
             {
-                StructLimiter data = DataCollection.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 9)
             {
-                StructLimiter data = DataCollection.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 10)
             {
-                StructLimiter data = DataCollection.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
+                StructLimiter data = StructUserData.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stCOMP;
                 SendQueue.SendFrame(data, user_state);
             }
         }
@@ -328,57 +329,57 @@ namespace AudioSystem.Pages
 
             if (DataCollection.Project_Version == 0)
             {
-                StructLimiter data = DataCollection.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 1)
             {
-                StructLimiter data = DataCollection.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 2)
             {
-                StructLimiter data = DataCollection.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 3)
             {
-                StructLimiter data = DataCollection.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 4)
             {
-                StructLimiter data = DataCollection.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 5)
             {
-                StructLimiter data = DataCollection.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 6)
             {
-                StructLimiter data = DataCollection.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 7)
             {
-                StructLimiter data = DataCollection.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 8)
             {
-                StructLimiter data = DataCollection.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 9)
             {
-                StructLimiter data = DataCollection.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
             else if (DataCollection.Project_Version == 10)
             {
-                StructLimiter data = DataCollection.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
+                StructLimiter data = StructUserData.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stLimit;
                 SendQueue.SendFrame(data, user_state);
             }
         }

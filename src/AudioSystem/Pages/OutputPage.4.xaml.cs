@@ -17,6 +17,7 @@ using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyUserControl;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
+using Project_Version = AudioSystem.Data.DataCollection.ProjectName_Num;
 
 namespace AudioSystem.Pages
 {
