@@ -2,7 +2,8 @@
  * Handle declarations of AudioDynamicReverb: its static constructor (src/AudioDynamicReverb.cs)
  * assigns these names, and SideRaycastResult (src/AudioDynamicReverb.6.cs) reads ClosestMaterial.
  * InvokeHandle runs a method handle through il2cpp_runtime_invoke like every other proxy; a
- * value-type result comes back boxed, an object result as its pointer.
+ * value-type result comes back boxed, an object result as its pointer. SetFieldValue and
+ * SetFieldObject write an instance field of this object (its accessors read instance fields).
  */
 using System;
 using Il2CppInterop.Runtime;
@@ -179,6 +180,17 @@ public partial class AudioDynamicReverb
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             return result;
         }
+    }
+
+    private unsafe void SetFieldValue<T>(IntPtr field, T value) where T : unmanaged
+    {
+        *(T*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(field)) = value;
+    }
+
+    private unsafe void SetFieldObject(IntPtr field, IntPtr value)
+    {
+        IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IL2CPP.il2cpp_gc_wbarrier_set_field(pointer, pointer + (int)IL2CPP.il2cpp_field_get_offset(field), value);
     }
 
     public sealed partial class SideRaycastResult

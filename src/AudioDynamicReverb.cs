@@ -186,14 +186,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             bool* value = stackalloc bool[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Bypass, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_Bypass, (void*)value);
             return *(bool*)value;
         }
         set
         {
             bool* value2 = stackalloc bool[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Bypass, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr_Bypass, *value2);
         }
     }
 
@@ -202,14 +202,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             bool* value = stackalloc bool[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_UsePortals, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr_UsePortals, (void*)value);
             return *(bool*)value;
         }
         set
         {
             bool* value2 = stackalloc bool[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_UsePortals, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr_UsePortals, *value2);
         }
     }
 
@@ -218,7 +218,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__layers, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__layers, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? null : new Il2CppReferenceArray<AudioLowPassFilter>(intPtr);
         }
         set
@@ -230,7 +230,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__layers, value2);
+            SetFieldObject(NativeFieldInfoPtr__layers, intPtr);
         }
     }
 
@@ -239,7 +239,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Mixer_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__Mixer_k__BackingField, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? null : new AudioMixer(intPtr);
         }
         private set
@@ -250,7 +250,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
                 intPtr = value.Pointer;
             }
 
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Mixer_k__BackingField, (void*)(&intPtr));
+            SetFieldObject(NativeFieldInfoPtr__Mixer_k__BackingField, intPtr);
         }
     }
 
@@ -259,14 +259,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__RoomSize_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__RoomSize_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__RoomSize_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__RoomSize_k__BackingField, *value2);
         }
     }
 
@@ -275,14 +275,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Outdoorness_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__Outdoorness_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Outdoorness_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__Outdoorness_k__BackingField, *value2);
         }
     }
 
@@ -291,14 +291,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__ReverbTime_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__ReverbTime_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__ReverbTime_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__ReverbTime_k__BackingField, *value2);
         }
     }
 
@@ -307,14 +307,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Diffusion_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__Diffusion_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Diffusion_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__Diffusion_k__BackingField, *value2);
         }
     }
 
@@ -323,14 +323,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_DryLevel_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_DryLevel_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_DryLevel_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_DryLevel_k__BackingField, *value2);
         }
     }
 
@@ -339,14 +339,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_Room_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_Room_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_Room_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_Room_k__BackingField, *value2);
         }
     }
 
@@ -355,14 +355,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_RoomHF_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_RoomHF_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_RoomHF_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_RoomHF_k__BackingField, *value2);
         }
     }
 
@@ -371,14 +371,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_RoomLF_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_RoomLF_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_RoomLF_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_RoomLF_k__BackingField, *value2);
         }
     }
 
@@ -387,14 +387,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_DecayTime_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_DecayTime_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_DecayTime_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_DecayTime_k__BackingField, *value2);
         }
     }
 
@@ -403,14 +403,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_DecayHFRatio_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_DecayHFRatio_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_DecayHFRatio_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_DecayHFRatio_k__BackingField, *value2);
         }
     }
 
@@ -419,14 +419,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_Reflections_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_Reflections_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_Reflections_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_Reflections_k__BackingField, *value2);
         }
     }
 
@@ -435,14 +435,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_ReflectDelay_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_ReflectDelay_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_ReflectDelay_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_ReflectDelay_k__BackingField, *value2);
         }
     }
 
@@ -451,14 +451,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_Reverb_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_Reverb_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_Reverb_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_Reverb_k__BackingField, *value2);
         }
     }
 
@@ -467,14 +467,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_ReverbDelay_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_ReverbDelay_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_ReverbDelay_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_ReverbDelay_k__BackingField, *value2);
         }
     }
 
@@ -483,14 +483,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_HFReference_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_HFReference_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_HFReference_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_HFReference_k__BackingField, *value2);
         }
     }
 
@@ -499,14 +499,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_LFReference_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_LFReference_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_LFReference_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_LFReference_k__BackingField, *value2);
         }
     }
 
@@ -515,14 +515,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_Diffusion_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_Diffusion_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_Diffusion_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_Diffusion_k__BackingField, *value2);
         }
     }
 
@@ -531,14 +531,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DSP_Density_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DSP_Density_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DSP_Density_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__DSP_Density_k__BackingField, *value2);
         }
     }
 
@@ -547,14 +547,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__reverbTimeOverride, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__reverbTimeOverride, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__reverbTimeOverride, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__reverbTimeOverride, *value2);
         }
     }
 
@@ -563,14 +563,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__diffusionOverride, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__diffusionOverride, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__diffusionOverride, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__diffusionOverride, *value2);
         }
     }
 
@@ -579,14 +579,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__roomSizeOverride, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__roomSizeOverride, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__roomSizeOverride, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__roomSizeOverride, *value2);
         }
     }
 
@@ -595,14 +595,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__outdoornessOverride, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__outdoornessOverride, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__outdoornessOverride, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__outdoornessOverride, *value2);
         }
     }
 
@@ -611,7 +611,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__collideHits, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__collideHits, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastHit>(intPtr);
         }
     }
@@ -621,14 +621,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__collideLength, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__collideLength, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__collideLength, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__collideLength, *value2);
         }
     }
 
@@ -637,14 +637,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__collideReflection, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__collideReflection, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__collideReflection, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__collideReflection, *value2);
         }
     }
 
@@ -653,14 +653,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__size, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__size, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__size, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__size, *value2);
         }
     }
 
@@ -669,14 +669,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__detectionRange, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__detectionRange, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__detectionRange, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__detectionRange, *value2);
         }
     }
 
@@ -685,14 +685,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__actualRange, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__actualRange, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__actualRange, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__actualRange, *value2);
         }
     }
 
@@ -701,14 +701,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__initialDiffusion, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__initialDiffusion, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__initialDiffusion, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__initialDiffusion, *value2);
         }
     }
 
@@ -717,14 +717,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             bool* value = stackalloc bool[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__inReverbZone, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__inReverbZone, (void*)value);
             return *(bool*)value;
         }
         set
         {
             bool* value2 = stackalloc bool[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__inReverbZone, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__inReverbZone, *value2);
         }
     }
 
@@ -733,7 +733,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__reverbZones, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__reverbZones, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? ((Il2CppStructArray<DynamicReverbZone>)default) : new Il2CppStructArray<DynamicReverbZone>(intPtr);
         }
     }
@@ -743,7 +743,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__materialConfig, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__materialConfig, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? new Il2CppReferenceArray<DynamicReverbMaterial>(IntPtr.Zero) : new Il2CppReferenceArray<DynamicReverbMaterial>(intPtr);
         }
     }
@@ -753,7 +753,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__roomSizeCurve, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__roomSizeCurve, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? null : new AnimationCurve(intPtr);
         }
     }
@@ -763,7 +763,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__outdoornessCurve, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__outdoornessCurve, (void*)(&intPtr));
             return new AnimationCurve(intPtr);
         }
     }
@@ -773,7 +773,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__directionBuckets, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__directionBuckets, (void*)(&intPtr));
             return new Il2CppStructArray<float>(intPtr);
         }
     }
@@ -783,7 +783,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__bucketCenters, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__bucketCenters, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? ((Il2CppStructArray<float>)default) : new Il2CppStructArray<float>(intPtr);
         }
     }
@@ -793,7 +793,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DirectionFills_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DirectionFills_k__BackingField, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? ((Il2CppStructArray<float>)default) : new Il2CppStructArray<float>(intPtr);
         }
         private set
@@ -805,7 +805,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DirectionFills_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__DirectionFills_k__BackingField, intPtr);
         }
     }
 
@@ -814,7 +814,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__PortalFills_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__PortalFills_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<float>(intPtr);
         }
         private set
@@ -826,7 +826,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__PortalFills_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__PortalFills_k__BackingField, intPtr);
         }
     }
 
@@ -835,14 +835,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__Portalness_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__Portalness_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__Portalness_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__Portalness_k__BackingField, *value2);
         }
     }
 
@@ -851,7 +851,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DirectionOffsets_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DirectionOffsets_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<Vector2>(intPtr);
         }
         private set
@@ -863,7 +863,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DirectionOffsets_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__DirectionOffsets_k__BackingField, intPtr);
         }
     }
 
@@ -872,7 +872,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__DirectionOffsetsSmoothed_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__DirectionOffsetsSmoothed_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<Vector2>(intPtr);
         }
         private set
@@ -884,7 +884,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__DirectionOffsetsSmoothed_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__DirectionOffsetsSmoothed_k__BackingField, intPtr);
         }
     }
 
@@ -893,14 +893,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SideToTopFillRatio_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__SideToTopFillRatio_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__SideToTopFillRatio_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__SideToTopFillRatio_k__BackingField, *value2);
         }
     }
 
@@ -909,14 +909,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SideFillsAvg_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__SideFillsAvg_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__SideFillsAvg_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__SideFillsAvg_k__BackingField, *value2);
         }
     }
 
@@ -925,14 +925,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__SideFillsMultiplied_k__BackingField, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__SideFillsMultiplied_k__BackingField, (void*)value);
             return *(float*)value;
         }
         private set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__SideFillsMultiplied_k__BackingField, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__SideFillsMultiplied_k__BackingField, *value2);
         }
     }
 
@@ -941,7 +941,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__activePortals, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__activePortals, (void*)(&intPtr));
             return new Il2CppReferenceArray<AudioPortal>(intPtr);
         }
     }
@@ -951,14 +951,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             int* value = stackalloc int[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__echoCounterFlat, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__echoCounterFlat, (void*)value);
             return *(int*)value;
         }
         set
         {
             int* value2 = stackalloc int[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__echoCounterFlat, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__echoCounterFlat, *value2);
         }
     }
 
@@ -967,7 +967,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__echoRatioFlat, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__echoRatioFlat, (void*)(&intPtr));
             return new Il2CppStructArray<float>(intPtr);
         }
         private set
@@ -979,7 +979,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__echoRatioFlat, value2);
+            SetFieldObject(NativeFieldInfoPtr__echoRatioFlat, intPtr);
         }
     }
 
@@ -988,7 +988,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__EchoRatioFlat_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__EchoRatioFlat_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<float>(intPtr);
         }
         private set
@@ -1000,7 +1000,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__EchoRatioFlat_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__EchoRatioFlat_k__BackingField, intPtr);
         }
     }
 
@@ -1009,7 +1009,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__echoIteration, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__echoIteration, (void*)(&intPtr));
             return new Il2CppStructArray<int>(intPtr);
         }
     }
@@ -1019,7 +1019,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__RandomPoints_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__RandomPoints_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<Vector3>(intPtr);
         }
         private set
@@ -1031,7 +1031,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__RandomPoints_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__RandomPoints_k__BackingField, intPtr);
         }
     }
 
@@ -1040,7 +1040,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__RandomPointsUpwards_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__RandomPointsUpwards_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<Vector3>(intPtr);
         }
         private set
@@ -1052,7 +1052,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__RandomPointsUpwards_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__RandomPointsUpwards_k__BackingField, intPtr);
         }
     }
 
@@ -1061,7 +1061,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__RandomPointsEcho_k__BackingField, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__RandomPointsEcho_k__BackingField, (void*)(&intPtr));
             return new Il2CppStructArray<Vector3>(intPtr);
         }
         private set
@@ -1073,7 +1073,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
             }
 
             void* value2 = (void*)(&intPtr);
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__RandomPointsEcho_k__BackingField, value2);
+            SetFieldObject(NativeFieldInfoPtr__RandomPointsEcho_k__BackingField, intPtr);
         }
     }
 
@@ -1082,7 +1082,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastCommands, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastCommands, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastCommand>(intPtr);
         }
     }
@@ -1092,7 +1092,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__results, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__results, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastHit>(intPtr);
         }
     }
@@ -1102,12 +1102,12 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             JobHandle result = default(JobHandle);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastJobHandle, (void*)(&result));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastJobHandle, (void*)(&result));
             return result;
         }
         private set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__raycastJobHandle, (void*)(&value));
+            SetFieldValue(NativeFieldInfoPtr__raycastJobHandle, value);
         }
     }
 
@@ -1116,7 +1116,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastCommandsUpwards, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastCommandsUpwards, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastCommand>(intPtr);
         }
     }
@@ -1126,7 +1126,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__resultsUpwards, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__resultsUpwards, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastHit>(intPtr);
         }
     }
@@ -1136,12 +1136,12 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             JobHandle result = default(JobHandle);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastJobHandleUpwards, (void*)(&result));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastJobHandleUpwards, (void*)(&result));
             return result;
         }
         private set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__raycastJobHandleUpwards, (void*)(&value));
+            SetFieldValue(NativeFieldInfoPtr__raycastJobHandleUpwards, value);
         }
     }
 
@@ -1150,7 +1150,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastCommandsEcho, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastCommandsEcho, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastCommand>(intPtr);
         }
     }
@@ -1160,7 +1160,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__resultsEcho, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__resultsEcho, (void*)(&intPtr));
             return new Il2CppStructArray<RaycastHit>(intPtr);
         }
     }
@@ -1170,12 +1170,12 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             JobHandle result = default(JobHandle);
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__raycastJobHandleEcho, (void*)(&result));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__raycastJobHandleEcho, (void*)(&result));
             return result;
         }
         private set
         {
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__raycastJobHandleEcho, (void*)(&value));
+            SetFieldValue(NativeFieldInfoPtr__raycastJobHandleEcho, value);
         }
     }
 
@@ -1184,7 +1184,7 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__config, (void*)(&intPtr));
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__config, (void*)(&intPtr));
             return (intPtr == (IntPtr)0) ? null : new DynamicReverbConfig(intPtr);
         }
     }
@@ -1194,14 +1194,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             int* value = stackalloc int[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__currentRaysAmount, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__currentRaysAmount, (void*)value);
             return *(int*)value;
         }
         set
         {
             int* value2 = stackalloc int[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__currentRaysAmount, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__currentRaysAmount, *value2);
         }
     }
 
@@ -1210,14 +1210,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__detectionAngleLow, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__detectionAngleLow, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__detectionAngleLow, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__detectionAngleLow, *value2);
         }
     }
 
@@ -1226,14 +1226,14 @@ public partial class AudioDynamicReverb : MonoBehaviour
         get
         {
             float* value = stackalloc float[1];
-            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__detectionAngleHigh, (void*)value);
+            IL2CPP.il2cpp_field_get_value(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeFieldInfoPtr__detectionAngleHigh, (void*)value);
             return *(float*)value;
         }
         set
         {
             float* value2 = stackalloc float[1];
             *value2 = value;
-            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__detectionAngleHigh, (void*)value2);
+            SetFieldValue(NativeFieldInfoPtr__detectionAngleHigh, *value2);
         }
     }
 

@@ -16,8 +16,9 @@ namespace GameAudioExample
         public static void Main()
         {
             var reverb = new AudioDynamicReverb();
-            reverb._RoomSize_k__BackingField = 12.5f;
-            Console.WriteLine($"reverb: field set to 12.5, RoomSize reads {reverb.RoomSize}");
+            reverb.Bypass = true;
+            reverb._collideLength = 12.5f;
+            Console.WriteLine($"reverb: Bypass reads {reverb.Bypass}, _collideLength reads {reverb._collideLength}, RoomSize reads {reverb.RoomSize}");
             reverb.SetQualityLevel(2);
             Console.WriteLine($"reverb: SetQualityLevel(2) ran, Initialized reads {reverb.Initialized}");
 
@@ -34,9 +35,10 @@ namespace GameAudioExample
                 controller._bus = bus;
                 controller._finalVolume = 0.25f * (i + 1);
                 controller._Priority_k__BackingField = 5;
+                controller._ScriptableVolume_k__BackingField = 0.5f + 0.1f * i;
                 controller.AssignedSource = new AudioSourceRefs();
                 controller.AssignedSource.Source = new AudioSource(NewEngineObject("AudioSource"));
-                Console.WriteLine($"controller {i}: priority {controller.Priority}, loudness {controller.Loudness}, group is the bus's: {controller.Group == bus.MixerGroup}");
+                Console.WriteLine($"controller {i}: priority {controller.Priority}, ScriptableVolume {controller.ScriptableVolume}, loudness {controller.Loudness}, group is the bus's: {controller.Group == bus.MixerGroup}");
                 AudioSourceRefs handedOut = pool.GetAudioSource(controller);
                 Console.WriteLine($"controller {i}: pool handed out its own source: {handedOut == controller.AssignedSource}");
                 pool.FreeController(controller);
