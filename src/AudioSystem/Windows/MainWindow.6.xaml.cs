@@ -337,6 +337,7 @@ namespace AudioSystem.Windows
             switch (language)
             {
                 case "中文":
+                case "Chinese":   //语言控件传的是单选按钮的文字 "Chinese"
                     if (ChangeLanuage("/AudioSystem;component/Languages/Chinese.xaml"))
                     {
                         languageType = "Chinese";    //与配置文件的语言一致

@@ -1,0 +1,83 @@
+using AudioSystem.Data;
+using AudioSystem.Data.StructData;
+using AudioSystem.Pages;
+using MyCommonFiles.MyModelClass.MyEnumClass;
+using MyCommonFiles.MyModelClass.SystemAndUserState;
+using Xunit;
+
+namespace AudioSystem.Tests.Shell
+{
+    /// <summary>
+    /// The input page's module and parameter ids (Pages/PageIds.cs) against the data handlers they drive.
+    /// Same collection as the Comm tests: both use the shared DA0408A user data.
+    /// </summary>
+    [Collection("Comm")]
+    public class ShellTests
+    {
+        private static User_State Input(byte module, ReadAndWrite_Type rw)
+        {
+            DataCollection.Project_Version = 0;
+            if (StructUserData.stuDA0408AData == null) StructUserData.ChangeUserData();
+            return new User_State { channel_Type = Channel_Type.Input, channel_ID = 1, module_ID = module, readAndWrite_Type = rw };
+        }
+
+        /// <summary>
+        /// A value the page sends with a Key_ID (InputPage.8) is the value it shows again with the Define id
+        /// (InputPage.5): expander and delay land in the same fields.
+        /// </summary>
+        [Fact]
+        public void SentParametersReadBackThroughTheDisplayIds()
+        {
+            DataCollection data = DataCollection.GetInstance();
+            User_State w = Input((byte)Define.MemoryInit.Module_in.Limiter, ReadAndWrite_Type.Write);
+            w.data_ID = (byte)Key_ID.expanderThresholdkey;
+            data.handleLimiterData.Data_handle(w, -30.0);
+            User_State r = Input((byte)Define.MemoryInit.Module_in.Limiter, ReadAndWrite_Type.Read);
+            r.data_ID = (byte)Define.MemoryInit.Limiter.ThresholdValue;
+            Assert.Equal(-30.0, (double)data.handleLimiterData.Data_handle(r, null), 1);
+
+            w = Input((byte)Define.MemoryInit.Module_in.Base, ReadAndWrite_Type.Write);
+            w.data_ID = (byte)Key_ID.delayKey;
+            data.handleBaseData.Data_handle(w, 12.5);
+            r = Input((byte)Define.MemoryInit.Module_in.Base, ReadAndWrite_Type.Read);
+            r.data_ID = (byte)Define.MemoryInit.Base.DelayValue;
+            Assert.Equal(12.5, (double)data.handleBaseData.Data_handle(r, null), 2);
+        }
+
+        /// <summary>
+        /// Each read InputPage.6 makes with DataCollection.ModuleType/*Property returns the type the page unboxes it to.
+        /// </summary>
+        [Fact]
+        public void PageReadsUnboxToThePageTypes()
+        {
+            DataCollection data = DataCollection.GetInstance();
+            User_State s = Input((byte)DataCollection.ModuleType.DynamicEQ1, ReadAndWrite_Type.Read);
+            s.data_ID = (byte)DataCollection.DynamicEQProperty.EnableSwitch;
+            Assert.IsType<int>(data.handleDynamicEQData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.DynamicEQProperty.StartupModeIndex;
+            Assert.IsType<int>(data.handleDynamicEQData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.DynamicEQProperty.StartLevel;
+            Assert.IsType<double>(data.handleDynamicEQData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.DynamicEQProperty.Enable;
+            Assert.IsType<bool>(data.handleDynamicEQData.Data_handle(s, null));
+
+            s = Input((byte)DataCollection.ModuleType.HighPass, ReadAndWrite_Type.Read);
+            s.data_ID = (byte)DataCollection.IIR_Property.ModeType;
+            Assert.IsType<int>(data.handleIIRData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.IIR_Property.Freq;
+            Assert.IsType<double>(data.handleIIRData.Data_handle(s, null));
+
+            s = Input((byte)DataCollection.ModuleType.Equalizer1, ReadAndWrite_Type.Read);
+            s.data_ID = (byte)DataCollection.EqualizerProperty.TypeIndex;
+            Assert.IsType<int>(data.handleEqualizerData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.EqualizerProperty.Q_Value;
+            Assert.IsType<double>(data.handleEqualizerData.Data_handle(s, null));
+
+            s = Input((byte)DataCollection.ModuleType.Volume, ReadAndWrite_Type.Read);
+            s.data_ID = (byte)DataCollection.VolumeProperty.VolumeValue;
+            Assert.IsType<double>(data.handleBaseData.Data_handle(s, null));
+            s.data_ID = (byte)DataCollection.MuteProperty.IsMute;
+            Assert.IsType<bool>(data.handleBaseData.Data_handle(s, null));
+        }
+    }
+}
