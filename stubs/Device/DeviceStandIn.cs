@@ -25,7 +25,7 @@ namespace Device
         public string Name;
         public byte DeviceNumber = 1;
         public byte[] UserData;
-        public byte[] FactoryData;
+        public byte[] FactoryData; // the parameter group as it stood at Start
         public byte[][] FirCoefs;
         public int InFirChannels;
         public byte[] UserNames = new byte[30 * 25];
@@ -47,7 +47,6 @@ namespace Device
             Model = model;
             Name = name;
             UserData = new byte[userDataSize];
-            FactoryData = new byte[userDataSize];
             InFirChannels = inFir;
             FirCoefs = Enumerable.Range(0, inFir + outFir).Select(_ => new byte[FirBlock]).ToArray();
             Levels = Enumerable.Range(0, meters).Select(i => -60f + i).ToArray();
@@ -63,6 +62,7 @@ namespace Device
         {
             udp = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
             udp.Bind(new IPEndPoint(IPAddress.Loopback, port));
+            FactoryData = (byte[])UserData.Clone();
             new Thread(UdpLoop) { IsBackground = true }.Start();
         }
 
@@ -139,7 +139,7 @@ namespace Device
                 case (int)DataFrame_Type.DEVICEID_SEARCH:
                     st.device_Number = DeviceNumber;
                     st.channel_Type = Channel_Type.App_Type;
-                    reply = new byte[] { 127, 0, 0, 1 }.Concat(Encoding.ASCII.GetBytes(Name)).ToArray();
+                    reply = ((IPEndPoint)udp.LocalEndPoint).Address.GetAddressBytes().Concat(Encoding.ASCII.GetBytes(Name)).ToArray();
                     break;
                 case (int)DataFrame_Type.GROUP_READ:
                     reply = UserData;

@@ -32,7 +32,7 @@ namespace AudioSystem.Pages
         void ChangeDynamicEQData()
         {
             User_State systemSate = new User_State(DataCollection.GetInstance().systemSate);
-            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.Input)
+            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.InMax)
             {
                 return;
             }
@@ -128,7 +128,7 @@ namespace AudioSystem.Pages
         void ChangeIIRData()
         {
             User_State systemSate = new User_State(DataCollection.GetInstance().systemSate);
-            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.Input)
+            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.InMax)
             {
                 return;
             }
@@ -193,7 +193,7 @@ namespace AudioSystem.Pages
         {
             User_State systemSate = new User_State(DataCollection.GetInstance().systemSate);
 
-            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.Input)
+            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.InMax)
             {
                 return;
             }
@@ -234,7 +234,7 @@ namespace AudioSystem.Pages
         {
             User_State systemSate = new User_State(DataCollection.GetInstance().systemSate);
 
-            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.Input)
+            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.InMax)
             {
                 return;
             }
@@ -336,7 +336,7 @@ namespace AudioSystem.Pages
         {
             User_State systemSate = new User_State(DataCollection.GetInstance().systemSate);
 
-            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.Input && selectIndex != 9)
+            if (systemSate.channel_Type != MyCommonFiles.MyModelClass.MyEnumClass.Channel_Type.InMax && selectIndex != 9)
             {
                 return;
             }

@@ -522,7 +522,10 @@ namespace AudioSystem.Pages
                     #region Xover
                     if (XoverContent.Content == null)
                     {
-                        InXoverControl xoverControl = new InXoverControl(20000, 10, 48, 6, null, null, 120, 21);
+                        List<String> fir_taps_list = new() { "256", "512" };
+                        List<String> fir_window_list = new() { "KAISER", "HANNING", "HAMMING", "BLACKMAN", "FLATTOP", "BLACKMAN_HARRIS", "BLACKMAN_NUTTALL",
+                        "NUTTALL", "KAISER_BESSEL", "TRAPEZOID" , "GAUSS","SINE"};
+                        InXoverControl xoverControl = new InXoverControl(20000, 10, 48, 6, fir_taps_list, fir_window_list, 120, 21);
                         XoverContent.Content = xoverControl;
                         IIRControl iIRControl = xoverControl.IIRContent.Content as IIRControl;
                         iIRControl.iIRViewModel.ChangeEQDrawBoardAction = ChangeEQDrawBoardEvent;

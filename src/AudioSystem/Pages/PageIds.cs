@@ -61,7 +61,7 @@ namespace AudioSystem.Pages
         public const byte LPF_XOVER = 39;
     }
 
-    public enum XoverParamMark : byte { ENABLE = 10, TYPE = 11, SLOPE = 12, FREQ = 13 }
+    public enum XoverParamMark : byte { ENABLE = 39, TYPE = 40, SLOPE = 41, FREQ = 42 }
 
     public enum EqualizerParamMark : byte { ENABLE = 50, TYPE = 51, SLOPE = 52, QVALUE = 53, GAIN = 54, FREQ = 55 }
 
@@ -90,7 +90,7 @@ namespace AudioSystem.Data
         public enum MuteProperty : byte { IsMute = 0 }
         public enum VolumeProperty : byte { VolumeValue = 1 }
         public enum PolarityProperty : byte { PolarityValue = 2 }
-        public enum IIR_Property : byte { Enable = 10, ModeType = 11, Slope = 12, Freq = 13 }
+        public enum IIR_Property : byte { Enable = 39, ModeType = 40, Slope = 41, Freq = 42 }
         public enum EqualizerProperty : byte { Enable = 50, TypeIndex = 51, SlopeIndex = 52, Q_Value = 53, Gain = 54, Freq = 55 }
         /// <summary>EnableSwitch 读出的是类型序号（int），故取类型的 data_ID；StartLevel 为阈值</summary>
         public enum DynamicEQProperty : byte

@@ -327,7 +327,12 @@ namespace AudioSystem.Windows
                 {
                     if (CommunicationExamples.udpServer.threadReceive.ThreadState != ThreadState.Aborted)
                     {
-                        CommunicationExamples.udpServer.threadReceive.Abort();
+                        try
+                        {
+                            CommunicationExamples.udpServer.threadReceive.Abort();
+                        }
+                        catch
+                        { }
                     }
                 }
             }

@@ -258,7 +258,12 @@ namespace AudioSystem.Windows
             {
                 if (thread.ThreadState != ThreadState.Aborted)
                 {
-                    thread.Abort();
+                    try
+                    {
+                        thread.Abort();
+                    }
+                    catch
+                    { }
                 }
             }
 

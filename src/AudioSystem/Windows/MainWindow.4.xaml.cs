@@ -464,7 +464,12 @@ namespace AudioSystem.Windows
                 {
                     if (threadEvent.ThreadState != ThreadState.Aborted)
                     {
-                        threadEvent.Abort();
+                        try
+                        {
+                            threadEvent.Abort();
+                        }
+                        catch
+                        { }
                     }
                 }
 

@@ -37,7 +37,7 @@ namespace MyCommonFiles.MyMethods
             }
             else
             {
-                double delay = (taps - 1) / 2.0;
+                double delay = taps / 2; // 调用者按 nFirTaps / 2 个采样去掉纯延时
                 for (int k = 0; k <= half; k++)
                 {
                     double ph = -2 * Math.PI * k * delay / N + phase[k] * Math.PI / 180;
@@ -50,9 +50,9 @@ namespace MyCommonFiles.MyMethods
 
             for (int i = 0; i < taps; i++)
             {
-                // 线性相位用对称汉宁窗，最小相位用汉宁窗的右半边
+                // 线性相位用以 taps/2 为中心的汉宁窗，最小相位用汉宁窗的右半边
                 double w = mode == 1 ? 0.5 + 0.5 * Math.Cos(Math.PI * (i + 1) / (taps + 1))
-                                     : 0.5 - 0.5 * Math.Cos(2 * Math.PI * (i + 1) / (taps + 1));
+                                     : 0.5 - 0.5 * Math.Cos(2 * Math.PI * i / taps);
                 coefs[i] = H[i].Real * w;
             }
         }

@@ -322,7 +322,12 @@ namespace AudioSystem.ControlModel.AutoEQ
                         {
                             if (thread.ThreadState != ThreadState.Aborted)
                             {
-                                thread.Abort();
+                                try
+                                {
+                                    thread.Abort();
+                                }
+                                catch
+                                { }
                             }
                         }
 
@@ -460,7 +465,12 @@ namespace AudioSystem.ControlModel.AutoEQ
                         {
                             if (thread.ThreadState != ThreadState.Aborted)
                             {
-                                thread.Abort();
+                                try
+                                {
+                                    thread.Abort();
+                                }
+                                catch
+                                { }
                             }
                         }
 

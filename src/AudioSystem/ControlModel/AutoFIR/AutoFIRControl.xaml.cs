@@ -1199,7 +1199,12 @@ namespace AudioSystem.ControlModel.AutoFIR
                         if (th_judgeproject != null)
                             if (th_judgeproject.ThreadState != ThreadState.Aborted)
                             {
-                                th_judgeproject.Abort();
+                                try
+                                {
+                                    th_judgeproject.Abort();
+                                }
+                                catch
+                                { }
                             };
                     }
                     // Redraws the correction target together with the designed response from the
@@ -1641,7 +1646,12 @@ namespace AudioSystem.ControlModel.AutoFIR
                         if (th_judgeproject != null)
                             if (th_judgeproject.ThreadState != ThreadState.Aborted)
                             {
-                                th_judgeproject.Abort();
+                                try
+                                {
+                                    th_judgeproject.Abort();
+                                }
+                                catch
+                                { }
                             };
 
                         // Runs after the worker has finished or been aborted, so fircoefs is read

@@ -8,17 +8,16 @@
  *     0xB6 锁状态读, 0xD8 设置密码, 0xB8 清除密码, 0xB1 数据复位, 0xB5 通道复制, 0xAF EQ全部直通, 0xB0 EQ全部复位,
  *     0xCE 自动EQ, 0xCF 自动FIR, 0xFA/0xFD/0xFE/0xFF 固件升级各步。
  *   BaseData_Type: Mute 0, Gain 1, Polarity 2, Delay 3（Pages 直接写 data_ID = 0..3）。
- *   FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
+ *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.3/5/6）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
  *     43 输入源, 49 FIR（Data/UserData 的处理类）。
  *   Hardware_Version = DataCollection.Project_Version 的取值 0..10。
  *
  * 代码里没有固定、在此选定的值（设备替身 stubs/Device 用同一文件）：
- *   FrameTypeEnum（见 FrameTypeEnum.cs）: DeviceProgramSave 0xB2, DeviceProgramRead 0xB3, RestoreFactory 0xB4,
+ *   FrameTypeEnum（见 FrameTypeBase/FrameTypeEnum.cs）: DeviceProgramSave 0xB2, DeviceProgramRead 0xB3, RestoreFactory 0xB4,
  *     GetChannelNameDataFrame 0xBA, SetChannelNameDataFrame 0xBB, SetChannelName 0xBC, FirmwareUpdate(ResetAPP) 0xFC。
- *   Channel_Type: 输入类写法 0, 输出类写法 1, System/Public_Channel 2, MixChannel 3, TOP 4, Param 5, InMax 6,
+ *   Channel_Type: 输入类写法 0, 输出类写法 1, System/Public_Channel 2, MixChannel 3, TOP 4, Param 5,
  *     Ch1 7, Ch2 8, XinHao 9, Boot_Type 0x10, App_Type 0x11, Channel_ALL 0x20, Channel_DSP 0x21。
  *   ReadAndWrite_Type: 读类写法 0, 写类写法 1。
- *   Data_ID: IIRBand_Enable 10, IIR_Type 11, IIR_Slope 12, IIR_Freq 13（不与其他处理类的 data_ID 重叠）。
  *   Enum_Data_ID: DynamicEQ_* 56..66。
  *   Connection_Mode / ConnectionStatus.ConnectionMode: TCP 0, UDP 1, Uart 2, USB 3
  *     （MainWindow.2 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
@@ -36,7 +35,7 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     {
         Input = 0, In = 0, IN = 0, InputChannel = 0, InChannel = 0, INPUT = 0, InCh = 0, INPORT = 0,
         inport_channel = 0, Input_Channel = 0, IN_CHANNEL = 0, input = 0, inputChannel = 0, In_Channel = 0,
-        INCHANELL = 0,
+        INCHANELL = 0, InMax = 0,
 
         Output = 1, Out = 1, OUT = 1, OutputChannel = 1, OutChannel = 1, OutCh = 1, OutPut = 1, OutputCh = 1,
         Output_Channel = 1, OUTPUT = 1, OutChannelType = 1, output = 1, outChannel = 1, OUTCHANELL = 1,
@@ -46,7 +45,6 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
         MixChannel = 3,
         TOP = 4,
         Param = 5,
-        InMax = 6,
         XinHao = 9,
         Ch1 = 7,
         Ch2 = 8,
@@ -148,10 +146,10 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     /// <summary>IIR 与 FIR data_ID</summary>
     public enum Data_ID : byte
     {
-        IIRBand_Enable = 10,
-        IIR_Type = 11,
-        IIR_Slope = 12,
-        IIR_Freq = 13,
+        IIRBand_Enable = 39,
+        IIR_Type = 40,
+        IIR_Slope = 41,
+        IIR_Freq = 42,
 
         OutBCoefsEnable = 43,
         OutBCoefsFirType = 44,
@@ -284,18 +282,18 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
 
     public enum Out_HP_DATA_ID : byte
     {
-        Enable = 10,
-        Mode = 11,
-        Rank = 12,
-        Frequency = 13,
+        Enable = 39,
+        Mode = 40,
+        Rank = 41,
+        Frequency = 42,
     }
 
     public enum Out_LP_DATA_ID : byte
     {
-        Enable = 10,
-        Mode = 11,
-        Rank = 12,
-        Frequency = 13,
+        Enable = 39,
+        Mode = 40,
+        Rank = 41,
+        Frequency = 42,
     }
 
     public enum Out_FIR_DATA_ID : byte
