@@ -79,5 +79,20 @@ namespace AudioSystem.Tests.Shell
             s.data_ID = (byte)DataCollection.MuteProperty.IsMute;
             Assert.IsType<bool>(data.handleBaseData.Data_handle(s, null));
         }
+
+        /// <summary>
+        /// OutputPage.3/5/6 send the high-pass values with the literal data_IDs 39..42 (enable, type, slope, freq):
+        /// the IIR handler takes them into the output channel's struct.
+        /// </summary>
+        [Fact]
+        public void OutputHighPassWrittenWithThePageIdsReadsBack()
+        {
+            DataCollection data = DataCollection.GetInstance();
+            Input(0, ReadAndWrite_Type.Write);
+            User_State s = new User_State { channel_Type = Channel_Type.Output, channel_ID = 1, module_ID = 38, data_ID = 42, readAndWrite_Type = ReadAndWrite_Type.Write };
+            data.handleIIRData.Data_handle(s, 1234.0);
+            s.readAndWrite_Type = ReadAndWrite_Type.Read;
+            Assert.Equal(1234.0, (double)data.handleIIRData.Data_handle(s, null), 0);
+        }
     }
 }
