@@ -60,12 +60,6 @@ public class DynamicReverbMaterial : Il2CppSystem.Object
     }
 }
 
-public static class AudioUtils
-{
-    /// <summary>One inch in metres: AudioOcclusionManager scales ray directions by it.</summary>
-    public const float ONE_INCH = 0.0254f;
-}
-
 public static class AudioSync
 {
     /// <summary>Global debug switch read by AudioReceive.Bypass; off unless a debug build sets it.</summary>

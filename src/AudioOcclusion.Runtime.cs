@@ -83,7 +83,6 @@ public partial class AudioOcclusionManager : MonoBehaviour
 
     private void Awake()
     {
-        _instance = this;
         _requests = new List<Request>();
 
         // Persistent allocations outlive the frame and must be released by hand, which OnDestroy

@@ -5,10 +5,10 @@
  * right away.
  */
 using System.Collections.Generic;
+using AudioSystem.Utils;
 using Unity.Collections;
 using Unity.Jobs;
 using UnityEngine;
-using RaycastRequest = AudioOcclusion.RaycastRequest;
 
 /// <summary>
 /// Singleton manager that batches audio occlusion raycasts into Unity Jobs.
@@ -91,8 +91,8 @@ public partial class AudioOcclusionManager : MonoBehaviour
             // Each ray's direction is multiplied by AudioUtils.ONE_INCH before it becomes a
             // command with the caller's layer mask.
             _complexRaycastCommands[(offset + k)] = new RaycastCommand(
-                request[k].ray.origin,
-                (request[k].ray.direction * AudioUtils.ONE_INCH),
+                request[k].origin,
+                (request[k].direction * AudioUtils.ONE_INCH),
                 layerMask: layer);
         }
     }

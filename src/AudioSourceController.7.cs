@@ -6,6 +6,16 @@ using UnityEngine.Rendering;
 
 public partial class AudioSourceController : MonoBehaviour
 {
+	[StructLayout(LayoutKind.Explicit)]
+	public partial struct Storage16
+	{
+		[FieldOffset(0)]
+		public ulong A;
+
+		[FieldOffset(8)]
+		public ulong B;
+	}
+
 	public static readonly float HIBERNATE_THRESHOLD;
 
 	public AudioFilterMixer _filterMixer;

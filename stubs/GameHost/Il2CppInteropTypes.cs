@@ -128,20 +128,11 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
     {
         public Il2CppStructArray(IntPtr pointer) : base(pointer) { }
 
-        public Il2CppStructArray(long size) : base(Allocate(size, sizeof(T))) { }
-
-        public Il2CppStructArray(T[] array) : this((long)array.Length)
-        {
-            for (int i = 0; i < array.Length; i++) this[i] = array[i];
-        }
-
         public override T this[int index]
         {
             get => *(T*)Element(index, sizeof(T));
             set => *(T*)Element(index, sizeof(T)) = value;
         }
-
-        public static implicit operator Il2CppStructArray<T>(T[] array) => array == null ? null : new Il2CppStructArray<T>(array);
     }
 
     public unsafe class Il2CppReferenceArray<T> : Il2CppArrayBase<T> where T : class

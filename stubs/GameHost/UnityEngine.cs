@@ -73,9 +73,6 @@ namespace UnityEngine
     public struct Vector3
     {
         public float x, y, z;
-        public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
-        public static Vector3 operator *(Vector3 a, float d) => new Vector3(a.x * d, a.y * d, a.z * d);
-        public override string ToString() => $"({x:F2}, {y:F2}, {z:F2})";
     }
 
     public struct Color
@@ -95,9 +92,6 @@ namespace UnityEngine
         private float m_Distance;
         private Vector2 m_UV;
         private int m_Collider;
-        public float distance { get => m_Distance; set => m_Distance = value; }
-        /// <summary>No physics runs here: no hit names a collider.</summary>
-        public Collider collider => null;
     }
 
     public struct RaycastCommand
@@ -105,19 +99,11 @@ namespace UnityEngine
         public Vector3 from, direction;
         public float distance;
         public int layerMask, maxHits;
-
-        public RaycastCommand(Vector3 from, Vector3 direction, float distance = float.MaxValue, int layerMask = -5, int maxHits = 1)
-        {
-            this.from = from; this.direction = direction; this.distance = distance; this.layerMask = layerMask; this.maxHits = maxHits;
-        }
     }
 
     public struct LayerMask
     {
         private int m_Mask;
-        public int value { get => m_Mask; set => m_Mask = value; }
-        public static implicit operator int(LayerMask mask) => mask.m_Mask;
-        public static implicit operator LayerMask(int intVal) => new LayerMask { m_Mask = intVal };
     }
 
     public struct BoundingSphere

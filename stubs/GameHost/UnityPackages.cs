@@ -14,33 +14,16 @@ namespace Unity.Collections
     {
         public NativeArray(IntPtr pointer) : base(pointer) { }
 
-        public NativeArray(int length, Allocator allocator)
-            : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeArray<T>>.NativeClassPtr))
-        {
-            Data->Buffer = NativeMemory.AllocZeroed((nuint)(length * sizeof(T)));
-            Data->Length = length;
-            Data->Allocator = allocator;
-        }
-
         struct Layout { public void* Buffer; public int Length; public Allocator Allocator; }
 
         Layout* Data => (Layout*)IL2CPP.il2cpp_object_unbox(Pointer);
 
         public int Length => Data->Length;
 
-        public bool IsCreated => Data->Buffer != null;
-
         public T this[int index]
         {
             get => (uint)index < (uint)Length ? ((T*)Data->Buffer)[index] : throw new IndexOutOfRangeException();
             set => ((T*)Data->Buffer)[(uint)index < (uint)Length ? index : throw new IndexOutOfRangeException()] = value;
-        }
-
-        public void Dispose()
-        {
-            NativeMemory.Free(Data->Buffer);
-            Data->Buffer = null;
-            Data->Length = 0;
         }
     }
 
@@ -67,8 +50,6 @@ namespace Unity.Jobs
     {
         private IntPtr jobGroup;
         private int version;
-
-        public void Complete() { }
     }
 }
 
