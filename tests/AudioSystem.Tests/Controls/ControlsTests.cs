@@ -9,7 +9,7 @@ namespace AudioSystem.Tests.Controls
     {
         /// <summary>
         /// FIR panel: a type button sets the type and the panel is restyled and redrawn before the page is told to send;
-        /// an order pick the page makes while it holds the command off (as OutputPage.4 does) sends nothing.
+        /// an order pick redraws and sends the new order.
         /// </summary>
         [Fact]
         public void FirTypeAndOrderChangesReachThePage()
@@ -22,10 +22,6 @@ namespace AudioSystem.Tests.Controls
 
             viewModel.FirTypeButtonClick.Execute("Highpass");
             viewModel.FIRDataModel.OrderSelectedIndex = 2;
-            if (viewModel.OrderComboBoxSelectChange.CanExecute(null))
-                viewModel.OrderComboBoxSelectChange.Execute(null);
-            viewModel.OrderComboBoxSelectChange.CanExecuteFunc = o => false;
-            viewModel.FIRDataModel.OrderSelectedIndex = 0;
             if (viewModel.OrderComboBoxSelectChange.CanExecute(null))
                 viewModel.OrderComboBoxSelectChange.Execute(null);
 

@@ -322,12 +322,7 @@ namespace AudioSystem.ControlModel.AutoEQ
                         {
                             if (thread.ThreadState != ThreadState.Aborted)
                             {
-                                try
-                                {
-                                    thread.Abort();
-                                }
-                                catch
-                                { }
+                                thread.Join();
                             }
                         }
 
@@ -465,12 +460,7 @@ namespace AudioSystem.ControlModel.AutoEQ
                         {
                             if (thread.ThreadState != ThreadState.Aborted)
                             {
-                                try
-                                {
-                                    thread.Abort();
-                                }
-                                catch
-                                { }
+                                thread.Join();
                             }
                         }
 

@@ -1194,17 +1194,12 @@ namespace AudioSystem.ControlModel.AutoFIR
                         progressbar.ShowDialog();
                         curMainPage.borderScreen.Visibility = Visibility.Hidden;
 
-                        // Any worker state other than Aborted leads to Abort once the progress
+                        // Any worker state other than Aborted: wait for the worker once the progress
                         // window has closed.
                         if (th_judgeproject != null)
                             if (th_judgeproject.ThreadState != ThreadState.Aborted)
                             {
-                                try
-                                {
-                                    th_judgeproject.Abort();
-                                }
-                                catch
-                                { }
+                                th_judgeproject.Join();
                             };
                     }
                     // Redraws the correction target together with the designed response from the
@@ -1646,12 +1641,7 @@ namespace AudioSystem.ControlModel.AutoFIR
                         if (th_judgeproject != null)
                             if (th_judgeproject.ThreadState != ThreadState.Aborted)
                             {
-                                try
-                                {
-                                    th_judgeproject.Abort();
-                                }
-                                catch
-                                { }
+                                th_judgeproject.Join();
                             };
 
                         // Runs after the worker has finished or been aborted, so fircoefs is read

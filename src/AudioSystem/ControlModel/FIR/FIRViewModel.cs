@@ -4,7 +4,7 @@ using System;
 namespace AudioSystem.ControlModel.FIR
 {
     /// <summary>
-    /// FIR 面板的视图模型：按钮、数字框、下拉框的命令改写 FIRDataModel，再通过 Action 通知控件刷新、通知页面发送
+    /// FIR 面板的视图模型：按钮的命令改写 FIRDataModel（数字框、下拉框的值由绑定写入），再通过 Action 通知控件刷新、通知页面发送
     /// （SendValueAction 的名字与页面 FIRSendValue 的分支一致：FirType、LPFreq、HPFreq、Attenuation、Order、WindowType、Enable）
     /// </summary>
     public class FIRViewModel

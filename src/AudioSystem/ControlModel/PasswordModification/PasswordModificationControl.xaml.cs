@@ -8,7 +8,7 @@
  */
 using AudioSystem.Data;
 using AudioSystem.Windows;
-
+using MyMessageQueue = MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyCommunication.ConnectionState;			
 using MyCommonFiles.MyCommunication.MyMessageQueue;				
 using MyCommonFiles.MyModelClass;								
@@ -108,7 +108,7 @@ namespace AudioSystem.ControlModel.PasswordModification
                     user_State.version = DataCollection.GetInstance().systemSate.version;
                     user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
                     user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
-                    SendQueue.SendFrame(null, user_State);
+                    MyMessageQueue.SendQueue.SendFrame(null, user_State);
 
                     FrameAction.Action.ClearPassword.waitEvent.Reset();
                     // Blocks the UI thread for at most 1000 ms; true means the event was set
@@ -145,7 +145,7 @@ namespace AudioSystem.ControlModel.PasswordModification
                     user_State.version = DataCollection.GetInstance().systemSate.version;
                     user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
                     user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
-                    SendQueue.SendFrame(sendBuffer, user_State);
+                    MyMessageQueue.SendQueue.SendFrame(sendBuffer, user_State);
 
                     FrameAction.Action.ChangePassword.waitEvent.Reset();
                     bool flag = FrameAction.Action.ChangePassword.waitEvent.WaitOne(1000);
@@ -284,7 +284,7 @@ namespace AudioSystem.ControlModel.PasswordModification
             user_State.version = DataCollection.GetInstance().systemSate.version;
             user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
             user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
-            SendQueue.SendFrame(sendBuffer, user_State);
+            MyMessageQueue.SendQueue.SendFrame(sendBuffer, user_State);
 
             FrameAction.Action.ChangePassword.waitEvent.Reset();
             //等待
