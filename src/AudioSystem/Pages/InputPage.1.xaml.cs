@@ -1,7 +1,7 @@
 /*
  * 输入页的构造与版本切换（与 OutputPage.xaml.cs 同一结构）：
  * 构造、InitPage（音量控件、EQ 绘图板）、SwitchProgramVersion、ChangeControlModel、ContainsElement。
- * 各机型的输入模块按其 StructInData 所含的结构排列（例如 DA0206F 只有 Expander、COMP、EQ，没有 FIR）。
+ * 各机型的输入模块按其 StructInData 所含的结构排列（例如 DA0206F 没有 InputSource、DynamicEQ、FIR）。
  */
 using AudioSystem.ControlModel.Equalizer;
 using AudioSystem.ControlModel.Volume;
@@ -71,6 +71,7 @@ namespace AudioSystem.Pages
                 case 1:
                 case 5:
                 case 6:
+                case 8:
                 case 9:
                     moduleList.AddRange(new List<string>() { "InputSource", "Extender", "Delayed", "Equalizer", "DynamicEQ", "Xover", "FIR", "FreqShifter" });
                     break;
@@ -79,7 +80,6 @@ namespace AudioSystem.Pages
                     moduleList.AddRange(new List<string>() { "AutoEQ", "InputSource", "Extender", "Delayed", "Equalizer", "DynamicEQ", "Xover", "FIR", "FreqShifter" });
                     break;
                 case 2:
-                case 8:
                     moduleList.AddRange(new List<string>() { "InputSource", "Extender", "Delayed", "Equalizer", "DynamicEQ", "Xover" });
                     break;
                 case 3:

@@ -436,11 +436,11 @@ namespace AudioSystem.Pages
 
             if ((XoverContent.Content as AudioSystem.ControlModel.InXover.InXoverControl).InXoverViewModel.InXoverDataModel.XoverType == 0)
             {
-                this.selectIndex = 2;
+                this.selectIndex = 6;
             }
             else if ((XoverContent.Content as AudioSystem.ControlModel.InXover.InXoverControl).InXoverViewModel.InXoverDataModel.XoverType == 1)
             {
-                this.selectIndex = 3;
+                this.selectIndex = 8;
             }
             LoadPageWindow();
         }

@@ -52,27 +52,27 @@ namespace AudioSystem.Pages
             for (int i = 0; i < eQNum; i++)
             {
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.EnableSwitch;
-                int typeSelectedIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                int typeSelectedIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.Freq;
-                double freq = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double freq = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.Gain;
-                double gain = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double gain = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.QValue;
-                double qValue = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double qValue = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.SlopeSelectedIndex;
-                int slopeSelectednIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                int slopeSelectednIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.Enable;
-                bool enabled = (bool)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                bool enabled = (bool)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.StartupModeIndex;
-                int startupModeIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                int startupModeIndex = (int)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.StartLevel;
-                double startLevel = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double startLevel = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.StartTime;
-                double starTime = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double starTime = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.ReleaseTime;
-                double releaseTime = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double releaseTime = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.DynamicEQProperty.CompressionRatio;
-                double compressionRatio = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate, null);
+                double compressionRatio = (double)DataCollection.GetInstance().handleDynamicEQData.Data_handle(systemSate);
 
 
                 dynamicEQControl.dEqAssemblyList[i].dEQAssemblyViewModel.ComboBoxTypeSelectionChange.CanExecuteFunc = o => false;
@@ -143,24 +143,24 @@ namespace AudioSystem.Pages
             systemSate.module_ID = (int)DataCollection.ModuleType.HighPass;
 
             systemSate.data_ID = (int)DataCollection.IIR_Property.ModeType;
-            int hPTypeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            int hPTypeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Slope;
-            int hPTSlopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            int hPTSlopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Freq;
-            double hPFreqValue = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            double hPFreqValue = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Enable;
-            bool hPSwitch = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            bool hPSwitch = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
 
             systemSate.module_ID = (int)DataCollection.ModuleType.LowPass;
 
             systemSate.data_ID = (int)DataCollection.IIR_Property.ModeType;
-            int lpTypeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            int lpTypeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Slope;
-            int lpSlopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            int lpSlopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Freq;
-            double lpFreqValue = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            double lpFreqValue = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.IIR_Property.Enable;
-            bool lpSwitch = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+            bool lpSwitch = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
 
             IIRControl IIRHPControl = InXcontrol.IIRContent.Content as IIRControl;
             IIRHPControl.iIRViewModel.IIRDataModel.HPTypeIndex = hPTypeIndex;
@@ -207,15 +207,15 @@ namespace AudioSystem.Pages
 
             systemSate.module_ID = (int)DataCollection.ModuleType.Volume;
             systemSate.data_ID = (int)DataCollection.VolumeProperty.VolumeValue;
-            double volume = (double)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate, null);
+            double volume = (double)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate);
 
             systemSate.module_ID = (int)DataCollection.ModuleType.Polarity;
             systemSate.data_ID = (int)DataCollection.PolarityProperty.PolarityValue;
-            bool polarity = (bool)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate, null);
+            bool polarity = (bool)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate);
 
             systemSate.module_ID = (int)DataCollection.ModuleType.Mute;
             systemSate.data_ID = (int)DataCollection.MuteProperty.IsMute;
-            bool isMute = (bool)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate, null);
+            bool isMute = (bool)DataCollection.GetInstance().handleBaseData.Data_handle(systemSate);
 
             this.volumeControl.volumeViewModel.NumVolumeValueChange.CanExecuteFunc = o => false;
             this.volumeControl.volumeViewModel.SliderVolumeValueChange.CanExecuteFunc = o => false;
@@ -255,22 +255,22 @@ namespace AudioSystem.Pages
             for (int i = 0; i < eQNum; i++)
             {
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.Enable;
-                bool enable = (bool)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                bool enable = (bool)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.TypeIndex;
-                int typeIndex = (int)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                int typeIndex = (int)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.SlopeIndex;
-                int slopeIndex = (int)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                int slopeIndex = (int)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.Q_Value;
-                double qValue = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                double qValue = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.Gain;
-                double gain = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                double gain = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 systemSate.data_ID = (int)DataCollection.EqualizerProperty.Freq;
-                double freq = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate, null);
+                double freq = (double)DataCollection.GetInstance().handleEqualizerData.Data_handle(systemSate);
 
                 if (typeIndex == 5)
                 {
@@ -292,13 +292,13 @@ namespace AudioSystem.Pages
                 systemSate.module_ID = (int)DataCollection.ModuleType.HighPass;
 
                 systemSate.data_ID = (int)DataCollection.IIR_Property.ModeType;
-                int typeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                int typeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Slope;
-                int slopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                int slopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Freq;
-                double freq = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                double freq = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Enable;
-                bool enable = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                bool enable = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
 
                 eqDrawBoardControl.highPassValue.FilterType = 0;
                 eqDrawBoardControl.highPassValue.Enable = enable;
@@ -313,13 +313,13 @@ namespace AudioSystem.Pages
                 systemSate.module_ID = (int)DataCollection.ModuleType.LowPass;
 
                 systemSate.data_ID = (int)DataCollection.IIR_Property.ModeType;
-                int typeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                int typeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Slope;
-                int slopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                int slopeIndex = (int)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Freq;
-                double freq = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                double freq = (double)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
                 systemSate.data_ID = (int)DataCollection.IIR_Property.Enable;
-                bool enable = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate, null);
+                bool enable = (bool)DataCollection.GetInstance().handleIIRData.Data_handle(systemSate);
 
                 eqDrawBoardControl.lowPassValue.FilterType = 0;
                 eqDrawBoardControl.lowPassValue.Enable = enable;
@@ -351,9 +351,9 @@ namespace AudioSystem.Pages
 
             systemSate.module_ID = (int)DataCollection.ModuleType.FreqShifter;
             systemSate.data_ID = (int)DataCollection.FreqShifterProperty.EnableSwitch;
-            bool isEnabled = (bool)DataCollection.GetInstance().handleFreqShifterData.Data_handle(systemSate, null);
+            bool isEnabled = (bool)DataCollection.GetInstance().handleFreqShifterData.Data_handle(systemSate);
             systemSate.data_ID = (int)DataCollection.FreqShifterProperty.FreqLevel;
-            int freqLevel = (int)DataCollection.GetInstance().handleFreqShifterData.Data_handle(systemSate, null);
+            int freqLevel = (int)DataCollection.GetInstance().handleFreqShifterData.Data_handle(systemSate);
 
             freqShifterControl.freqShifterViewModel.FreqShifterDataModel.EnableSwitch = isEnabled;
             freqShifterControl.freqShifterViewModel.FreqShifterDataModel.FreqLevel = freqLevel;

@@ -3,7 +3,7 @@
  * 这些名字在别处没有定义；取值就是各处理类 switch / if 里比较的数值（与 MyEnumClass 的注释同一组）：
  *   module_ID: 0 基本数据(延时/音量/静音/极性), 4.. EQ, 35.. 动态EQ, 38 高通, 39 低通, 40 压缩器, 42 扩展器,
  *              43 输入源, 44 混响, 48 移频器。
- *   data_ID:   基本数据 静音0 增益1 极性2 延时3；输入源 6..9；IIR 10..13；
+ *   data_ID:   基本数据 静音0 增益1 极性2 延时3；输入源 6..9；IIR 39..42；
  *              限幅类 第1组(扩展器) 15..19、第3组(压缩器) 26..30；混响 31..38；EQ 50..55；动态EQ 56..66；移频 0x43/0x44。
  */
 namespace AudioSystem.Pages
@@ -16,10 +16,10 @@ namespace AudioSystem.Pages
             public enum Module_in : byte { Base = 0, EQ_01 = 4, EQ_High = 38, EQ_Low = 39, Compressor = 40, Limiter = 42, InputSource = 43, Reverb = 44 }
             public enum Base : byte { DelayValue = 3 }
             public enum InputSource : byte { EnableSwitch = 6, InputSourceSelect = 7, GainValue = 8, FreqValue = 9 }
-            public enum IIRFilter : byte { IIR_Type = 11 }
+            public enum IIRFilter : byte { IIR_Type = 40 }
             public enum EQ : byte
             {
-                EQ_Enable = 10, EQ_Slope = 12, EQIIR_Freq = 13,
+                EQ_Enable = 39, EQ_Slope = 41, EQIIR_Freq = 42,
                 EQEnable = 50, EQType = 51, EQSlope = 52, EQQValue = 53, EQGain = 54, EQFrequency = 55,
             }
             //扩展器（第1组）
@@ -45,7 +45,7 @@ namespace AudioSystem.Pages
     public enum Key_ID : byte
     {
         delayKey = 3,
-        highPassEnableKey = 10, highPassKey = 11, highPassSlopeKey = 12, highPassFreqKey = 13,
+        highPassEnableKey = 39, highPassKey = 40, highPassSlopeKey = 41, highPassFreqKey = 42,
         expanderBypasskey = 15, expanderStartTimekey = 16, expanderReleaseTimekey = 17, expanderRatiokey = 18, expanderThresholdkey = 19,
         compressorBypasskey = 26, compressorStartTimekey = 27, compressorReleaseTimekey = 28, compressorRatiokey = 29, compressorThresholdkey = 30,
         reverbBypasskey = 31, reverbDirectSoundkey = 32, reverbVolumekey = 33, reverbReverberationTimekey = 34,

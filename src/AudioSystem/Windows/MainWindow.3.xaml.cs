@@ -258,12 +258,7 @@ namespace AudioSystem.Windows
             {
                 if (thread.ThreadState != ThreadState.Aborted)
                 {
-                    try
-                    {
-                        thread.Abort();
-                    }
-                    catch
-                    { }
+                    thread.Join();
                 }
             }
 

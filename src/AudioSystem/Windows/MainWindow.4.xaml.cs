@@ -464,12 +464,7 @@ namespace AudioSystem.Windows
                 {
                     if (threadEvent.ThreadState != ThreadState.Aborted)
                     {
-                        try
-                        {
-                            threadEvent.Abort();
-                        }
-                        catch
-                        { }
+                        threadEvent.Join();
                     }
                 }
 

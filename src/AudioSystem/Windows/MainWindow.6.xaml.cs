@@ -139,7 +139,7 @@ namespace AudioSystem.Windows
             progressWin.ShowDialog();
             borderScreen.Visibility = Visibility.Hidden;//全屏遮罩隐藏
 
-            if (deal != null) if (deal.ThreadState != ThreadState.Aborted) { try { deal.Abort(); } catch { } }//终止线程
+            if (deal != null) if (deal.ThreadState != ThreadState.Aborted) deal.Join();//等待线程结束
             //完成对话窗
             ResultPromptWindow resultWin = new ResultPromptWindow(iswriteSure, "RestoreFactory");
             resultWin.WindowCloseTime = 4000;
@@ -288,7 +288,7 @@ namespace AudioSystem.Windows
             progressWin.ShowDialog();
             borderScreen.Visibility = Visibility.Hidden;//全屏遮罩隐藏
 
-            if (deal != null) if (deal.ThreadState != ThreadState.Aborted) { try { deal.Abort(); } catch { } }//终止线程
+            if (deal != null) if (deal.ThreadState != ThreadState.Aborted) deal.Join();//等待线程结束
             //完成对话窗
             ResultPromptWindow resultWin = new ResultPromptWindow(iswriteSure, "RestoreData");
             resultWin.WindowCloseTime = 4000;

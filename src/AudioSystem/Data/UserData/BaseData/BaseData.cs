@@ -274,7 +274,7 @@ namespace AudioSystem.Data.UserData.BaseData
         public HandleBaseData_Polarity handleBaseData_Polarity;
         public HandleBaseData_Delay handleBaseData_Delay;
 
-        public object Data_handle(object user_State,object dataValue)
+        public object Data_handle(object user_State,object dataValue = null)
         {
             MyCommonFiles.MyModelClass.SystemAndUserState.User_State userState = (MyCommonFiles.MyModelClass.SystemAndUserState.User_State)user_State;//用户工作状态
             //判断用户操作的ModuleOperate种类——然后交由对应的类进行处理

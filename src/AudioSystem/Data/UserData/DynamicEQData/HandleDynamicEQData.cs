@@ -16,7 +16,7 @@ namespace AudioSystem.Data.UserData.DynamicEQData
         public HandleDynamicEQData_StartTime handleDynamicEQData_StartTime;
         public HandleDynamicEQData_ReleaseTime handleDynamicEQData_ReleaseTime;
         public HandleDynamicEQData_Ratio handleDynamicEQData_Ratio;
-        public object Data_handle(object user_State, object dataValue)
+        public object Data_handle(object user_State, object dataValue = null)
         {
             User_State userStateTemp = (User_State)user_State;
 

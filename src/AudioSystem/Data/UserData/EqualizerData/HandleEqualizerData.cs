@@ -21,7 +21,7 @@ namespace AudioSystem.Data.UserData.EqualizerData
             handleEqualizerData_Slope = new HandleEqualizerData_Slope();
         }
 
-        public object Data_handle(object user_State, object dataValue)
+        public object Data_handle(object user_State, object dataValue = null)
         {
             User_State userState = (User_State)user_State;
             int responseValueInt;

@@ -14,7 +14,7 @@ namespace AudioSystem.Data.UserData.FreqShifterData
         //频率平移器频率
         private HandleFreqShiftData_Freq handleFreqShift_Freq;
 
-        public object Data_handle(object user_State, object dataValue)
+        public object Data_handle(object user_State, object dataValue = null)
         {
             User_State userState = (User_State)user_State;
             switch (userState.data_ID)

@@ -10,7 +10,7 @@ namespace AudioSystem.Data.UserData.IIRData
         private HandleIIRData_Type handleIIRData_Type;
         private HandleIIRData_Slope handleIIRData_Slope;
 
-        public object Data_handle(object user_State, object dataValue)
+        public object Data_handle(object user_State, object dataValue = null)
         {
             User_State userState = (User_State)user_State;
 
