@@ -1,6 +1,6 @@
+using StructData = AudioSystem.Data.StructData;
 using AudioSystem.ControlModel.AutoEQAssembly;
 using AudioSystem.Data;
-using AudioSystem.Data.StructData;
 using AudioSystem.Windows;
 using MyCommonFiles.MyMethods;
 using MyCommonFiles.MyModelClass;
@@ -34,47 +34,47 @@ namespace AudioSystem.ControlModel.AutoEQ
                 StructEqualizer[] stEq = null;
                 if (DataCollection.Project_Version == 0)
                 {
-                    stEq = StructUserData.stuDA0408AData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408AData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 1)
                 {
-                    stEq = StructUserData.stuDA0408Data.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 2)
                 {
-                    stEq = StructUserData.stuDA0206Data.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0206Data.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 3)
                 {
-                    stEq = StructUserData.stuDA0408FData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408FData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 4)
                 {
-                    stEq = StructUserData.stuDA0206FData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0206FData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 5)
                 {
-                    stEq = StructUserData.stuDA0408BData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408BData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 6)
                 {
-                    stEq = StructUserData.stuDA0408CData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408CData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 7)
                 {
-                    stEq = StructUserData.stuDA0408XData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408XData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 8)
                 {
-                    stEq = StructUserData.stuDA0404MData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0404MData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 9)
                 {
-                    stEq = StructUserData.stuDA0408MData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408MData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 10)
                 {
-                    stEq = StructUserData.stuDA0408NData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408NData.structUserData.stInChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (stEq != null)
                 {
@@ -106,47 +106,47 @@ namespace AudioSystem.ControlModel.AutoEQ
                 StructEqualizer[] stEq = null;
                 if (DataCollection.Project_Version == 0)
                 {
-                    stEq = StructUserData.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408AData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 1)
                 {
-                    stEq = StructUserData.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408Data.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 2)
                 {
-                    stEq = StructUserData.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0206Data.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 3)
                 {
-                    stEq = StructUserData.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408FData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 else if (DataCollection.Project_Version == 4)
                 {
-                    stEq = StructUserData.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0206FData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 5)
                 {
-                    stEq = StructUserData.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408BData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 6)
                 {
-                    stEq = StructUserData.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408CData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 7)
                 {
-                    stEq = StructUserData.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408XData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 8)
                 {
-                    stEq = StructUserData.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0404MData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 9)
                 {
-                    stEq = StructUserData.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408MData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (DataCollection.Project_Version == 10)
                 {
-                    stEq = StructUserData.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
+                    stEq = StructData.StructUserData.stuDA0408NData.structUserData.stOutChParam[user_state.channel_ID].stEqualizer;
                 }
                 if (stEq != null)
                 {
@@ -191,20 +191,20 @@ namespace AudioSystem.ControlModel.AutoEQ
                         double minDb1, maxDb1;
                         if (user_state.channel_Type == Channel_Type.In)
                         {
-                            minDb1 = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain;
-                            maxDb1 = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain;
+                            minDb1 = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain;
+                            maxDb1 = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain;
                             MyMethod.find_max_min_frequency(eqDrawBoardControl.picDate.wholeFreq,
-                                                           StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].inport_source_data,
+                                                           StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].inport_source_data,
                                                            eqDrawBoardControl.picDate.lineWidth, ref maxMin[0], minDb1, maxDb1);
                             Console.WriteLine("max = " + maxMin[0].MaxFreq.ToString() + "\t");
                             Console.WriteLine("min = " + maxMin[0].MinFreq.ToString() + "\n");
                         }
                         else
                         {
-                            minDb1 = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain;
-                            maxDb1 = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain;
+                            minDb1 = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain;
+                            maxDb1 = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain;
                             MyMethod.find_max_min_frequency(eqDrawBoardControl.picDate.wholeFreq,
-                                                           StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].inport_source_data,
+                                                           StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].inport_source_data,
                                                            eqDrawBoardControl.picDate.lineWidth, ref maxMin[0], minDb1, maxDb1);
                             Console.WriteLine("max = " + maxMin[0].MaxFreq.ToString() + "\t");
                             Console.WriteLine("min = " + maxMin[0].MinFreq.ToString() + "\n");
@@ -212,13 +212,13 @@ namespace AudioSystem.ControlModel.AutoEQ
 
                         if (user_state.channel_Type == Channel_Type.In)
                         {
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq = maxMin[0].MaxFreq;
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq = maxMin[0].MinFreq;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq = maxMin[0].MaxFreq;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq = maxMin[0].MinFreq;
                         }
                         else
                         {
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq = maxMin[0].MaxFreq;
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq = maxMin[0].MinFreq;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq = maxMin[0].MaxFreq;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq = maxMin[0].MinFreq;
                         }
 
                         AutoEqViewModel.MaxMinFreqValueChange.CanExecuteFunc = (o) => { return false; };
@@ -235,41 +235,41 @@ namespace AudioSystem.ControlModel.AutoEQ
                     {
                         if (user_state.channel_Type == Channel_Type.In)
                         {
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain = -12;
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain = 12;
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq = 20;
-                            StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq = 20000;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain = -12;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain = 12;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq = 20;
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq = 20000;
                             AutoEqViewModel.MaxMinFreqValueChange.CanExecuteFunc = (o) => { return false; };
 
-                            AutoEqViewModel.AutoEqDataModel.MaxFreq = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq;
-                            AutoEqViewModel.AutoEqDataModel.MinFreq = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq;
+                            AutoEqViewModel.AutoEqDataModel.MaxFreq = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxFreq;
+                            AutoEqViewModel.AutoEqDataModel.MinFreq = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minFreq;
 
                             AutoEqViewModel.MaxMinFreqValueChange.CanExecuteFunc = (o) => { return true; };
 
                             AutoEqViewModel.MaxMinGainValueChange.CanExecuteFunc = (o) => { return false; };
 
-                            AutoEqViewModel.AutoEqDataModel.MaxGain = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain;
-                            AutoEqViewModel.AutoEqDataModel.MinGain = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain;
+                            AutoEqViewModel.AutoEqDataModel.MaxGain = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].maxGain;
+                            AutoEqViewModel.AutoEqDataModel.MinGain = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].minGain;
 
                             AutoEqViewModel.MaxMinGainValueChange.CanExecuteFunc = (o) => { return true; };
                         }
                         else
                         {
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain = -12;
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain = 12;
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq = 20;
-                            StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq = 20000;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain = -12;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain = 12;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq = 20;
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq = 20000;
                             AutoEqViewModel.MaxMinFreqValueChange.CanExecuteFunc = (o) => { return false; };
 
-                            AutoEqViewModel.AutoEqDataModel.MaxFreq = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq;
-                            AutoEqViewModel.AutoEqDataModel.MinFreq = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq;
+                            AutoEqViewModel.AutoEqDataModel.MaxFreq = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxFreq;
+                            AutoEqViewModel.AutoEqDataModel.MinFreq = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minFreq;
 
                             AutoEqViewModel.MaxMinFreqValueChange.CanExecuteFunc = (o) => { return true; };
 
                             AutoEqViewModel.MaxMinGainValueChange.CanExecuteFunc = (o) => { return false; };
 
-                            AutoEqViewModel.AutoEqDataModel.MaxGain = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain;
-                            AutoEqViewModel.AutoEqDataModel.MinGain = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain;
+                            AutoEqViewModel.AutoEqDataModel.MaxGain = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].maxGain;
+                            AutoEqViewModel.AutoEqDataModel.MinGain = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].minGain;
 
                             AutoEqViewModel.MaxMinGainValueChange.CanExecuteFunc = (o) => { return true; };
                         }
@@ -291,20 +291,20 @@ namespace AudioSystem.ControlModel.AutoEQ
                             if (user_state.channel_Type == Channel_Type.In)
                             {
                                 MyMethod.AutoEqDesign(eqDrawBoardControl.picDate.wholeFreq,
-                                                     StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].autoeq_target_data,
+                                                     StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].autoeq_target_data,
                                                      eqDrawBoardControl.picDate.lineWidth,
                                                      eqDrawBoardControl.picDate.wholeFreq,
-                                                     StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].autoeq_design_data,
+                                                     StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].autoeq_design_data,
                                                      eqDrawBoardControl.picDate.lineWidth,
                                                      96000, ref sEQParam[0], AutoEqViewModel.AutoEqDataModel.NumEqBands, ref sCofing);
                             }
                             else
                             {
                                 MyMethod.AutoEqDesign(eqDrawBoardControl.picDate.wholeFreq,
-                                                     StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].autoeq_target_data,
+                                                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].autoeq_target_data,
                                                      eqDrawBoardControl.picDate.lineWidth,
                                                      eqDrawBoardControl.picDate.wholeFreq,
-                                                     StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].autoeq_design_data,
+                                                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].autoeq_design_data,
                                                      eqDrawBoardControl.picDate.lineWidth,
                                                      96000, ref sEQParam[0], AutoEqViewModel.AutoEqDataModel.NumEqBands, ref sCofing);
                             }
@@ -362,20 +362,20 @@ namespace AudioSystem.ControlModel.AutoEQ
                         {
                             for (int i = 0; i < eqDrawBoardControl.designEQ_num; i++)
                             {
-                                StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq = sEQParam[i].freq;
-                                StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain = sEQParam[i].gain;
-                                StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval = sEQParam[i].qval;
-                                StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].enable = 0;
+                                StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq = sEQParam[i].freq;
+                                StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain = sEQParam[i].gain;
+                                StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval = sEQParam[i].qval;
+                                StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].enable = 0;
                             }
                         }
                         else
                         {
                             for (int i = 0; i < eqDrawBoardControl.designEQ_num; i++)
                             {
-                                StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq = sEQParam[i].freq;
-                                StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain = sEQParam[i].gain;
-                                StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval = sEQParam[i].qval;
-                                StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].enable = 0;
+                                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq = sEQParam[i].freq;
+                                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain = sEQParam[i].gain;
+                                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval = sEQParam[i].qval;
+                                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].enable = 0;
                             }
                         }
 
@@ -413,9 +413,9 @@ namespace AudioSystem.ControlModel.AutoEQ
                             {
                                 for (int i = 0; i < numEQ; i++)
                                 {
-                                    Double freq = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq;
-                                    Double gain = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain;
-                                    Double qVal = StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval;
+                                    Double freq = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq;
+                                    Double gain = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain;
+                                    Double qVal = StructData.StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval;
                                     user_state.module_ID = (byte)(e_Module_ID.EQ1 + (byte)i);
                                     user_state.data_ID = (byte)MyEnumClass.MyData_INPUT.Eq_Bypass_Freq;
                                     DataCollection.GetInstance().handleEqualizerData.Data_handle(user_state, freq);
@@ -431,9 +431,9 @@ namespace AudioSystem.ControlModel.AutoEQ
                             {
                                 for (byte i = 0; i < numEQ; i++)
                                 {
-                                    Double freq = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq;
-                                    Double gain = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain;
-                                    Double qVal = StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval;
+                                    Double freq = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].freq;
+                                    Double gain = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].gain;
+                                    Double qVal = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].eqDesignParam[i].qval;
                                     user_state.module_ID = (byte)(e_Module_ID.EQ1 + (byte)i);
                                     user_state.data_ID = (byte)MyEnumClass.MyData_INPUT.Eq_Bypass_Freq;
                                     DataCollection.GetInstance().handleEqualizerData.Data_handle(user_state, freq);

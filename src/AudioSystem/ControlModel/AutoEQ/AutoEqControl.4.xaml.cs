@@ -1,6 +1,6 @@
+using StructData = AudioSystem.Data.StructData;
 using AudioSystem.ControlModel.AutoEQAssembly;
 using AudioSystem.Data;
-using AudioSystem.Data.StructData;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserAEQDrawBoard;
@@ -24,22 +24,22 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if(User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].base_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructUserData.stAutoEqData.
+                (StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].base_source_data);
             }
             else
             {
-                if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructUserData.stAutoEqData.
+                (StructData.StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].base_source_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -54,44 +54,44 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int count = StructUserData.stAutoEqData.stOutAutoEQParam[
+                int count = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data.Length;
                 for (int i = 0; i < count; i++)
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].base_source_data[i] +
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].OffsetGain;
 
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructUserData.stAutoEqData.
+                (StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].inport_source_data);
             }
             else
             {
-                if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int count = StructUserData.stAutoEqData.stOutAutoEQParam[
+                int count = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].base_source_data.Length;
                 for (int i = 0; i < count; i++)
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].base_source_data[i] +
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].OffsetGain;
 
                 eqDrawBoardControl.ChangeBoardSourceCurve
-                (StructUserData.stAutoEqData.
+                (StructData.StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].inport_source_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -107,46 +107,46 @@ namespace AudioSystem.ControlModel.AutoEQ
             calc_TargetEQ_spec();
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         target_curve_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].target_curve_data[i] =
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_target_data[i] +
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].design_target_data[i];
                 }
                 eqDrawBoardControl.ChangeBoardTargetCurve(
-                StructUserData.stAutoEqData.stInAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_target_data,
-                StructUserData.stAutoEqData.stInAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].design_target_data,
-                StructUserData.stAutoEqData.stInAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].target_curve_data);
             }
             else
             {
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         target_curve_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].target_curve_data[i] =
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_target_data[i] +
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].design_target_data[i];
                 }
                 eqDrawBoardControl.ChangeBoardTargetCurve(
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_target_data,
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].design_target_data,
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].target_curve_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -160,11 +160,11 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].autoeq_design_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
@@ -172,49 +172,49 @@ namespace AudioSystem.ControlModel.AutoEQ
                     if (AutoEqViewModel.AutoEqDataModel.MinFreq > 20.0
                         && (eqDrawBoardControl.picDate.wholeFreq[i] <
                         AutoEqViewModel.AutoEqDataModel.MinFreq))
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else if ((AutoEqViewModel.AutoEqDataModel.MaxFreq < 20000.0) &&
                         (eqDrawBoardControl.picDate.wholeFreq[i] >
                         AutoEqViewModel.AutoEqDataModel.MaxFreq))
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
-                    if (StructUserData.stAutoEqData.stInAutoEQParam[
+                    if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] > AutoEqViewModel.AutoEqDataModel.MaxGain)
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MaxGain;
-                    if (StructUserData.stAutoEqData.stInAutoEQParam[
+                    if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] < AutoEqViewModel.AutoEqDataModel.MinGain)
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                                 User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MinGain;
                 }
 
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructUserData.stAutoEqData.
+                StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].autoeq_design_data,
-                StructUserData.stAutoEqData.stInAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             else
             {
-                if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
@@ -222,40 +222,40 @@ namespace AudioSystem.ControlModel.AutoEQ
                     if (AutoEqViewModel.AutoEqDataModel.MinFreq > 20.0 &&
                         eqDrawBoardControl.picDate.wholeFreq[i] <
                         AutoEqViewModel.AutoEqDataModel.MinFreq)
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else if (AutoEqViewModel.AutoEqDataModel.MaxFreq < 20000.0 &&
                         eqDrawBoardControl.picDate.wholeFreq[i] >
                         AutoEqViewModel.AutoEqDataModel.MaxFreq)
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i] * 0.0;
                     else
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
-                    if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                    if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] > AutoEqViewModel.AutoEqDataModel.MaxGain)
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                             AutoEqViewModel.AutoEqDataModel.MaxGain;
-                    if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                    if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] < AutoEqViewModel.AutoEqDataModel.MinGain)
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
                         AutoEqViewModel.AutoEqDataModel.MinGain;
                 }
 
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data,
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -270,50 +270,50 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].final_autoeq_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         final_autoeq_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].final_autoeq_data[i] =
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].autoeq_design_data[i] +
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i];
                 }
 
                 eqDrawBoardControl.ChangeBoardFinalCurve(
-                StructUserData.stAutoEqData.
+                StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].final_autoeq_data);
             }
             else
             {
-                if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].final_autoeq_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         final_autoeq_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].final_autoeq_data[i] =
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].autoeq_design_data[i] +
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i];
                 }
 
                 eqDrawBoardControl.ChangeBoardFinalCurve(
-                StructUserData.stAutoEqData.
+                StructData.StructUserData.stAutoEqData.
                 stOutAutoEQParam[User_State.channel_ID].final_autoeq_data);
             }
             eqDrawBoardControl.update_path_display();
@@ -324,68 +324,68 @@ namespace AudioSystem.ControlModel.AutoEQ
                 GetInstance().systemSate);
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                if (StructUserData.stAutoEqData.stInAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space(
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stInAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].base_source_data[i] + gain;
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructUserData.stAutoEqData.stInAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
                 }
 
 
                 eqDrawBoardControl.ChangeBoardSourceCurve(
-                StructUserData.stAutoEqData.
+                StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].inport_source_data);
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructUserData.stAutoEqData.
+                StructData.StructUserData.stAutoEqData.
                 stInAutoEQParam[User_State.channel_ID].autoeq_design_data,
-                StructUserData.stAutoEqData.stInAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
             }
             else
             {
-                if (StructUserData.stAutoEqData.stOutAutoEQParam[
+                if (StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data == null)
-                    StructUserData.stAutoEqData.init_spec_data_space
+                    StructData.StructUserData.stAutoEqData.init_spec_data_space
                     (eqDrawBoardControl.picDate.lineWidth);
-                int len = StructUserData.stAutoEqData.
+                int len = StructData.StructUserData.stAutoEqData.
                         stOutAutoEQParam[User_State.channel_ID].
                         autoeq_target_data.Length;
                 for (int i = 0; i < len; i++)
                 {
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].inport_source_data[i] =
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].base_source_data[i] + gain;
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].autoeq_target_data[i] =
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].target_curve_data[i] -
-                            StructUserData.stAutoEqData.stOutAutoEQParam[
+                            StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].inport_source_data[i];
                 }
 
 
                 eqDrawBoardControl.ChangeBoardSourceCurve(
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].inport_source_data);
                 eqDrawBoardControl.ChangeBoardAutoEQCurve(
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                 User_State.channel_ID].autoeq_design_data,
-                StructUserData.stAutoEqData.stOutAutoEQParam[
+                StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                     User_State.channel_ID].autoeq_target_data);
 
             }
@@ -407,16 +407,16 @@ namespace AudioSystem.ControlModel.AutoEQ
 
             if (User_State.channel_Type == Channel_Type.inport_channel)
             {
-                targetFileText.Text = StructUserData.stAutoEqData
+                targetFileText.Text = StructData.StructUserData.stAutoEqData
                     .stInAutoEQParam[User_State.channel_ID].target_path;
-                SourcefileText.Text = StructUserData.stAutoEqData
+                SourcefileText.Text = StructData.StructUserData.stAutoEqData
                  .stInAutoEQParam[User_State.channel_ID].source_path;
             }
             else
             {
-                targetFileText.Text = StructUserData.stAutoEqData
+                targetFileText.Text = StructData.StructUserData.stAutoEqData
                     .stOutAutoEQParam[User_State.channel_ID].target_path;
-                SourcefileText.Text = StructUserData.stAutoEqData.
+                SourcefileText.Text = StructData.StructUserData.stAutoEqData.
                     stOutAutoEQParam[User_State.channel_ID].source_path;
             }
         }
@@ -433,19 +433,19 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(122, 124, 133));
                 if (User_State.channel_Type == Channel_Type.inport_channel)
                 {
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].enable =
                     Convert.ToInt32(AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.EnabledSwitch);
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.FreqValue;
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.GainValue;
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval =
                     AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
                     AutoeqAssemblyList[eq_Num].titleBorder.Background =
@@ -453,33 +453,33 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(25, 225, 255));
                     eqDrawBoardControl.designEQ_Value[eq_Num].Enable
                         = Convert.ToBoolean(
-                        StructUserData.stAutoEqData.
+                        StructData.StructUserData.stAutoEqData.
                     stInAutoEQParam[User_State.channel_ID].eqDesignParam[eq_Num].enable);
                     eqDrawBoardControl.designEQ_Value[eq_Num].Freq =
-                    StructUserData.stAutoEqData.stInAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq;
                     eqDrawBoardControl.designEQ_Value[eq_Num].Gain =
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain;
                     eqDrawBoardControl.designEQ_Value[eq_Num].QValue =
-                        StructUserData.stAutoEqData.stInAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval;
                 }
                 else
                 {
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].enable =
                     Convert.ToInt32(eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.EnabledSwitch);
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.FreqValue;
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.GainValue;
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval =
                     eqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
                     eqAssemblyList[eq_Num].titleBorder.Background =
@@ -487,16 +487,16 @@ namespace AudioSystem.ControlModel.AutoEQ
                         System.Windows.Media.Color.FromRgb(90, 239, 174));
                     eqDrawBoardControl.designEQ_Value[eq_Num].Enable
                         = Convert.ToBoolean(
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].enable);
                     eqDrawBoardControl.designEQ_Value[eq_Num].Freq =
-                    StructUserData.stAutoEqData.stOutAutoEQParam[
+                    StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq;
                     eqDrawBoardControl.designEQ_Value[eq_Num].Gain =
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].gain;
                     eqDrawBoardControl.designEQ_Value[eq_Num].QValue =
-                        StructUserData.stAutoEqData.stOutAutoEQParam[
+                        StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                             User_State.channel_ID].eqDesignParam[eq_Num].qval;
                 }
                 update_target_curve();

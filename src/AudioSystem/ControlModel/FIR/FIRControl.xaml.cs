@@ -8,8 +8,8 @@
  * firDrawBoard so it can redraw. The amplitude/phase radio buttons change the board's curve mode
  * and reuse the draw callback.
  */
+using StructData = AudioSystem.Data.StructData;
 using AudioSystem.Data;
-using AudioSystem.Data.StructData;
 using MyCommonFiles.MyResources.AssistFiles;
 using System;
 using System.Collections.Generic;
@@ -753,14 +753,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408AData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408AData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408AData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408AData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -778,7 +778,7 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408Data.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408Data.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -792,7 +792,7 @@ namespace AudioSystem.ControlModel.FIR
                     double[] fIRCoefData = new double[512];
                     for (int i = 0; i < 512; i++)
                     {
-                        fIRCoefData[i] = StructUserData.stuDA0206Data.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
+                        fIRCoefData[i] = StructData.StructUserData.stuDA0206Data.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
                     }                    
                     //开始绘图
                     this.firDrawBoard.ChangeDrawBoard(fIRCoefData);
@@ -805,7 +805,7 @@ namespace AudioSystem.ControlModel.FIR
                     double[] fIRCoefData = new double[512];
                     for (int i = 0; i < 512; i++)
                     {
-                        fIRCoefData[i] = StructUserData.stuDA0408FData.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
+                        fIRCoefData[i] = StructData.StructUserData.stuDA0408FData.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
                     }
                     //开始绘图
                     this.firDrawBoard.ChangeDrawBoard(fIRCoefData);
@@ -816,7 +816,7 @@ namespace AudioSystem.ControlModel.FIR
                     double[] fIRCoefData = new double[512];
                     for (int i = 0; i < 512; i++)
                     {
-                        fIRCoefData[i] = StructUserData.stuDA0206FData.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
+                        fIRCoefData[i] = StructData.StructUserData.stuDA0206FData.structFIRCoefsData.stFIRCoefs[channel_ID].firCoefs[i];
                     }
                     //开始绘图
                     this.firDrawBoard.ChangeDrawBoard(fIRCoefData);
@@ -833,14 +833,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408BData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408BData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408BData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408BData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -858,14 +858,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408CData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408CData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408CData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408CData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -881,14 +881,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408XData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408XData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408XData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408XData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -905,14 +905,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0404MData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0404MData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0404MData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0404MData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -928,14 +928,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408MData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408MData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408MData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408MData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
@@ -953,14 +953,14 @@ namespace AudioSystem.ControlModel.FIR
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408NData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408NData.structFIRCoefsData.stInFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     else
                     {
                         for (int i = 0; i < 512; i++)
                         {
-                            fIRCoefData[i] = StructUserData.stuDA0408NData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
+                            fIRCoefData[i] = StructData.StructUserData.stuDA0408NData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i];
                         }
                     }
                     //开始绘图
