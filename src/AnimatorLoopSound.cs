@@ -8,8 +8,12 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 [Serializable]
-public class AnimatorLoopSound
+public class AnimatorLoopSound : Il2CppSystem.Object
 {
+    public AnimatorLoopSound(IntPtr pointer) : base(pointer)
+    {
+    }
+
     public AudioAsset Sound;
     public string AudioTransformName;
     public Transform AudioTransform;

@@ -69,6 +69,36 @@ namespace GameAudio.Tests
         }
 
         [Fact]
+        public void AnimatorSoundPassesItsArgumentsToTheHost()
+        {
+            var sound = new AnimatorSound(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorSound>.NativeClassPtr));
+            var animator = new UnityEngine.Animator(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Animator>.NativeClassPtr));
+            var loop = new AnimatorLoopSound(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorLoopSound>.NativeClassPtr));
+            var stateInfo = default(UnityEngine.AnimatorStateInfo);
+            *(int*)&stateInfo = 7;
+            var seen = new System.Collections.Generic.List<(string, IntPtr, IntPtr, int, int)>();
+            HostStandIn.OnInvoke = (method, obj, args) =>
+            {
+                var slots = (IntPtr*)args;
+                if (method.StartsWith("OnStateEnter")) seen.Add((method, obj, slots[0], *(int*)slots[1], *(int*)slots[2]));
+                if (method.StartsWith("Method_Internal")) seen.Add((method, obj, slots[0], 0, 0));
+                return IntPtr.Zero;
+            };
+            try
+            {
+                sound.OnStateEnter(animator, stateInfo, 2);
+                AnimatorSound.Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0(loop, null);
+            }
+            finally
+            {
+                HostStandIn.OnInvoke = null;
+            }
+
+            Assert.Equal(("OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0", sound.Pointer, animator.Pointer, 7, 2), seen[0]);
+            Assert.Equal(("Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0", IntPtr.Zero, loop.Pointer, 0, 0), seen[1]);
+        }
+
+        [Fact]
         public void NullObjectArgumentMakesTheProxyThrow()
         {
             var logger = new AudioLogger(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AudioLogger>.NativeClassPtr));
