@@ -76,22 +76,6 @@ Il2CppException.RaiseExceptionIfNecessary(ex);
 }
 
 /// <summary>
-/// Instance native call through the object's virtual slot. The animator goes across as an object
-/// pointer, the state info and the layer index as pointers to their values.
-/// </summary>
-[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-public unsafe void OnStateEnter(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
-{
-var ex = default(IntPtr);
-var stackPtrArray = stackalloc IntPtr[3];
-stackPtrArray[0] = IL2CPP.Il2CppObjectBaseToPtr(animator);
-stackPtrArray[1] = (IntPtr)(&stateInfo);
-stackPtrArray[2] = (IntPtr)(&layerIndex);
-var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), NativeMethodInfoPtr_OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)stackPtrArray, out ex);
-Il2CppException.RaiseExceptionIfNecessary(ex);
-}
-
-/// <summary>
 /// Static native call. Both arguments go across as raw object pointers, and the instance argument
 /// is IntPtr.Zero because there is no receiver.
 /// </summary>

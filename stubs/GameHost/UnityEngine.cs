@@ -60,7 +60,6 @@ namespace UnityEngine
     public sealed class PhysicsMaterial : Object { public PhysicsMaterial(IntPtr pointer) : base(pointer) { } }
     public class ScriptableObject : Object { public ScriptableObject(IntPtr pointer) : base(pointer) { } }
     public class StateMachineBehaviour : ScriptableObject { public StateMachineBehaviour(IntPtr pointer) : base(pointer) { } }
-    public sealed class Animator : Behaviour { public Animator(IntPtr pointer) : base(pointer) { } }
     public class Texture2D : Object { public Texture2D(IntPtr pointer) : base(pointer) { } }
     public sealed class AnimationCurve : Il2CppSystem.Object { public AnimationCurve(IntPtr pointer) : base(pointer) { } }
     public sealed class GUIStyle : Il2CppSystem.Object { public GUIStyle(IntPtr pointer) : base(pointer) { } }
@@ -100,13 +99,6 @@ namespace UnityEngine
         public Vector3 from, direction;
         public float distance;
         public int layerMask, maxHits;
-    }
-
-    public struct AnimatorStateInfo
-    {
-        private int m_Name, m_Path, m_FullPath;
-        private float m_NormalizedTime, m_Length, m_Speed, m_SpeedMultiplier;
-        private int m_Tag, m_Loop;
     }
 
     public struct LayerMask

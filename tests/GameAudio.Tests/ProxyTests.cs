@@ -69,33 +69,30 @@ namespace GameAudio.Tests
         }
 
         [Fact]
-        public void AnimatorSoundPassesItsArgumentsToTheHost()
+        public void AnimatorSoundPassesItsLoopSoundToTheHost()
         {
-            var sound = new AnimatorSound(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorSound>.NativeClassPtr));
-            var animator = new UnityEngine.Animator(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnityEngine.Animator>.NativeClassPtr));
             var loop = new AnimatorLoopSound(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimatorLoopSound>.NativeClassPtr));
-            var stateInfo = default(UnityEngine.AnimatorStateInfo);
-            *(int*)&stateInfo = 7;
-            var seen = new System.Collections.Generic.List<(string, IntPtr, IntPtr, int, int)>();
+            var controller = new AudioSourceController();
+            string name = null;
+            IntPtr target = (IntPtr)1, sound = IntPtr.Zero, source = IntPtr.Zero;
             HostStandIn.OnInvoke = (method, obj, args) =>
             {
-                var slots = (IntPtr*)args;
-                if (method.StartsWith("OnStateEnter")) seen.Add((method, obj, slots[0], *(int*)slots[1], *(int*)slots[2]));
-                if (method.StartsWith("Method_Internal")) seen.Add((method, obj, slots[0], 0, 0));
+                if (method.StartsWith("Method_Internal")) { name = method; target = obj; sound = ((IntPtr*)args)[0]; source = ((IntPtr*)args)[1]; }
                 return IntPtr.Zero;
             };
             try
             {
-                sound.OnStateEnter(animator, stateInfo, 2);
-                AnimatorSound.Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0(loop, null);
+                AnimatorSound.Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0(loop, controller);
             }
             finally
             {
                 HostStandIn.OnInvoke = null;
             }
 
-            Assert.Equal(("OnStateEnter_Public_Virtual_Void_Animator_AnimatorStateInfo_Int32_0", sound.Pointer, animator.Pointer, 7, 2), seen[0]);
-            Assert.Equal(("Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0", IntPtr.Zero, loop.Pointer, 0, 0), seen[1]);
+            Assert.Equal("Method_Internal_Static_Void_AnimatorLoopSound_AudioSourceController_PDM_0", name);
+            Assert.Equal(IntPtr.Zero, target);
+            Assert.Equal(loop.Pointer, sound);
+            Assert.Equal(controller.Pointer, source);
         }
 
         [Fact]
