@@ -376,6 +376,7 @@ namespace AudioSystem.Pages
                         equalizerControl.ChangeEQDrawBoardAction = ChangeEQDrawBoardEvent;
                         equalizerControl.SendValueAction = EqualizerSendValue;
                         equalizerControl.AllEnableAction = EqualizerAllEnableEvent;
+                        equalizerControl.AllResetAction = EqualizerAllResetEvent;
                         equalizerControl.ImportEqAction = EqualizerImportRewEvent;
                         for (int i = 0; i < maxEqNum; i++)
                         {

@@ -83,7 +83,6 @@ namespace AudioSystem.Pages
 
             switch (version)
             {
-                case 0:
                 case 1:
                 case 5:
                 case 6:
@@ -92,6 +91,7 @@ namespace AudioSystem.Pages
                     moduleList.AddRange(new List<string>() { "Equalizer", "Xover", "FIR", "Delayed", "Compressor", "Limiter" });
                     eqNum = 15;
                     break;
+                case 0:
                 case 2:
                     moduleList.AddRange(new List<string>() { "Equalizer", "Xover", "FIR", "Delayed", "Compressor", "Limiter" });
                     eqNum = 16;

@@ -116,6 +116,16 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
             }
         }
 
+        //下拉框选中项改变（SelectedIndex 已写入数据模型）：执行类型或斜率命令，参数为下拉框本身
+        private void ComboBox_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (!IsLoaded)
+                return;
+            var command = sender == cbxEQType ? eQAssemblyViewModel.TypeSelectedChange : eQAssemblyViewModel.SlopeSelectedChange;
+            if (command.CanExecute(sender))
+                command.Execute(sender);
+        }
+
         private void LoadComboBoxType(ComboBox comboBox, List<string> typeList)
         {
             ResourceDictionary resourceDictionary = new ResourceDictionary { Source = new Uri("pack://application:,,,/MyCommonFiles;component\\MyResources\\MyStyles\\MyComBoxStyle.xaml", UriKind.Absolute) };

@@ -18,7 +18,7 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
         public CommandBase FreqValueChange { get; set; }//Freq上下调大小框值改变命令
         public CommandBase GainValueChange { get; set; }//Gain上下调大小值改变命令
         public CommandBase QValueChange { get; set; }//QValue上下调大小值改变命令
-        public CommandBase SliderValueChange { get; set; }//Gain中滑动条值改变命令
+        public CommandBase SliderValueChange { get; set; }//Freq中滑动条值改变命令
         public CommandBase EnabledSwitchClick { get; set; }//EQ单元使能开关改变命令
         public Action<int> TypeChangeAction;//类型改变Action
 
@@ -228,17 +228,17 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
         {
             int EQNumber = Convert.ToInt32(EQAssemblyDataModel.EQNumber.Substring(2, EQAssemblyDataModel.EQNumber.Length - 2)) - 1;
             Slider slider = sender as Slider;
-            double newGain = slider.Value;
+            double newFreq = slider.Value;
             SliderValueChange.CanExecuteFunc = o =>
             {
                 return false;
             };
-            GainValueChange.CanExecuteFunc = o =>
+            FreqValueChange.CanExecuteFunc = o =>
             {
                 return false;
             };
-            EQAssemblyDataModel.GainValue = Math.Round(newGain, 1);
-            GainValueChange.CanExecuteFunc = o => { return true; };
+            EQAssemblyDataModel.FreqValue = Math.Round(newFreq, 1);
+            FreqValueChange.CanExecuteFunc = o => { return true; };
             SliderValueChange.CanExecuteFunc = o => { return true; };
             ChangeBorderBackAction?.Invoke(EQNumber);
             ChangeEQDrawBoardAction?.Invoke(EQNumber);

@@ -10,7 +10,8 @@ namespace MyCommonFiles.MyUserControl.UserEQDrawBoard
     /// <summary>
     /// 均衡器画板：画出 EqNum 段 EQ 与高通、低通叠加后的幅频曲线（可选相位曲线），
     /// EQ 点可拖动（频率、增益）和用滚轮调 Q；高通点序号 100、低通点序号 200，只能左右拖动改频率。
-    /// 拖动时调 SendEQValueAction(序号)，双击点时调 NotifyChangeMouseDownEQ(序号)。
+    /// 双击点时调 NotifyChangeMouseDownEQ(序号)；拖动（或滚轮调 Q）时先调 NotifyChangeMouseDownEQ(序号)，
+    /// 由页面把点的新值写入数据并刷新 EQ/高低通面板，再调 SendEQValueAction(序号)，由页面按面板的值发送。
     /// </summary>
     public class UserEQDrawBoardControl : DrawBoardBase
     {
@@ -99,6 +100,7 @@ namespace MyCommonFiles.MyUserControl.UserEQDrawBoard
                 eqValue[index].Gain = gain;
                 eqValue[index].QValue = Math.Round(ClampQ(eqValue[index].QValue * qFactor), 3);
             }
+            NotifyChangeMouseDownEQ?.Invoke(index);
             SendEQValueAction?.Invoke(index);
         }
     }
