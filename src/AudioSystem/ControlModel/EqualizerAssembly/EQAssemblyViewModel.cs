@@ -228,7 +228,7 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
         {
             int EQNumber = Convert.ToInt32(EQAssemblyDataModel.EQNumber.Substring(2, EQAssemblyDataModel.EQNumber.Length - 2)) - 1;
             Slider slider = sender as Slider;
-            double newFreq = slider.Value;
+            double newGain = slider.Value;
             SliderValueChange.CanExecuteFunc = o =>
             {
                 return false;
@@ -237,7 +237,7 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
             {
                 return false;
             };
-            EQAssemblyDataModel.FreqValue = Math.Round(newFreq, 1);
+            EQAssemblyDataModel.FreqValue = Math.Round(newGain, 1);
             FreqValueChange.CanExecuteFunc = o => { return true; };
             SliderValueChange.CanExecuteFunc = o => { return true; };
             ChangeBorderBackAction?.Invoke(EQNumber);
