@@ -1,8 +1,13 @@
 using AudioSystem.Data;
 using AudioSystem.Data.StructData;
 using AudioSystem.Pages;
+using AudioSystem.Tests.Comm;
+using MyCommonFiles.MyCommunication.ConnectionState;
+using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.MyEnumClass;
 using MyCommonFiles.MyModelClass.SystemAndUserState;
+using System.Linq;
+using System.Threading;
 using Xunit;
 
 namespace AudioSystem.Tests.Shell
@@ -14,6 +19,13 @@ namespace AudioSystem.Tests.Shell
     [Collection("Comm")]
     public class ShellTests
     {
+        private readonly LinkFixture link;
+
+        public ShellTests(LinkFixture link)
+        {
+            this.link = link;
+        }
+
         private static User_State Input(byte module, ReadAndWrite_Type rw)
         {
             DataCollection.Project_Version = 0;
@@ -93,6 +105,36 @@ namespace AudioSystem.Tests.Shell
             data.handleIIRData.Data_handle(s, 1234.0);
             s.readAndWrite_Type = ReadAndWrite_Type.Read;
             Assert.Equal(1234.0, (double)data.handleIIRData.Data_handle(s, null), 0);
+        }
+
+        /// <summary>
+        /// AutoFIR apply (AutoFIRControl.sendAutoEqToMcu, DA0408A, output 2): 5 written under OutXoverDelay.FIRWindow is the
+        /// FIR type the panel reads back as FirType (OutputPage.ChangeFIRData), not the window, and the FIR module write
+        /// carries it to the device.
+        /// </summary>
+        [Fact]
+        public void AutoFirApply_SwitchesTheOutputFirTypeOnTheDevice()
+        {
+            link.Connect();
+            link.Device.Received.Clear();
+            ConnectionStatus.ConnectionStateFlag = true;
+            DataCollection data = DataCollection.GetInstance();
+            Input(0, ReadAndWrite_Type.Write);
+            StructUserData.stuDA0408AData.structUserData.stOutChParam[2].stFIR.winType = 3;
+            User_State curUser = new User_State(data.systemSate) { channel_Type = Channel_Type.Output, channel_ID = 2, readAndWrite_Type = ReadAndWrite_Type.Write, module_ID = (byte)Module_ID.OutXoverDelay };
+            curUser.data_ID = (byte)OutXoverDelay.FIRWindow;
+            data.handleFIRData.Data_handle(curUser, 5);
+            curUser.data_ID = (byte)OutXoverDelay.FIREnable;
+            data.handleFIRData.Data_handle(curUser, true);
+            curUser.dataFrame_Type = DataFrame_Type.Table;
+            SendQueue.SendFrame(StructUserData.stuDA0408AData.structUserData.stOutChParam[2].stFIR, curUser);
+
+            User_State panel = new User_State { channel_Type = Channel_Type.Output, channel_ID = 2, module_ID = (byte)Out_Modular_ID.FIR_Module, data_ID = (byte)Out_FIR_DATA_ID.FirType, readAndWrite_Type = ReadAndWrite_Type.ReadType };
+            Assert.Equal(5, (int)data.handleFIRData.Data_handle(panel, null));
+            for (int i = 0; i < 100 && !link.Device.Received.Any(f => f.Key.module_ID == 49 && f.Key.channel_ID == 2); i++)
+                Thread.Sleep(20);
+            byte[] module = link.Device.Received.Last(f => f.Key.module_ID == 49 && f.Key.channel_ID == 2).Value;
+            Assert.Equal(new byte[] { 1, 5, 3 }, module.Take(3));
         }
     }
 }

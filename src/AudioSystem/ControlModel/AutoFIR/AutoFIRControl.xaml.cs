@@ -1658,8 +1658,8 @@ namespace AudioSystem.ControlModel.AutoFIR
         /// Switches the output FIR section to the designed filter. Only output channels with
         /// non-null fircoefs do anything, and the coefficient values are not read here. It finds
         /// the OutputPage inside the main window's OutputContent frame, builds the crossover
-        /// control when none is loaded or VersionChange is 1, then writes the FIR window and enable
-        /// settings and refreshes the FIR control.
+        /// control when none is loaded or VersionChange is 1, then writes the FIR type (5, coefficients
+        /// only) and enable settings, sends the FIR module and refreshes the FIR control.
         /// </summary>
         public void sendAutoEqToMcu(double[] fircoefs)
         {
@@ -1758,6 +1758,27 @@ namespace AudioSystem.ControlModel.AutoFIR
                         // the cast chain expects an OutXoverControl holding a FIRControl.
                         curUser.data_ID = (byte)OutXoverDelay.FIREnable;
                         DataCollection.GetInstance().handleFIRData.Data_handle(curUser, true);
+
+                        // The FIR panel's module write (OutputPage.FIRSendValue): the channel's FIR module, so the
+                        // device switches to the applied coefficients.
+                        curUser.dataFrame_Type = DataFrame_Type.Table;
+                        StructFIR firModule = DataCollection.Project_Version switch
+                        {
+                            0 => StructUserData.stuDA0408AData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            1 => StructUserData.stuDA0408Data.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            2 => StructUserData.stuDA0206Data.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            3 => StructUserData.stuDA0408FData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            4 => StructUserData.stuDA0206FData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            5 => StructUserData.stuDA0408BData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            6 => StructUserData.stuDA0408CData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            7 => StructUserData.stuDA0408XData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            8 => StructUserData.stuDA0404MData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            9 => StructUserData.stuDA0408MData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                            _ => StructUserData.stuDA0408NData.structUserData.stOutChParam[curUser.channel_ID].stFIR,
+                        };
+                        SendQueue.SendFrame(firModule, curUser);
+                        WriteModuleId.waitEvent.Reset();
+                        WriteModuleId.waitEvent.WaitOne(50);
 
                         ((((curMainPage.OutputContent.Content as Frame).Content as OutputPage).XoverContent.Content as OutXoverControl).FIRContent.Content as FIRControl).firDrawBoard.fIRData.EnableSwitch = true;
                         ((((curMainPage.OutputContent.Content as Frame).Content as OutputPage).XoverContent.Content as OutXoverControl).FIRContent.Content as FIRControl).fIRViewModel.FIRDataModel.EnableSwitch = true;

@@ -198,7 +198,7 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     public enum OutXoverDelay : byte
     {
         FIREnable = 43,
-        FIRWindow = 45,
+        FIRWindow = 44, // HandleFIRData 44 = firType（AutoFIR 写 5 = 仅系数，同 VOS 导入的 0x2C）
         FIRTapsIndex = 49,
     }
 
