@@ -3,6 +3,7 @@ using AudioSystem.ControlModel.IIR;
 using AudioSystem.Data;
 using AudioSystem.Windows;
 using Microsoft.Win32;
+using MyCommonFiles.MyModelClass.SystemAndUserState;
 using MyCommonFiles.MyUserControl.UserEQDrawBoard;
 using System;
 using System.Globalization;
@@ -244,6 +245,11 @@ namespace AudioSystem.Pages
                 }
             }
 
+            //同 VOS 导入：切到仅FIR系数（类型5），刷新面板，发送模块与系数
+            User_State stateData = new User_State(DataCollection.GetInstance().systemSate) { readAndWrite_Type = MyCommonFiles.MyModelClass.MyEnumClass.ReadAndWrite_Type.Write, module_ID = 49, data_ID = 44 };
+            DataCollection.GetInstance().handleFIRData.Data_handle(stateData, 5);
+            this.ChangeFIRData();
+            FIRSendValue("Import");
         }
 
 

@@ -245,6 +245,11 @@ namespace AudioSystem.Pages
                         StructUserData.stuDA0408NData.structFIRCoefsData.stOutFIRCoefs[channel_ID].firCoefs[i] = Convert.ToSingle(value);
                     }
                 }
+                //同 VOS 导入：切到仅FIR系数（类型5），刷新面板，发送模块与系数
+                User_State user_State = new User_State(DataCollection.GetInstance().systemSate) { readAndWrite_Type = MyEnumClass.ReadAndWrite_Type.WRITE, module_ID = 0x31, data_ID = 0x2C };
+                DataCollection.GetInstance().handleFIRData.Data_handle(user_State, 5);
+                ChangeFIRData();
+                FIRSendValue("Import");
             }
         }
         private void FIRExportEvent()
@@ -268,7 +273,7 @@ namespace AudioSystem.Pages
                 return;
             }
             int order = 512;
-            if (DataCollection.Project_Version == 0)
+            if (DataCollection.Project_Version == 0 || DataCollection.Project_Version >= 5)
             {
                 if (fIRControl.fIRViewModel.FIRDataModel.OrderSelectedIndex == 0)
                 {
