@@ -469,20 +469,20 @@ namespace AudioSystem.ControlModel.AutoEQ
                 {
                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].enable =
-                    Convert.ToInt32(eqAssemblyList[eq_Num].aeqAssemblyViewModel
+                    Convert.ToInt32(AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.EnabledSwitch);
                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].freq =
-                    eqAssemblyList[eq_Num].aeqAssemblyViewModel
+                    AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.FreqValue;
                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].gain =
-                    eqAssemblyList[eq_Num].aeqAssemblyViewModel
+                    AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel
                     .AutoEQAssemblyDataModel.GainValue;
                     StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
                         User_State.channel_ID].eqDesignParam[eq_Num].qval =
-                    eqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
-                    eqAssemblyList[eq_Num].titleBorder.Background =
+                    AutoeqAssemblyList[eq_Num].aeqAssemblyViewModel.AutoEQAssemblyDataModel.QValue;
+                    AutoeqAssemblyList[eq_Num].titleBorder.Background =
                         new System.Windows.Media.SolidColorBrush(
                         System.Windows.Media.Color.FromRgb(90, 239, 174));
                     eqDrawBoardControl.designEQ_Value[eq_Num].Enable
