@@ -277,7 +277,6 @@ namespace AudioSystem.Windows
             (((this.SystemContent.Content as Frame).Content as SystemPage).userProgramContent.Content as UserProgramControl).ChangeListBlock();
             if (loadResult)
             {
-                DataCollection.GetInstance().systemSate.user_ID = user_State.user_ID;
                 HandShakeTimer.GetInstance().StartTimer();
             }
             else

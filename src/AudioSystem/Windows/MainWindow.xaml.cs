@@ -231,6 +231,10 @@ namespace AudioSystem.Windows
             }
             else if (DataCollection.Project_Version == 8)
             {
+                this.levelContentIn3.Visibility = System.Windows.Visibility.Visible;
+                this.levelContentIn4.Visibility = System.Windows.Visibility.Visible;
+                this.lableIn3.Visibility = System.Windows.Visibility.Visible;
+                this.lableIn4.Visibility = System.Windows.Visibility.Visible;
                 this.levelContentOut5.Visibility = System.Windows.Visibility.Hidden;
                 this.levelContentOut6.Visibility = System.Windows.Visibility.Hidden;
                 this.levelContentOut7.Visibility = System.Windows.Visibility.Hidden;
@@ -246,6 +250,10 @@ namespace AudioSystem.Windows
             }
             else
             {
+                this.levelContentOut5.Visibility = System.Windows.Visibility.Visible;
+                this.levelContentOut6.Visibility = System.Windows.Visibility.Visible;
+                this.lableOut5.Visibility = System.Windows.Visibility.Visible;
+                this.lableOut6.Visibility = System.Windows.Visibility.Visible;
                 this.levelContentIn3.Visibility = System.Windows.Visibility.Hidden;
                 this.levelContentIn4.Visibility = System.Windows.Visibility.Hidden;
                 this.levelContentOut7.Visibility = System.Windows.Visibility.Hidden;
