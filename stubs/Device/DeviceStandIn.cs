@@ -1,5 +1,5 @@
-// Stand-in for the audio processor (the device itself is not rebuilt): it answers the client's frames on
-// loopback, over UDP and TCP, from its own memory of one model's parameter group (StructUserData as bytes),
+// Stand-in for the audio processor (the device itself is not rebuilt): it listens on all local addresses and
+// answers the client's frames over UDP and TCP (a search is answered at the address it carries), from its own memory of one model's parameter group (StructUserData as bytes),
 // FIR coefficients, user-program names and lock. Frames are built and parsed with the client's own
 // MyCommonFiles.MyCommunication.MyMessageQueue.FrameFormat; every frame it gets is kept in Received.
 using MyCommonFiles.FrameTypeBase;
@@ -57,11 +57,11 @@ namespace Device
 
         public int Port => ((IPEndPoint)udp.LocalEndPoint).Port;
 
-        /// <summary>Listens on 127.0.0.1:port (UDP; 0 = any free port).</summary>
+        /// <summary>Listens on all local addresses at port (UDP; 0 = any free port).</summary>
         public void Start(int port)
         {
             udp = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-            udp.Bind(new IPEndPoint(IPAddress.Loopback, port));
+            udp.Bind(new IPEndPoint(IPAddress.Any, port));
             FactoryData = (byte[])UserData.Clone();
             new Thread(UdpLoop) { IsBackground = true }.Start();
         }
@@ -82,18 +82,18 @@ namespace Device
                 catch (SocketException e) when (e.SocketErrorCode == SocketError.ConnectionReset) { continue; }
                 catch (Exception) { return; }
                 byte[] frame = buffer.Take(count).ToArray();
-                User_State st = FrameFormat.Parse(frame);
-                int len = frame.Length > 12 ? frame[11] + frame[12] * 256 : 0;
+                IPEndPoint carried = Carried(frame);
                 // a search whose payload names another port than the sender's: the client waits on TCP there
-                if (st != null && st.dataFrame_Type == DataFrame_Type.DEVICEID_SEARCH && len == 6 &&
-                    frame[17] * 256 + frame[18] != ((IPEndPoint)from).Port)
+                if (carried != null && carried.Port != ((IPEndPoint)from).Port)
                 {
                     Socket tcp = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
-                    tcp.Connect(new IPAddress(frame.Skip(13).Take(4).ToArray()), frame[17] * 256 + frame[18]);
+                    tcp.Connect(carried);
                     new Thread(TcpLoop) { IsBackground = true }.Start(tcp);
                     tcp.Send(Answer(frame));
                     continue;
                 }
+                // a UDP search: the reply goes to the address it carries
+                from = carried ?? from;
                 byte[] reply = Answer(frame);
                 if (reply != null)
                     udp.SendTo(reply, from);
@@ -121,6 +121,27 @@ namespace Device
             }
         }
 
+        /// <summary>The client's address (ip, port) that a search frame carries; null for other frames.</summary>
+        private static IPEndPoint Carried(byte[] frame)
+        {
+            User_State st = FrameFormat.Parse(frame);
+            if (st == null || st.dataFrame_Type != DataFrame_Type.DEVICEID_SEARCH || frame[11] + frame[12] * 256 != 6)
+                return null;
+            return new IPEndPoint(new IPAddress(frame.Skip(13).Take(4).ToArray()), frame[17] * 256 + frame[18]);
+        }
+
+        /// <summary>This machine's address on the way to the client (the search reply reports it).</summary>
+        private static IPAddress AddressTowards(IPEndPoint client)
+        {
+            if (client == null)
+                return IPAddress.Loopback;
+            using (Socket probe = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp))
+            {
+                probe.Connect(client);
+                return ((IPEndPoint)probe.LocalEndPoint).Address;
+            }
+        }
+
         /// <summary>The reply to one frame (null: none).</summary>
         public byte[] Answer(byte[] frame)
         {
@@ -139,7 +160,7 @@ namespace Device
                 case (int)DataFrame_Type.DEVICEID_SEARCH:
                     st.device_Number = DeviceNumber;
                     st.channel_Type = Channel_Type.App_Type;
-                    reply = ((IPEndPoint)udp.LocalEndPoint).Address.GetAddressBytes().Concat(Encoding.ASCII.GetBytes(Name)).ToArray();
+                    reply = AddressTowards(Carried(frame)).GetAddressBytes().Concat(Encoding.ASCII.GetBytes(Name)).ToArray();
                     break;
                 case (int)DataFrame_Type.GROUP_READ:
                     reply = UserData;

@@ -53,15 +53,21 @@ namespace AudioSystem.Tests.Comm
             if (!ReceiveQueue.thread_Receive.IsAlive) ReceiveQueue.thread_Receive.Start();
         }
 
-        /// <summary>DeviceConnectWindow.SearchScanning (UDP) + waiting on ReadDeviceId.</summary>
-        public bool Search()
+        /// <summary>SearchScanning (UDP) of DeviceConnectWindow and FirmwareUpdataControl: broadcasts the search frame.</summary>
+        public bool BroadcastSearch()
         {
             UdpServer udp = CommunicationExamples.udpServer;
             User_State st = new User_State { dataFrame_Type = DataFrame_Type.DEVICEID_SEARCH, version = 1, device_Number = 0xFF, module_ID = 17, channel_ID = 51, data_ID = 85 };
             byte[] ip = udp.UDPSourceIP.Split('.').Select(byte.Parse).Concat(new[] { (byte)(udp.UDPSourcePort >> 8), (byte)udp.UDPSourcePort }).ToArray();
             ReadDeviceId.waitEvent.Reset();
             udp.BroadcastPort = Device.Port;
-            return udp.Broadcast(SendQueue.GetDataFrame(ip, st)) && ReadDeviceId.waitEvent.WaitOne(2000);
+            return udp.Broadcast(SendQueue.GetDataFrame(ip, st));
+        }
+
+        /// <summary>DeviceConnectWindow.SearchScanning (UDP) + waiting on ReadDeviceId.</summary>
+        public bool Search()
+        {
+            return BroadcastSearch() && ReadDeviceId.waitEvent.WaitOne(2000);
         }
 
         /// <summary>Search, then select the found row as the connect button does.</summary>
@@ -240,6 +246,76 @@ namespace AudioSystem.Tests.Comm
 
             Assert.False(GetUserNameFrame.waitEvent.WaitOne(500));
             Assert.Equal((byte)'U', DataCollection.userName[0, 0]);
+        }
+
+        [Fact]
+        public void FirmwareSearch_ReplyAfterSetOpenStateFalse_IsHandled_AndTheUpdateFramesReachTheDevice()
+        {
+            // FirmwareUpdataControl.btnUpdate_Click, UDP: open, search, close, then wait for the reply
+            UdpServer udp = CommunicationExamples.udpServer;
+            CommunicationExamples.communicationInterface.SetOpenState(false);
+            DataCollection.GetInstance().EquipmentInfomationData.Clear();
+            udp.SetOpenState(true);
+            Assert.True(link.BroadcastSearch());
+            udp.SetOpenState(false);
+
+            Assert.True(ReadDeviceId.waitEvent.WaitOne(2000));
+            var row = Assert.Single(DataCollection.GetInstance().EquipmentInfomationData);
+            ConnectionStatus.ConnectionStateFlag = true;
+            Assert.True(CommunicationExamples.communicationInterface.IsOpen());
+
+            // FirmwareUpateMethod.UpdateProcess, mode 1: the row's device number, then the update-ready frame (Step1)
+            DataCollection.GetInstance().systemSate.device_Number = Convert.ToByte(row.DeviceNumber);
+            UpdateFA.waitEvent.Reset();
+            SendQueue.SendFrame(null, new User_State(DataCollection.GetInstance().systemSate) { dataFrame_Type = DataFrame_Type.UpdataReady, channel_Type = Channel_Type.Channel_DSP, data_ID = 0x60 });
+            Assert.True(UpdateFA.waitEvent.WaitOne(3000));
+            Assert.Contains(Device.Received, f => f.Key.dataFrame_Type == DataFrame_Type.UpdataReady && f.Key.device_Number == Device.DeviceNumber);
+        }
+
+        [Fact]
+        public void StateCopiedFromTheSharedState_WithoutAFrameType_GoesOutAsAModuleWrite()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            Device.Received.Clear();
+            // InputPage.InputSourceSendValue: User_State1, the paired channel's input source
+            User_State paired = new User_State(DataCollection.GetInstance().systemSate) { data_ID = 7, readAndWrite_Type = ReadAndWrite_Type.Write, channel_Type = Channel_Type.Input, module_ID = 43, channel_ID = 1 };
+            SendQueue.SendFrame(StructUserData.stuDA0408AData.structUserData.stInChParam[0].stInputSource, paired);
+
+            Assert.True(Eventually(() => Device.Received.Any(f => f.Key.dataFrame_Type == DataFrame_Type.sound_Cedar && f.Key.module_ID == 43 && f.Key.channel_ID == 1)));
+        }
+
+        [Fact]
+        public void InputEqAllEnable_GoesOutWithTheOutputPagesAllEnableCode()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            Device.Received.Clear();
+            // InputPage.EqualizerAllEnableEvent
+            User_State st = new User_State(DataCollection.GetInstance().systemSate) { channel_Type = Channel_Type.IN, readAndWrite_Type = ReadAndWrite_Type.WRITE, module_ID = AudioSystem.Pages.Envelope.EQ1, dataFrame_Type = DataFrame_Type.DA_CODE };
+            SendQueue.SendFrame(new byte[] { 1 }, st);
+
+            Assert.True(Eventually(() => Device.Received.Any(f => f.Key.dataFrame_Type == DataFrame_Type.OutAllEnData && f.Key.module_ID == 4 && f.Value.SequenceEqual(new byte[] { 1 }))));
+        }
+
+        [Fact]
+        public void OutputGainWrite_CarriesTheGainModuleId_AsTheInputPageDoes()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            Device.Received.Clear();
+            // OutputPage.VolumeSendValue("Volume") for output 2
+            User_State st = new User_State(DataCollection.GetInstance().systemSate)
+            {
+                channel_Type = Channel_Type.OutChannelType, readAndWrite_Type = ReadAndWrite_Type.WriteType, channel_ID = 2,
+                module_ID = (byte)Out_Modular_ID.Volume_Module, data_ID = (byte)Out_Volume_DATA_ID.Gain,
+            };
+            DataCollection.GetInstance().handleBaseData.Data_handle(st, -6.0);
+            st.dataFrame_Type = DataFrame_Type.BaseData_Type;
+            SendQueue.SendFrame(StructUserData.stuDA0408AData.structUserData.stOutChParam[2].stBase.gain, st);
+
+            // the input page writes gain with module 1 (InputPage.VolumeSendValue)
+            Assert.True(Eventually(() => Device.Received.Any(f => f.Key.channel_Type == Channel_Type.Output && f.Key.channel_ID == 2 && f.Key.module_ID == 1 && f.Key.data_ID == 1)));
         }
     }
 }

@@ -8,14 +8,17 @@ using System.Net.Sockets;
 namespace MyCommonFiles.MyCommunication.CommunicationExample
 {
     /// <summary>
-    /// 通讯方式的基类：开关状态、发送，收到的帧放入接收队列
+    /// 通讯方式的基类：开关状态、发送，收到的帧放入接收队列。
+    /// 串口、USB：SetOpenState 打开/关闭端口，IsOpen = 端口已打开。
+    /// TCP/UDP：套接字由 StartServer 打开，之后一直收发，IsOpen = 服务已启动；SetOpenState 只记下状态
+    /// （UDP 关闭时放下选定的设备，见 UdpServer）。固件升级在 SetOpenState(false) 之后才等搜索回码、再发升级帧
     /// </summary>
     public abstract class CommunicationInterface
     {
         protected volatile bool openState;
 
         /// <summary>
-        /// 打开/关闭此通讯方式（关闭时不发送，收到的数据丢弃）
+        /// 打开/关闭此通讯方式
         /// </summary>
         public virtual void SetOpenState(bool state)
         {
@@ -44,8 +47,7 @@ namespace MyCommonFiles.MyCommunication.CommunicationExample
 
         protected void OnFrame(byte[] frame, string ip, int port)
         {
-            if (openState)
-                ReceiveQueue.Receive(frame, ip, port);
+            ReceiveQueue.Receive(frame, ip, port);
         }
 
         /// <summary>

@@ -94,12 +94,17 @@ namespace MyCommonFiles.MyCommunication.CommunicationExample
             }
         }
 
+        public override bool IsOpen()
+        {
+            return listener != null;
+        }
+
         public override bool Send(byte[] frame)
         {
             Socket client;
             lock (clients)
                 clients.TryGetValue(socketClientItem ?? "", out client);
-            if (!openState || client == null)
+            if (client == null)
                 return false;
             client.Send(frame);
             return true;

@@ -9,7 +9,8 @@ using System.Threading;
 namespace MyCommonFiles.MyCommunication.CommunicationExample
 {
     /// <summary>
-    /// UDP 服务端：广播搜索设备，socketClientItem（"ip:port"）选定向哪台设备发送
+    /// UDP 服务端：广播搜索设备，socketClientItem（"ip:port"）选定向哪台设备发送；
+    /// 没有选定设备时（如固件升级只按找到的设备号发送）帧广播出去，由帧里的设备号选定设备
     /// </summary>
     public class UdpServer : CommunicationInterface
     {
@@ -117,10 +118,27 @@ namespace MyCommonFiles.MyCommunication.CommunicationExample
             }
         }
 
+        /// <summary>
+        /// 关闭时放下选定的设备（socketClientItem），套接字照常收发
+        /// </summary>
+        public override void SetOpenState(bool state)
+        {
+            base.SetOpenState(state);
+            if (!state)
+                socketClientItem = "";
+        }
+
+        public override bool IsOpen()
+        {
+            return socketServer != null;
+        }
+
         public override bool Send(byte[] frame)
         {
-            if (!openState || socketServer == null || !IPEndPoint.TryParse(socketClientItem ?? "", out IPEndPoint target))
+            if (socketServer == null)
                 return false;
+            if (!IPEndPoint.TryParse(socketClientItem ?? "", out IPEndPoint target))
+                return Broadcast(frame);
             socketServer.SendTo(frame, target);
             return true;
         }

@@ -5,9 +5,10 @@
  * 代码里固定的值：
  *   DataFrame_Type（= 帧命令字节，与应答它的 FrameAction 的 currentType 相同）：
  *     0xA1 握手, 0xD9 设备ID/搜索, 0xA9 组读, 0xA8 组写(导入), 0xA4 模块写, 0xC8 FIR系数读, 0xC9 FIR系数写,
- *     0xB6 锁状态读, 0xD8 设置密码, 0xB8 清除密码, 0xB1 数据复位, 0xB5 通道复制, 0xAF EQ全部直通, 0xB0 EQ全部复位,
- *     0xCE 自动EQ, 0xCF 自动FIR, 0xFA/0xFD/0xFE/0xFF 固件升级各步。
+ *     0xB6 锁状态读, 0xD8 设置密码, 0xB8 清除密码, 0xB1 数据复位, 0xB5 通道复制, 0xAF EQ全部使能(输入页 DA_CODE, 输出页 OutAllEnData),
+ *     0xB0 EQ全部复位, 0xCE 自动EQ, 0xCF 自动FIR, 0xFA/0xFD/0xFE/0xFF 固件升级各步。
  *   BaseData_Type: Mute 0, Gain 1, Polarity 2, Delay 3（Pages 直接写 data_ID = 0..3）。
+ *   基本数据的 module_ID = 其 data_ID（Pages 直接写 module_ID = 0..3）：SystemModule_ID、Out_Modular_ID、Module_ID.Delayed 同值。
  *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.3/5/6）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
  *     43 输入源, 49 FIR（Data/UserData 的处理类）。
  *   Hardware_Version = DataCollection.Project_Version 的取值 0..10。
@@ -24,7 +25,7 @@
  *   EnumModel.ConnectionMode: TCP_Server 0, UDP_Server 1, UART 2, HID 3, TCP_Client 4。
  *   没有专门应答类的发送帧名（参数写）都用 0xA4 模块写；FIR 系数写的名字用 0xC9；自动EQ的名字用 0xCE。
  *   FIRCoefsType: Order_256 0, Order_512 1。
- *   SystemModule_ID: Volume 1, Polar 2, Delayed 3（与基本数据 data_ID 相同）。
+ *   系统状态（DataCollection.systemSate）的帧命令是模块写 0xA4：由它复制、不另设帧命令的状态发的是参数写。
  */
 using MyCommonFiles.FrameTypeBase;
 
@@ -76,7 +77,7 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
         In_Module_FIR_164 = 0xA4, Table = 0xA4, sound_Cedar = 0xA4, SendStruct = 0xA4, CHCONTROL_SET = 0xA4,
         Common_Param = 0xA4, BaseData_Type = 0xA4, BaseData_AES_Switch = 0xA4, Protocol = 0xA4,
         InParameterSet = 0xA4, OutParameterSet = 0xA4, MixParameterSet = 0xA4, Write_NewProtocol_DA0408 = 0xA4,
-        DA_CODE = 0xA4, DA_SINGLE = 0xA4,
+        DA_SINGLE = 0xA4,
 
         Copy_State = 0xB5,
         SetDataRestore = 0xB1,
@@ -88,7 +89,7 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
         USERNAME_READ = (byte)FrameTypeEnum.GetChannelNameDataFrame,
         User_NameSet = (byte)FrameTypeEnum.SetChannelNameDataFrame,
         ChangeName = (byte)FrameTypeEnum.SetChannelName, CHANNELNAME_SET = (byte)FrameTypeEnum.SetChannelName,
-        OutAllEnData = 0xAF,
+        OutAllEnData = 0xAF, DA_CODE = 0xAF,
         OutAllResetData = 0xB0, DA_EQ_RESET = 0xB0,
         autoEqToMCU = 0xCE, OutAutoEqData = 0xCE, SendAutoEq = 0xCE,
 
@@ -163,7 +164,7 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     /// <summary>通道内的模块号 module_ID</summary>
     public enum Module_ID : byte
     {
-        Delayed = 0,
+        Delayed = 3,
         EQ1 = 4,
         InHighPass = 38,
         InLowPass = 39,
@@ -268,8 +269,8 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     public enum Out_Modular_ID : byte
     {
         Mute_Module = 0,
-        Volume_Module = 0,
-        Phase_Module = 0,
+        Volume_Module = 1,
+        Phase_Module = 2,
         Equalizer_Module = 4,
         HP_Module = 38,
         LP_Module = 39,

@@ -14,7 +14,7 @@ namespace MyCommonFiles.MyModelClass.SystemAndUserState
         public byte channel_ID;
         public byte module_ID;
         public byte data_ID;
-        public DataFrame_Type dataFrame_Type;
+        public DataFrame_Type dataFrame_Type = DataFrame_Type.sound_Cedar; // 未另设时为模块写（参数写）
         public ReadAndWrite_Type readAndWrite_Type;
     }
 }
