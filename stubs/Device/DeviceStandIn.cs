@@ -1,7 +1,8 @@
 // Stand-in for the audio processor (the device itself is not rebuilt): it listens on all local addresses and
-// answers the client's frames over UDP and TCP (a search is answered at the address it carries), from its own memory of one model's parameter group (StructUserData as bytes),
-// FIR coefficients, user-program names and lock. Frames are built and parsed with the client's own
-// MyCommonFiles.MyCommunication.MyMessageQueue.FrameFormat; every frame it gets is kept in Received.
+// answers the client's frames over UDP and TCP (a search at the address it carries), from its own memory of
+// one model's parameter group (StructUserData as bytes), FIR coefficients, user-program names and lock.
+// Frames are built and parsed with the client's own MyCommonFiles.MyCommunication.MyMessageQueue.FrameFormat;
+// every frame it gets is kept in Received.
 using MyCommonFiles.FrameTypeBase;
 using MyCommonFiles.MyCommunication.MyMessageQueue;
 using MyCommonFiles.MyModelClass.MyEnumClass;
