@@ -1,6 +1,10 @@
+using PropertyCommon;
+using PropertyCommon.SkinBase;
+using PropertyCommon.UserData;
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
+using ProjectVersion = AudioSystem.Data.DataCollection.ProjectName_Num;
 
 namespace AudioSystem.Data.StructData
 {
@@ -110,7 +114,7 @@ namespace AudioSystem.Data.StructData
 
         private void InstantiationDataStruct()
         {
-            if (DataCollection.Project_Version == 3)
+            if (DataCollection.Project_Version == (byte)ProjectVersion.DA0408F)
             {
                 structUserData = new StructUserData();
                 structFIRCoefsData = new StructFIRCoefsData();
@@ -236,8 +240,8 @@ namespace AudioSystem.Data.StructData
 
         private void InitInputBaseData(int index)
         {
-            structUserData.stInChParam[index].stBase.mute = 0;
-            structUserData.stInChParam[index].stBase.polarity = 0;
+            structUserData.stInChParam[index].stBase.mute = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
+            structUserData.stInChParam[index].stBase.polarity = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
             structUserData.stInChParam[index].stBase.gain = 800;
             structUserData.stInChParam[index].stBase.delay = 0;
         }
@@ -248,8 +252,8 @@ namespace AudioSystem.Data.StructData
             structUserData.stInChParam[index].stCOMP.startTime = 0;
             structUserData.stInChParam[index].stCOMP.releaseTime = 0;
             structUserData.stInChParam[index].stCOMP.ratio = 10;
-            structUserData.stInChParam[index].stCOMP.enable = 0;
-            structUserData.stInChParam[index].stCOMP.detectionType = 0;
+            structUserData.stInChParam[index].stCOMP.enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
+            structUserData.stInChParam[index].stCOMP.detectionType = (byte)UseFulCommonDatas.LimiterType.Peak;
         }
         private void InitInputExpanderData(int index)
         {
@@ -257,8 +261,8 @@ namespace AudioSystem.Data.StructData
             structUserData.stInChParam[index].stExpander.startTime = 0;
             structUserData.stInChParam[index].stExpander.releaseTime = 0;
             structUserData.stInChParam[index].stExpander.ratio = 0;
-            structUserData.stInChParam[index].stExpander.enable = 0;
-            structUserData.stInChParam[index].stExpander.detectionType = 0;
+            structUserData.stInChParam[index].stExpander.enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
+            structUserData.stInChParam[index].stExpander.detectionType = (byte)UseFulCommonDatas.LimiterType.Peak;
         }
 
         public void InitInputEqualizerData(int index)
@@ -268,9 +272,9 @@ namespace AudioSystem.Data.StructData
                 structUserData.stInChParam[index].stEqualizer[i].freq = (UInt16)(19.7 * Math.Pow(2, (i + 1) * 1.6645981083333332));
                 structUserData.stInChParam[index].stEqualizer[i].gain = 200;
                 structUserData.stInChParam[index].stEqualizer[i].qValue = AudioSystem.Data.UserData.EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
-                structUserData.stInChParam[index].stEqualizer[i].slope = 0;
-                structUserData.stInChParam[index].stEqualizer[i].type = 0;
-                structUserData.stInChParam[index].stEqualizer[i].enable = 0;
+                structUserData.stInChParam[index].stEqualizer[i].slope = (byte)UseFulCommonDatas.CrossoverSlopeControls.Slope06;
+                structUserData.stInChParam[index].stEqualizer[i].type = (byte)EQType.PEQ;
+                structUserData.stInChParam[index].stEqualizer[i].enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
             }
         }
 
@@ -286,8 +290,8 @@ namespace AudioSystem.Data.StructData
         }
         private void InitOutputBaseData(int index)
         {
-            structUserData.stOutChParam[index].stBase.mute = 0;
-            structUserData.stOutChParam[index].stBase.polarity = 0;
+            structUserData.stOutChParam[index].stBase.mute = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
+            structUserData.stOutChParam[index].stBase.polarity = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
             structUserData.stOutChParam[index].stBase.gain = 800;
             structUserData.stOutChParam[index].stBase.delay = 0;
         }
@@ -298,8 +302,8 @@ namespace AudioSystem.Data.StructData
             structUserData.stOutChParam[index].stCOMP.startTime = 0;
             structUserData.stOutChParam[index].stCOMP.releaseTime = 0;
             structUserData.stOutChParam[index].stCOMP.ratio = 10;
-            structUserData.stOutChParam[index].stCOMP.enable = 0;
-            structUserData.stOutChParam[index].stCOMP.detectionType = 0;
+            structUserData.stOutChParam[index].stCOMP.enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
+            structUserData.stOutChParam[index].stCOMP.detectionType = (byte)UseFulCommonDatas.LimiterType.Peak;
         }
 
         private void InitOutputLimitData(int index)
@@ -308,24 +312,24 @@ namespace AudioSystem.Data.StructData
             structUserData.stOutChParam[index].stLimit.startTime = 0;
             structUserData.stOutChParam[index].stLimit.releaseTime = 0;
             structUserData.stOutChParam[index].stLimit.ratio = 0;
-            structUserData.stOutChParam[index].stLimit.detectionType = 0;
-            structUserData.stOutChParam[index].stLimit.enable = 0;
+            structUserData.stOutChParam[index].stLimit.detectionType = (byte)UseFulCommonDatas.LimiterType.Peak;
+            structUserData.stOutChParam[index].stLimit.enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
         }
 
         public void InitOutputHighpassData(int index)
         {
             structUserData.stOutChParam[index].stXover[0].freq = 20;
-            structUserData.stOutChParam[index].stXover[0].type = 0;
-            structUserData.stOutChParam[index].stXover[0].slope = 0;
-            structUserData.stOutChParam[index].stXover[0].enable = 0;
+            structUserData.stOutChParam[index].stXover[0].type = (byte)UseFulCommonDatas.CrossoverType.Bessel;
+            structUserData.stOutChParam[index].stXover[0].slope = (byte)UseFulCommonDatas.CrossoverSlopeControls.Slope06;
+            structUserData.stOutChParam[index].stXover[0].enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
         }
 
         public void InitOutputLowpassData(int index)
         {
             structUserData.stOutChParam[index].stXover[1].freq = 20000;
-            structUserData.stOutChParam[index].stXover[1].type = 0;
-            structUserData.stOutChParam[index].stXover[1].slope = 0;
-            structUserData.stOutChParam[index].stXover[1].enable = 0;
+            structUserData.stOutChParam[index].stXover[1].type = (byte)UseFulCommonDatas.CrossoverType.Bessel;
+            structUserData.stOutChParam[index].stXover[1].slope = (byte)UseFulCommonDatas.CrossoverSlopeControls.Slope06;
+            structUserData.stOutChParam[index].stXover[1].enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
         }
 
         public void InitOutputEqualizerData(int index)
@@ -335,20 +339,20 @@ namespace AudioSystem.Data.StructData
                 structUserData.stOutChParam[index].stEqualizer[i].freq = (UInt16)(19.7 * Math.Pow(2, (i + 1) * 1.1097320722222221));
                 structUserData.stOutChParam[index].stEqualizer[i].gain = 200;
                 structUserData.stOutChParam[index].stEqualizer[i].qValue = AudioSystem.Data.UserData.EqualizerData.HandleEqualizerData_QValue.DisplayToScaleValue(28.852);
-                structUserData.stOutChParam[index].stEqualizer[i].slope = 0;
-                structUserData.stOutChParam[index].stEqualizer[i].type = 0;
-                structUserData.stOutChParam[index].stEqualizer[i].enable = 0;
+                structUserData.stOutChParam[index].stEqualizer[i].slope = (byte)UseFulCommonDatas.CrossoverSlopeControls.Slope06;
+                structUserData.stOutChParam[index].stEqualizer[i].type = (byte)EQType.PEQ;
+                structUserData.stOutChParam[index].stEqualizer[i].enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
             }
         }
         private void InitOutputFIRData(int index)
         {
-            structUserData.stOutChParam[index].stFIR.firType = 0;
+            structUserData.stOutChParam[index].stFIR.firType = (byte)FIRType.LINEAR;
             structUserData.stOutChParam[index].stFIR.freqL = 20000;
             structUserData.stOutChParam[index].stFIR.freqH = 20;
             structUserData.stOutChParam[index].stFIR.beta = 0;
             structUserData.stOutChParam[index].stFIR.order = 0;
-            structUserData.stOutChParam[index].stFIR.winType = 0;
-            structUserData.stOutChParam[index].stFIR.enable = 0;
+            structUserData.stOutChParam[index].stFIR.winType = (byte)WindowType.BLACKMAN;
+            structUserData.stOutChParam[index].stFIR.enable = (byte)UseFulCommonDatas.SwitchControls.SwitchOff;
         }
     }
 }
