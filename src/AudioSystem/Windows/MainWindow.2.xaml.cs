@@ -269,7 +269,7 @@ namespace AudioSystem.Windows
         private void ComboBox_Loaded(object sender, RoutedEventArgs e)
         {
             ComboBox comboBox = (ComboBox)sender;
-            FrameworkElement dropShadow = comboBox.Template.FindName("shadow", comboBox) as FrameworkElement;
+            Microsoft.Windows.Themes.SystemDropShadowChrome dropShadow = comboBox.Template.FindName("shadow", comboBox) as Microsoft.Windows.Themes.SystemDropShadowChrome;
             if (dropShadow != null)
             {
                 dropShadow.MinWidth = 96.0;
