@@ -67,6 +67,7 @@ namespace AudioSystem.Windows
                     else if (DataCollection.Project_Version == 1)//DA0408
                     {
                         
+                        command = "NNNN";
                     }
                     else if (DataCollection.Project_Version == 2)//DA0206
                     {
