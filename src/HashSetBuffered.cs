@@ -395,17 +395,6 @@ public class HashSetBuffered<T> : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe bool Contains(T item)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* value = stackalloc IntPtr[1];
-		*value = typeof(T).IsValueType ? (IntPtr)Unsafe.AsPointer(ref item) : IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)item);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out var exc);
-		Il2CppException.RaiseExceptionIfNecessary((nint)exc);
-		return *(sbyte*)(byte*)IL2CPP.il2cpp_object_unbox(intPtr) != 0;
-	}
-
-	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 599607, XrefRangeEnd = 599613, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe virtual void Clear()
 	{
