@@ -23,7 +23,7 @@
  *     （MainWindow.2 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
  *   EnumModel.ConnectionMode: TCP_Server 0, UDP_Server 1, UART 2, HID 3, TCP_Client 4。
  *   没有专门应答类的发送帧名（参数写）都用 0xA4 模块写；FIR 系数写的名字用 0xC9；自动EQ的名字用 0xCE。
- *   FIRCoefsType: Order_256 0, Order_512 1。
+ *   FIRCoefsType: Order_256 0。
  *   SystemModule_ID: Volume 1, Polar 2, Delayed 3（与基本数据 data_ID 相同）。
  */
 using MyCommonFiles.FrameTypeBase;
@@ -205,7 +205,6 @@ namespace MyCommonFiles.MyModelClass.MyEnumClass
     public enum FIRCoefsType : byte
     {
         Order_256 = 0,
-        Order_512 = 1,
     }
 
     /// <summary>机型，值 = DataCollection.Project_Version</summary>
