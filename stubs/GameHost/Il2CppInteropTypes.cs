@@ -151,8 +151,6 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
             get => Il2CppObjectPool.Get<T>(*(IntPtr*)Element(index, IntPtr.Size));
             set => *(IntPtr*)Element(index, IntPtr.Size) = (value as Il2CppObjectBase)?.Pointer ?? IntPtr.Zero;
         }
-
-        public static implicit operator Il2CppReferenceArray<T>(T[] array) => array == null ? null : new Il2CppReferenceArray<T>(array);
     }
 
     public unsafe class Il2CppStringArray : Il2CppArrayBase<string>

@@ -3,28 +3,13 @@
 // job system runs.
 using System;
 using System.Runtime.InteropServices;
-using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
 {
-    public enum Allocator { Invalid, None, Temp, TempJob, Persistent }
-
-    /// <summary>A boxed native array: buffer pointer, length and allocator, as Unity lays it out.</summary>
-    public sealed unsafe class NativeArray<T> : Il2CppSystem.ValueType where T : unmanaged
+    /// <summary>A boxed native array, as the proxies hand it out.</summary>
+    public sealed class NativeArray<T> : Il2CppSystem.ValueType where T : unmanaged
     {
         public NativeArray(IntPtr pointer) : base(pointer) { }
-
-        struct Layout { public void* Buffer; public int Length; public Allocator Allocator; }
-
-        Layout* Data => (Layout*)IL2CPP.il2cpp_object_unbox(Pointer);
-
-        public int Length => Data->Length;
-
-        public T this[int index]
-        {
-            get => (uint)index < (uint)Length ? ((T*)Data->Buffer)[index] : throw new IndexOutOfRangeException();
-            set => ((T*)Data->Buffer)[(uint)index < (uint)Length ? index : throw new IndexOutOfRangeException()] = value;
-        }
     }
 
     public sealed class NativeList<T> : Il2CppSystem.ValueType where T : unmanaged
