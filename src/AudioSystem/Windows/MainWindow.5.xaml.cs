@@ -66,7 +66,10 @@ namespace AudioSystem.Windows
                     }
                     else if (DataCollection.Project_Version == 1)//DA0408
                     {
-                        
+                        byte[] b1 = SerializationTool.StructToBytes(Data.StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[sourceChannel]);
+                        Data.StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[targetChannel] = (Data.StructData.StuDA0408.StructInData)SerializationTool.BytesToStruct(b1, typeof(Data.StructData.StuDA0408.StructInData));
+                        byte[] b2 = SerializationTool.StructToBytes(Data.StructData.StructUserData.stuDA0408Data.structFIRCoefsData.stInFIRCoefs[sourceChannel]);
+                        Data.StructData.StructUserData.stuDA0408Data.structFIRCoefsData.stInFIRCoefs[targetChannel] = (Data.StructData.StuDA0408.StructFIRCoefs)SerializationTool.BytesToStruct(b2, typeof(Data.StructData.StuDA0408.StructFIRCoefs));
                         command = "NNNN";
                     }
                     else if (DataCollection.Project_Version == 2)//DA0206

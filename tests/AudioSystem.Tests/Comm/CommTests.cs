@@ -106,6 +106,21 @@ namespace AudioSystem.Tests.Comm
             return new User_State(DataCollection.GetInstance().systemSate) { dataFrame_Type = type };
         }
 
+        /// <summary>The User_State that MainWindow and the system page build for their system frames.</summary>
+        private static User_State SystemFrame(DataFrame_Type type, byte userId)
+        {
+            System_State system = DataCollection.GetInstance().systemSate;
+            return new User_State { dataFrame_Type = type, version = system.version, device_Number = system.device_Number, user_ID = userId };
+        }
+
+        /// <summary>DeviceConnectWindow.GetLockKeyState: the lock read that fills lockData.</summary>
+        private static void ReadLock()
+        {
+            ReadLockState.waitEvent.Reset();
+            SendQueue.SendFrame(null, State(DataFrame_Type.LOCK_READ));
+            Assert.True(ReadLockState.waitEvent.WaitOne(2000));
+        }
+
         private static bool Eventually(Func<bool> condition)
         {
             for (int i = 0; i < 100 && !condition(); i++)
@@ -316,6 +331,96 @@ namespace AudioSystem.Tests.Comm
 
             // the input page writes gain with module 1 (InputPage.VolumeSendValue)
             Assert.True(Eventually(() => Device.Received.Any(f => f.Key.channel_Type == Channel_Type.Output && f.Key.channel_ID == 2 && f.Key.module_ID == 1 && f.Key.data_ID == 1)));
+        }
+
+        [Fact]
+        public void UserPrograms_SaveLoadAndRename_GoThroughTheDevicesSlot()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            StuDA0408A.StructUserData saved = new StuDA0408A().structUserData;
+            saved.stInChParam[1].stBase.gain = 640;
+            Device.UserData = SerializationTool.StructToBytes(saved);
+
+            // MainWindow.UserProgramSaveEvent with slot 3 selected
+            DeviceProgramSave.waitEvent.Reset();
+            SendQueue.SendFrame(null, SystemFrame(DataFrame_Type.DeviceProgramSave, 3));
+            Assert.True(DeviceProgramSave.waitEvent.WaitOne(2000));
+            Assert.True(Device.Programs.ContainsKey(3));
+            Assert.Equal(3, DataCollection.GetInstance().systemSate.user_ID);
+
+            // the device moves on; MainWindow.UserProgramLoadEvent brings slot 3 back
+            Device.UserData = SerializationTool.StructToBytes(new StuDA0408A().structUserData);
+            StructUserData.stuDA0408AData.structUserData.stInChParam[1].stBase.gain = 0;
+            DataCollection.GetInstance().systemSate.user_ID = 0;
+            DeviceProgramRead.waitEvent.Reset();
+            SendQueue.SendFrame(null, SystemFrame(DataFrame_Type.DeviceProgramRead, 3));
+            Assert.True(DeviceProgramRead.waitEvent.WaitOne(2500));
+            Assert.Equal(640, StructUserData.stuDA0408AData.structUserData.stInChParam[1].stBase.gain);
+            Assert.Equal(3, DataCollection.GetInstance().systemSate.user_ID);
+
+            // UserProgramControl.updateUserNameItemEvent: slot 3 renamed "Stage"
+            DataCollection.selectIndex = 3;
+            User_State rename = new User_State(DataCollection.GetInstance().systemSate)
+            {
+                channel_Type = Channel_Type.Param, readAndWrite_Type = ReadAndWrite_Type.Write, channel_ID = 0,
+                dataFrame_Type = DataFrame_Type.User_NameSet, user_ID = (byte)DataCollection.selectIndex,
+            };
+            byte[] name = new byte[25];
+            System.Text.Encoding.UTF8.GetBytes("Stage").CopyTo(name, 0);
+            SendQueue.SendFrame(name, rename);
+            Assert.True(Eventually(() => Device.UserNames.Skip(3 * 25).Take(25).SequenceEqual(name)));
+        }
+
+        [Fact]
+        public void Restore_FactoryAndData_PutTheDevicesGroupBack_AndTheClientTakesIt()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            StuDA0408A.StructUserData factory = new StuDA0408A().structUserData;
+            factory.stInChParam[0].stBase.gain = 100;
+            Device.FactoryData = SerializationTool.StructToBytes(factory);
+
+            // MainWindow.6: RestoreFactoryEvent waits on SetRestore, DefaultEvent on DataReset
+            foreach (var (type, done) in new[] { (DataFrame_Type.SetRestoreFactory, SetRestore.waitEvent), (DataFrame_Type.SetDataRestore, DataReset.waitEvent) })
+            {
+                StuDA0408A.StructUserData changed = new StuDA0408A().structUserData;
+                changed.stInChParam[0].stBase.gain = 900;
+                Device.UserData = SerializationTool.StructToBytes(changed);
+                StructUserData.stuDA0408AData.structUserData.stInChParam[0].stBase.gain = 900;
+
+                done.Reset();
+                SendQueue.SendFrame(null, SystemFrame(type, DataCollection.GetInstance().systemSate.user_ID));
+                Assert.True(done.WaitOne(2500), type.ToString());
+                Assert.Equal(Device.FactoryData, Device.UserData);
+                Assert.Equal(100, StructUserData.stuDA0408AData.structUserData.stInChParam[0].stBase.gain);
+            }
+        }
+
+        [Fact]
+        public void Password_SetThenClear_LocksAndUnlocksTheDevice_AsTheLockReadShows()
+        {
+            link.Connect();
+            ConnectionStatus.ConnectionStateFlag = true;
+            byte user = DataCollection.GetInstance().systemSate.user_ID;
+
+            // PasswordModificationControl.btnRevise_Click with the lock on: the flag, then the four digits
+            ChangePassword.waitEvent.Reset();
+            SendQueue.SendFrame(new byte[] { 1, (byte)'0', (byte)'4', (byte)'2', (byte)'7' }, SystemFrame(DataFrame_Type.Set_PassWord, user));
+            Assert.True(ChangePassword.waitEvent.WaitOne(2000));
+            Assert.True(Device.Locked);
+            Assert.Equal("0427", Device.LockKey);
+            ReadLock();
+            Assert.True(DataCollection.GetInstance().lockData.LockOrNot);
+            Assert.Equal("0427", DataCollection.GetInstance().lockData.LockKeyBuffer);
+
+            // radioHaveOrNot_Click on radioNoHave
+            ClearPassword.waitEvent.Reset();
+            SendQueue.SendFrame(null, SystemFrame(DataFrame_Type.Clear_PassWord, user));
+            Assert.True(ClearPassword.waitEvent.WaitOne(2000));
+            Assert.False(Device.Locked);
+            ReadLock();
+            Assert.False(DataCollection.GetInstance().lockData.LockOrNot);
         }
     }
 }
