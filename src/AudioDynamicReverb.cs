@@ -2180,48 +2180,6 @@ public partial class AudioDynamicReverb : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 
-    /// <summary>
-    /// Passes the portal as the single argument of the native registration method. What registering
-    /// does with it, including with a duplicate or null portal, is decided entirely on the native
-    /// side.
-    /// </summary>
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600007, XrefRangeEnd = 600011, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void RegisterPortal(AudioPortal portal)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        // Native invoke takes an array of pointers, one per parameter. A reference argument is
-        // stored as its object pointer, so one stack slot is enough, and it is released when the
-        // method returns.
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(portal);
-        // The argument array must be filled before this call, because the native method reads the
-        // portal pointer from slot zero.
-        IL2CPP.il2cpp_runtime_invoke(AudioDynamicReverb.NativeMethodInfoPtr_RegisterPortal_Internal_Void_AudioPortal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-    }
-
-    /// <summary>
-    /// Mirrors RegisterPortal but calls the removal method. As there, the portal goes through the
-    /// plain pointer conversion, while this goes through the not-null one.
-    /// </summary>
-    [CallerCount(0)]
-    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 600011, XrefRangeEnd = 600014, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public unsafe void UnregisterPortal(AudioPortal portal)
-    {
-        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        IntPtr intPtr;
-        void** ptr = stackalloc void*[1];
-        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(portal);
-        // Any exception raised by the native removal is reported through the out pointer and
-        // rethrown by the next statement.
-        IL2CPP.il2cpp_runtime_invoke(AudioDynamicReverb.NativeMethodInfoPtr_UnregisterPortal_Internal_Void_AudioPortal_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
-
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
-    }
-
     [CallerCount(0)]
     public AudioDynamicReverb(IntPtr value)
         : base(value)
