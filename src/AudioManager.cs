@@ -136,7 +136,7 @@ public partial class AudioManager : MonoBehaviour
 
     private void Update()
     {
-        if (ActiveCamera != Camera.main)
+        if (ActiveCamera != Camera.main && Camera.main != null)
         {
             var oldCam = ActiveCamera;
             ActiveCamera = Camera.main;
@@ -155,7 +155,7 @@ public partial class AudioManager : MonoBehaviour
         {
             _lastDSPTime = AudioSettings.dspTime;
         }
-        else if (DSPTimeMoved && AudioSettings.dspTime - _lastDSPTimeCacheRealTime > DSP_TIME_CACHE_FREQUENCY)
+        else if (DSPTimeMoved && Time.realtimeSinceStartup - _lastDSPTimeCacheRealTime > DSP_TIME_CACHE_FREQUENCY)
         {
             _lastDSPTime = AudioSettings.dspTime;
             _lastDSPTimeCacheRealTime = Time.realtimeSinceStartup;
@@ -226,6 +226,9 @@ public partial class AudioManager : MonoBehaviour
                 _slowUpdateSet.Add(curRib);
                 curRib.IsOnSlowUpdateBehaviourSet = true;
             }
+
+            _toAddUpdateSet.Clear();
+            _toAddSlowUpdateSet.Clear();
         }
 
         {
@@ -265,6 +268,9 @@ public partial class AudioManager : MonoBehaviour
                 _slowUpdateSet.Remove(behaviour);
                 behaviour.IsOnSlowUpdateBehaviourSet = false;
             }
+
+            _toRemoveUpdateSet.Clear();
+            _toRemoveSlowUpdateSet.Clear();
         }
 
         _readonlyUpdateSet = _updateSet.ToReadOnlyCollection();
@@ -367,9 +373,10 @@ public partial class AudioManager : MonoBehaviour
         for (int i = 0; i < _outOfFocusPausedASCs.Count; ++i)
         {
             AudioSourceController asc = _outOfFocusPausedASCs.Fetch(i);
-            if (!asc.PauseWhenOutOfFocus || asc.IsPauseSoundStored)
+            if (!asc.PauseWhenOutOfFocus || !asc.IsPauseSoundStored)
                 continue;
 
+            asc.IsPauseSoundStored = false;
             asc.ResumeLogSound();
             asc.Resume();
         }
