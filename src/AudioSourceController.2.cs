@@ -258,9 +258,7 @@ public partial class AudioSourceController : MonoBehaviour
 
     private void DoUpdate(float dt)
     {
-        SetupAudioSource();
-
-        _audioSource.pitch = _playHead + _playHeadOffset;
+        _audioSource.pitch = Pitch;
         _audioSource.pitch = Mathf.Max(float.Epsilon, _audioSource.pitch);
 
     }
@@ -286,10 +284,12 @@ public partial class AudioSourceController : MonoBehaviour
         cue.DoOnPlayActions(position);
 
         Profiler.BeginSample("SelectAudioClip");
-        var audioClip = forceClip ?? cue.SelectAudioClip(_owner = owner);
+        _owner = owner;
+        var audioClip = forceClip ?? cue.SelectAudioClip(owner);
 
         if (!audioClip)
         {
+            Profiler.EndSample();
             Debug.LogWarning("Failed to play the associated audioClip!");
             Stop();
             return false;
@@ -362,9 +362,6 @@ public partial class AudioSourceController : MonoBehaviour
      */
     public void Stop()
     {
-        if (Hibernated_VoiceLimiting || Hibernated_Forced || Hibernated_Attenuation)
-            return;
-
         Hibernated_VoiceLimiting =
             Hibernated_Attenuation =
             Hibernated_Forced = false;
@@ -408,10 +405,12 @@ public partial class AudioSourceController : MonoBehaviour
         {
             OnPause();
 
+            _audioSource.Pause();
             State = AudioState.Paused;
         }
         else
         {
+            _audioSource.UnPause();
             State = AudioState.Played;
         }
     }
@@ -438,7 +437,7 @@ public partial class AudioSourceController : MonoBehaviour
         if (!SetupController(_finalVolume, _clip, null!, checkLimit))
             return false;
 
-        if (!PlayAudioSource() && !PlayAudioSourceScheduled())
+        if (_scheduledStartDSPTime < 0 ? !PlayAudioSource() : !PlayAudioSourceScheduled())
         {
             State = AudioState.Played;
             _playedDSPTime = AudioSettings.dspTime + overrideOffset;
@@ -537,6 +536,8 @@ public partial class AudioSourceController : MonoBehaviour
         _onHibernate?.Clear();
         _onWakeUp?.Clear();
 
+        for (int i = _filters.Count - 1; i >= 0; i--)
+            RemoveFilter(_filters[i]);
         _filters.Clear();
         _unityFilterWrappers.Clear();
 
@@ -563,7 +564,7 @@ public partial class AudioSourceController : MonoBehaviour
 
         _audioSource.clip = _clip;
         _audioSource.playOnAwake = false;
-        _audioSource.loop = false;
+        _audioSource.loop = _loop;
         _audioSource.pitch = Pitch;
         _audioSource.volume = AttenuationVol;
         _audioSource.spatialBlend = SpatialBlend;
@@ -715,12 +716,13 @@ public partial class AudioSourceController : MonoBehaviour
     {
         Hibernated_Attenuation = false; // MUST BE FIRST
 
-        if (WakeUpInternal(false, false))
+        if (!WakeUpInternal(false, false) || IsHibernating)
             return;
 
         TriggerEvents(_onWakeUp!);
 
-        Hibernate_Attenuation();
+        if (!_audioSource.isPlaying && IsActuallyPlaying)
+            PlayAudioSource();
 
     }
     private float CalculateVolume()
