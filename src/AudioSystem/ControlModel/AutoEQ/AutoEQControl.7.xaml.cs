@@ -232,6 +232,9 @@ namespace AudioSystem.ControlModel.AutoEQ
                         DIGEQ_STAGE_1, (float)eqDrawBoardControl.eqValue[eq_index].Freq, (float)eqDrawBoardControl.eqValue[eq_index].Gain,
                         bw, (float)eqDrawBoardControl.picDate.Hz);
 
+                    if (!eqDrawBoardControl.eqValue[eq_index].Enable)
+                        continue;
+
                     for (int freq_num = 0; freq_num < DataAddr; freq_num++)
                         StructUserData.stAutoEqData.stInAutoEQParam[user_state.channel_ID].design_target_data[freq_num] += PEQ_Table[freq_num];
                 }
@@ -260,6 +263,9 @@ namespace AudioSystem.ControlModel.AutoEQ
                     MyMethod.PEQ_Filter_Draw(PEQ_Table, eqDrawBoardControl.picDate.wholeFreq, eqDrawBoardControl.picDate.lineWidth,
                         DIGEQ_STAGE_1, (float)eqDrawBoardControl.eqValue[eq_index].Freq, (float)eqDrawBoardControl.eqValue[eq_index].Gain,
                         bw, (float)eqDrawBoardControl.picDate.Hz);
+
+                    if (!eqDrawBoardControl.eqValue[eq_index].Enable)
+                        continue;
 
                     for (int freq_num = 0; freq_num < DataAddr; freq_num++)
                         StructUserData.stAutoEqData.stOutAutoEQParam[user_state.channel_ID].design_target_data[freq_num] += PEQ_Table[freq_num];
