@@ -59,7 +59,7 @@ namespace AudioSystem.ControlModel.AutoEQ
                     StructData.StructUserData.stAutoEqData.init_spec_data_space(
                     eqDrawBoardControl.picDate.lineWidth);
 
-                int count = StructData.StructUserData.stAutoEqData.stOutAutoEQParam[
+                int count = StructData.StructUserData.stAutoEqData.stInAutoEQParam[
                 User_State.channel_ID].base_source_data.Length;
                 for (int i = 0; i < count; i++)
                     StructData.StructUserData.stAutoEqData.stInAutoEQParam[
