@@ -125,7 +125,9 @@ namespace AudioSystem.ControlModel.AutoEQ
                     AutoEQTargetAction?.Invoke();
                     break;
                 case "aeqStartPoint":
-                    int startMaxlimit = (int)DataCollection.GetProjectInfo("InMaxEqNum");
+                    int startMaxlimit = (int)DataCollection.GetProjectInfo(state.channel_Type == Channel_Type.INPUT ? "InMaxEqNum" : "OutMaxEqNum");
+                    if (Convert.ToInt32(control.CurrentValue) > startMaxlimit)
+                        control.CurrentValue = (double)startMaxlimit;
                     if (state.channel_Type == Channel_Type.INPUT)
                         StructUserData.stAutoEqData.stInAutoEQParam[state.channel_ID].startEqIdx = Convert.ToInt32(control.CurrentValue);
                     else
