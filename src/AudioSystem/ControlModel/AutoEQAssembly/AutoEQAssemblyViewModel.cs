@@ -131,8 +131,8 @@ namespace AudioSystem.ControlModel.AutoEQAssembly
                 case "QValue":
                     {
                         // The previous value comes from OldText. When OldText is empty, it is
-                        // seeded from the current value and oldValue stays 0.
-                        double oldValue = 0;
+                        // seeded from the current value and oldValue is taken from the model.
+                        double oldValue = AutoEQAssemblyDataModel.QValue;
                         if (theNUDControl.OldText == "" )
                             theNUDControl.OldText = theNUDControl.CurrentValue.ToString();
                         else 
