@@ -1847,7 +1847,7 @@ namespace AudioSystem.ControlModel.AutoFIR
                     StructUserData.stAutoFirData.init_spec_data_space(FirAmpDrawBoardControl.picDate.lineWidth);
                 }
 
-                int specDataLen = StructUserData.stAutoFirData.stOutAutoFIRParam[(int)userstate.channel_ID].base_source_data.Length;
+                int specDataLen = StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].base_source_data.Length;
                 for (int i = 0; i < specDataLen; i++)
                 {
                     StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].import_source_data[i] = StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].base_source_data[i] + StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].OffsetGain;
@@ -2167,7 +2167,7 @@ namespace AudioSystem.ControlModel.AutoFIR
         /// Refreshes every stage for the current channel in dependency order: bands and settings
         /// first through copy_all_target_eq, which already rebuilds the target, then source,
         /// correction target, final curve and the target once more. The path boxes are filled from
-        /// stAutoEqData for the channel.
+        /// stAutoFirData for the channel.
         /// </summary>
         public void update_all_autofir_data()
         {
@@ -2180,13 +2180,13 @@ namespace AudioSystem.ControlModel.AutoFIR
             update_target_curve();
             if (userstate.channel_Type == Channel_Type.In)
             {
-                targetFileText.Text = StructUserData.stAutoEqData.stInAutoEQParam[(int)userstate.channel_ID].target_path;
-                SourcefileText.Text = StructUserData.stAutoEqData.stInAutoEQParam[(int)userstate.channel_ID].source_path;
+                targetFileText.Text = StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].target_path;
+                SourcefileText.Text = StructUserData.stAutoFirData.stInAutoFIRParam[(int)userstate.channel_ID].source_path;
             }
             else
             {
-                targetFileText.Text = StructUserData.stAutoEqData.stOutAutoEQParam[(int)userstate.channel_ID].target_path;
-                SourcefileText.Text = StructUserData.stAutoEqData.stOutAutoEQParam[(int)userstate.channel_ID].source_path;
+                targetFileText.Text = StructUserData.stAutoFirData.stOutAutoFIRParam[(int)userstate.channel_ID].target_path;
+                SourcefileText.Text = StructUserData.stAutoFirData.stOutAutoFIRParam[(int)userstate.channel_ID].source_path;
             }
         }
 
@@ -2576,7 +2576,7 @@ namespace AudioSystem.ControlModel.AutoFIR
         //计算目标曲线的频响
         public void calc_TargetEQ_spec()
         {
-            // Rebuilds design_target_data as the sum of all board bands: the buffer is zeroed,
+            // Rebuilds design_target_data as the sum of the enabled bands: the buffer is zeroed,
             // then for each of the EqNum bands PEQ_Filter_Draw writes that band's response on the
             // grid into tmp_eqdata, which is added point by point. Adding level curves in dB
             // matches cascading the filters, so two bands each giving +3 dB at a point give +6 dB
@@ -2601,6 +2601,9 @@ namespace AudioSystem.ControlModel.AutoFIR
 
                 for (int i = 0; i < FirAmpDrawBoardControl.EqNum; i++)
                 {
+                    if (!FirAmpDrawBoardControl.eqValue[i].Enable)
+                        continue;
+
                     // The Q is mapped through DataTransform.QValueValueToScale, scaled by 0.01 and
                     // offset by 0.05 before drawing; type 0 is passed for every band.
                     float tmp = DataTransform.QValueValueToScale(FirAmpDrawBoardControl.eqValue[i].QValue) * 0.01f + 0.05f;
@@ -2627,6 +2630,9 @@ namespace AudioSystem.ControlModel.AutoFIR
 
                 for (int i = 0; i < FirAmpDrawBoardControl.EqNum; i++)
                 {
+                    if (!FirAmpDrawBoardControl.eqValue[i].Enable)
+                        continue;
+
                     float tmp = DataTransform.QValueValueToScale(FirAmpDrawBoardControl.eqValue[i].QValue) * 0.01f + 0.05f;
                     int type = 0;
 
