@@ -224,7 +224,9 @@ namespace AudioSystem.ControlModel.CentralControlOrder
                 }
             }
             
-            
+            ComboBox operationBox = cbxOperationTypeIn.Visibility == Visibility.Visible ? cbxOperationTypeIn :
+                (cbxOperationTypeOutLackFir.Visibility == Visibility.Visible ? cbxOperationTypeOutLackFir : cbxOperationTypeOutAll);
+            OperationType_SelectionChanged(operationBox, null);
         }
 
         private void numUpDownDeviceID_CurrentValueChange(object sender, RoutedEventArgs e)
@@ -250,6 +252,14 @@ namespace AudioSystem.ControlModel.CentralControlOrder
                 cbxOperationTypeOutLackFir.SelectionChanged -= OperationType_SelectionChanged;
                 cbxOperationTypeOutLackFir.SelectedIndex = 0;
                 cbxOperationTypeOutLackFir.SelectionChanged += OperationType_SelectionChanged;
+            }
+            else if (comboBox.Name == "cbxChanbelIDOut08" && cbxOperationTypeOutLackFir.Visibility == Visibility.Visible)
+            {
+                cbxOperationTypeOutLackFir.Visibility = Visibility.Hidden;
+                cbxOperationTypeOutAll.Visibility = Visibility.Visible;
+                cbxOperationTypeOutAll.SelectionChanged -= OperationType_SelectionChanged;
+                cbxOperationTypeOutAll.SelectedIndex = 0;
+                cbxOperationTypeOutAll.SelectionChanged += OperationType_SelectionChanged;
             }
             GetOrder();
         }
