@@ -549,9 +549,9 @@ namespace AudioSystem.ControlModel.Delayed
 
             //Ms
             MsValueChange.CanExecuteFunc = (o) => { return false; };
-            // Rounded to one decimal, so below 50 ms a scale of 1234 is stored as 12.3, while
-            // metres and feet still come from 12.34.
-            DelayedDataModel.DelayValueMs = Math.Round(currentValueMsDisplay, 1);
+            // Rounded to two decimals, so below 50 ms a scale of 1234 is stored as 12.34, the
+            // same value metres and feet come from.
+            DelayedDataModel.DelayValueMs = Math.Round(currentValueMsDisplay, 2);
             MsValueChange.CanExecuteFunc = (o) => { return true; };
 
             //M
@@ -599,7 +599,7 @@ namespace AudioSystem.ControlModel.Delayed
             MsValueChange.CanExecuteFunc = (o) => { return false; };
             // E.g. 10 ms at 349.75 m/s becomes 3.4975 m, stored as 3.5, and about 11.47 ft, stored
             // as 11.5.
-            DelayedDataModel.DelayValueMs = Math.Round(tempDelayMsValue, 1);
+            DelayedDataModel.DelayValueMs = Math.Round(tempDelayMsValue, 2);
             MsValueChange.CanExecuteFunc = (o) => { return true; };
 
             //M
