@@ -84,7 +84,7 @@ namespace AudioSystem.ControlModel.DynamicEQ
                 DEQControl.Height = 268;
                 DEQControl.dEQAssemblyViewModel.DEQAssemblyDataModel.NumberLabel = "DEQ" + (i + 1).ToString();
                 DEQControl.dEQAssemblyViewModel.JudgeAllEQEnableAction = new Action(JudgeAllEQEnableEvent);
-                DEQControl.dEQAssemblyViewModel.SendValueAction = SendValueAction;
+                DEQControl.dEQAssemblyViewModel.SendValueAction = new Action<int, string>((number, value) => SendValueAction?.Invoke(number, value));
                 dEqAssemblyList.Add(DEQControl);
                 controlStackPanel.Children.Add(DEQControl);
                 if (i < dynamicEqNumber - 1)
