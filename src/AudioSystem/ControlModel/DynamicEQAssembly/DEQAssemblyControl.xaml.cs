@@ -565,11 +565,13 @@ namespace AudioSystem.ControlModel.DynamicEQAssembly
 
         public void ChangeEnableEvent()
         {
-            // Every parameter control follows the single EnabledSwitch value. btnEnable itself is
+            // Every parameter control follows the single EnabledSwitch value, except that gain
+            // also stays disabled for type indices 3 and 4. btnEnable itself is
             // never disabled here, so the switch can always be turned back on.
             cbxType.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch;
             numUpDownFreq.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch;
-            numUpDownGain.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch;
+            numUpDownGain.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch
+                && cbxType.SelectedIndex != 3 && cbxType.SelectedIndex != 4;
             numUpDownQValue.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch;
             cbxSlope.IsEnabled = dEQAssemblyViewModel.DEQAssemblyDataModel.EnabledSwitch;
 
