@@ -221,6 +221,7 @@ namespace AudioSystem.ControlModel.DynamicEQAssembly
                     if (nud.OldText == "")
                     {
                         nud.OldText = nud.CurrentValue.ToString();
+                        oldValue = nud.CurrentValue;
                     }
                     else
                     {
@@ -342,7 +343,7 @@ namespace AudioSystem.ControlModel.DynamicEQAssembly
                             startTime = 0.9;
                         }
                     }
-                    else if (nud.CurrentValue >= 1)
+                    else if (nud.CurrentValue >= 1 && tempStartTime != 1)
                     {
                         startTime = Math.Round(nud.CurrentValue, 0);
                     }
