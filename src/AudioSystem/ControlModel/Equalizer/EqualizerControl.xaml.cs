@@ -99,8 +99,8 @@ namespace AudioSystem.ControlModel.Equalizer
                     eQAssemblyControl.eQAssemblyViewModel.EQAssemblyDataModel.EQNumber = "EQ" + (i + 1).ToString();
                     eQAssemblyControl.eQAssemblyViewModel.ChangeBorderBackAction = ChangeBorderBackEvent;
                     eQAssemblyControl.eQAssemblyViewModel.JudgeAllEQEnableAction = JudgeAllEQEnableEvent;
-                    eQAssemblyControl.eQAssemblyViewModel.ChangeEQDrawBoardAction = ChangeEQDrawBoardAction;
-                    eQAssemblyControl.eQAssemblyViewModel.SendValueAction = SendValueAction;
+                    eQAssemblyControl.eQAssemblyViewModel.ChangeEQDrawBoardAction = (a) => ChangeEQDrawBoardAction?.Invoke(a);
+                    eQAssemblyControl.eQAssemblyViewModel.SendValueAction = (a, b) => SendValueAction?.Invoke(a, b);
                     this.eqAssemblyList.Add(eQAssemblyControl);
                     this.controlStackPanel.Children.Add(eQAssemblyControl);
                     if (i < eqTotalNumber - 1)
@@ -178,7 +178,11 @@ namespace AudioSystem.ControlModel.Equalizer
 
             if (eq_Num == -1 && selectedEQNumber >= 0)
             {
-                this.eqAssemblyList[selectedEQNumber].titleBorder.Background = new SolidColorBrush(Color.FromRgb(122, 124, 133));
+                if (selectedEQNumber < this.eqAssemblyList.Count)
+                {
+                    this.eqAssemblyList[selectedEQNumber].titleBorder.Background = new SolidColorBrush(Color.FromRgb(122, 124, 133));
+                }
+                this.selectedEQNumber = -1;
             }
             else if (eq_Num >= 0)
             {
