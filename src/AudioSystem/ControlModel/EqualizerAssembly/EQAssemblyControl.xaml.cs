@@ -306,7 +306,7 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
             cbxEQType.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
             sliderFreq.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
             numEQFreq.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
-            numEQGain.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
+            numEQGain.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch && cbxEQType.SelectedIndex != 3 && cbxEQType.SelectedIndex != 4;
             numEQQValue.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
             cbxEQSlope.IsEnabled = eQAssemblyViewModel.EQAssemblyDataModel.EnabledSwitch ? true : false;
         }
