@@ -95,7 +95,7 @@ namespace AudioSystem.ControlModel.Equipment
         [System.ComponentModel.Browsable(true), System.ComponentModel.Category("自定义事件")
             , System.ComponentModel.Description("ConnectClick值改变")]
         public static readonly RoutedEvent ConnectClickEvent = EventManager.RegisterRoutedEvent(
-            "ConnectClick", RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventArgs<object>), typeof(EquipmentControl));
+            "ConnectClick", RoutingStrategy.Bubble, typeof(RoutedEventHandler), typeof(EquipmentControl));
 
         /// <summary>
         /// 连接按键
