@@ -340,7 +340,7 @@ namespace AudioSystem.ControlModel.FirmwareUpdate
                             CommunicationExamples.communicationInterface.SetOpenState(false);
 
 
-                            ResultPromptWindow resultPromptWindow = new ResultPromptWindow(result, "ConnectDevices");
+                            ResultPromptWindow resultPromptWindow = new ResultPromptWindow(false, "ConnectDevices");
 
                             resultPromptWindow.WindowCloseTime = 4000;
 
@@ -531,9 +531,9 @@ namespace AudioSystem.ControlModel.FirmwareUpdate
                         data_ID = 85
                     };
 
-                    SendQueue.SendFrame((object)null, userState3);
-
                     ReadDeviceId.waitEvent.Reset();
+
+                    SendQueue.SendFrame((object)null, userState3);
 
                     bool resultWaitOne3 = ReadDeviceId.waitEvent.WaitOne(200);
 
@@ -563,9 +563,9 @@ namespace AudioSystem.ControlModel.FirmwareUpdate
                         userState7.device_Number = 0;
 
 
-                        SendQueue.SendFrame((object)null, userState7);
-
                         ReadDeviceId.waitEvent.Reset();
+
+                        SendQueue.SendFrame((object)null, userState7);
 
                         bool resultWaitOne7 = ReadDeviceId.waitEvent.WaitOne(200);
 
