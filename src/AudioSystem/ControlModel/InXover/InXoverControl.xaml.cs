@@ -175,7 +175,7 @@ namespace AudioSystem.ControlModel.InXover
 
                 IIRContent.Visibility = Visibility.Hidden;
                 FIRContent.Visibility = Visibility.Visible;
-                ChangeIIRDataAction?.Invoke();
+                ChangeFIRDataAction?.Invoke();
             }
         }
     }
