@@ -142,6 +142,7 @@ namespace AudioSystem.ControlModel.InputOptions
                 {
                     case "InputSource":
                         btnInputSource.Visibility = Visibility.Visible;
+                        txtInputSource.Visibility = Visibility.Visible;
                         // i + 2 skips the two fixed columns on the left, so the first list entry
                         // lands in the first stage column.
                         Grid.SetColumn(btnInputSource, i + 2);
@@ -153,6 +154,7 @@ namespace AudioSystem.ControlModel.InputOptions
                     // case falls to default and its stage stays hidden.
                     case "Expender":
                         btnExpender.Visibility = Visibility.Visible;
+                        txtExpender.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnExpender, i +2);
                         Grid.SetRow(btnExpender, 0);
                         Grid.SetColumn(txtExpender, i+2);
@@ -160,6 +162,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Gain":
                         btnGain.Visibility = Visibility.Visible;
+                        txtGain.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnGain, i+2);
                         Grid.SetRow(btnGain, 0);
                         Grid.SetColumn(txtGain, i+2);
@@ -168,6 +171,7 @@ namespace AudioSystem.ControlModel.InputOptions
                     // txtAEQ has no binding and always shows its fixed "-".
                     case "AutoEQ":
                         btnAEQ.Visibility = Visibility.Visible;
+                        txtAEQ.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnAEQ, i+2);
                         Grid.SetRow(btnAEQ, 0);
                         Grid.SetColumn(txtAEQ, i+2);
@@ -175,6 +179,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Delayed":
                         btnDelayed.Visibility = Visibility.Visible;
+                        txtDelayed.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnDelayed, i+2);
                         Grid.SetRow(btnDelayed, 0);
                         Grid.SetColumn(txtDelayed, i+2);
@@ -182,6 +187,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Reverb":
                         btnReverb.Visibility = Visibility.Visible;
+                        txtReverb.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnReverb, i+2);
                         Grid.SetRow(btnReverb, 0);
                         Grid.SetColumn(txtReverb, i+2);
@@ -189,6 +195,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Equalizer":
                         btnEqualizer.Visibility = Visibility.Visible;
+                        txtEqualizer.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnEqualizer, i+2);
                         Grid.SetRow(btnEqualizer, 0);
                         Grid.SetColumn(txtEqualizer, i+2);
@@ -196,6 +203,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Xover":
                         btnXover.Visibility = Visibility.Visible;
+                        txtXover.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnXover, i+2);
                         Grid.SetRow(btnXover, 0);
                         Grid.SetColumn(txtXover, i+2);
@@ -203,6 +211,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "FIR":
                         btnFir.Visibility = Visibility.Visible;
+                        txtFir.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnFir, i+2);
                         Grid.SetRow(btnFir, 0);
                         Grid.SetColumn(txtFir, i+2);
@@ -210,6 +219,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "FreqShifter":
                         btnFreqShift.Visibility = Visibility.Visible;
+                        txtFreqShift.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnFreqShift, i+2);
                         Grid.SetRow(btnFreqShift, 0);
                         Grid.SetColumn(txtFreqShift, i+2);
@@ -217,6 +227,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "Compressor":
                         btnCompressor.Visibility = Visibility.Visible;
+                        txtCompressor.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnCompressor, i+2);
                         Grid.SetRow(btnCompressor, 0);
                         Grid.SetColumn(txtCompressor, i+2);
@@ -224,6 +235,7 @@ namespace AudioSystem.ControlModel.InputOptions
                         break;
                     case "DynamicEQ":
                         btnDynamicEQ.Visibility = Visibility.Visible;
+                        txtDynamicEQ.Visibility = Visibility.Visible;
                         // As the ninth entry, DynamicEQ takes the lower row of the Equalizer's
                         // column and both value texts are hidden, so the two buttons stack in one
                         // column. The column read here is wherever btnEqualizer sits at this
