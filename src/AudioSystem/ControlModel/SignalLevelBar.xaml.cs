@@ -53,7 +53,22 @@ namespace AudioSystem.ControlModel
             };
         }
 
-        public static readonly DependencyProperty CurrentValueProperty = DependencyProperty.Register("CurrentValue", typeof(double), typeof(SignalLevelBar), new PropertyMetadata(-30.0));
+        public static readonly DependencyProperty CurrentValueProperty = DependencyProperty.Register("CurrentValue", typeof(double), typeof(SignalLevelBar), new PropertyMetadata(-30.0, OnCurrentValueChanged, CoerceCurrentValue));
+
+        private static object CoerceCurrentValue(DependencyObject d, object baseValue)
+        {
+            SignalLevelBar bar = (SignalLevelBar)d;
+            return Math.Max(bar.minValue, Math.Min(bar.maxValue, (double)baseValue));
+        }
+
+        private static void OnCurrentValueChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
+        {
+            SignalLevelBar bar = (SignalLevelBar)d;
+            if (bar.borderList != null)
+            {
+                bar.transformBar((double)e.NewValue);
+            }
+        }
 
         [Browsable(true)]
 
