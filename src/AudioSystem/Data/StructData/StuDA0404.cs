@@ -22,7 +22,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0404()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if ((int)DataCollection.Project_Version == 1)
+                InitUserData();
 
         }
 
@@ -43,12 +44,16 @@ namespace AudioSystem.Data.StructData
                 structUserData.stMixer                 = new StructMixer[StuDA0404.OUT_EQ_MAX];
 
                 structFIRCoefsData.stFIRCoefs         = new StuDA0404.StructFIRCoefs[StuDA0404.OUT_CH_MAX];
+                structUserData.stChName.InChName = new StuDA0404.StructChannelName[StuDA0404.IN_CH_MAX];
+                structUserData.stChName.OutChName = new StuDA0404.StructChannelName[StuDA0404.OUT_CH_MAX];
 
                 for (int ch = 0; ch < StuDA0404.IN_CH_MAX; ch++)
                 {
                     structUserData.stInChParam[ch].stBase = new StructBase();
                     structUserData.stInChParam[ch].stInputSource = new StructInputSource();
                     structUserData.stInChParam[ch].stExpander = new StructLimiter();
+
+                    structUserData.stChName.InChName[ch].ChannelName = new byte[25];
 
                     structUserData.stInChParam[ch].stDynamicEQ = new StructDynamicEQ[IN_DYNEQ_MAX];
                     for (int bd = 0; bd < IN_DYNEQ_MAX; bd++)
@@ -82,6 +87,8 @@ namespace AudioSystem.Data.StructData
 
                     structUserData.stOutChParam[ch].stFIR = new StructFIR();
                     structFIRCoefsData.stFIRCoefs[ch].firCoefs = new float[StuDA0404.FIR_TAPS];
+
+                    structUserData.stChName.OutChName[ch].ChannelName = new byte[25];
                 }
                 #endregion
             }
@@ -105,6 +112,7 @@ namespace AudioSystem.Data.StructData
                     this.structUserData.stMixer[i * StuDA0404.IN_CH_MAX + j].value     = 0;
                 }
             }
+            init_ch_name();
         }
         private void init_ch_name()
         {
@@ -405,7 +413,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0404M()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if ((int)DataCollection.Project_Version == 8)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
