@@ -149,7 +149,8 @@ namespace AudioSystem.Data.StructData
             // 初始化配置数据
             InstantiationDataStruct();
 
-            InitUserData();
+            if (DataCollection.Project_Version == 0)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
@@ -243,6 +244,8 @@ namespace AudioSystem.Data.StructData
                     structUserData.stMixer[i * OUT_CH_MAX + j].value = 0;
                 }
             }
+
+            init_ch_name();
         }
 
         private void init_ch_name()
