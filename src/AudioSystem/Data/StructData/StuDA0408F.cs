@@ -37,7 +37,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0408F()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if (DataCollection.Project_Version == (byte)ProjectVersion.DA0408F)
+                InitUserData();
         }
         [StructLayout(LayoutKind.Sequential, Pack = 1)]
         public struct StructUserData                      //用户参数数据
