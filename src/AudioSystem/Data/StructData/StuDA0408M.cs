@@ -64,7 +64,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0408M()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if (DataCollection.Project_Version == 9)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
