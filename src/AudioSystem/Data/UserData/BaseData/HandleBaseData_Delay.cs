@@ -181,7 +181,7 @@ namespace AudioSystem.Data.UserData.BaseData
 
             if (displayValue < 50)
             {
-                scaleValue = (ushort)(displayValue * 100);
+                scaleValue = (ushort)System.Math.Round(displayValue * 100);
             }
             else
             {
