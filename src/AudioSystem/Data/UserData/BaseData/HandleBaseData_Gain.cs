@@ -267,7 +267,7 @@ namespace AudioSystem.Data.UserData.BaseData
         {
             ushort scaleValue = 0;
 
-            scaleValue = (ushort)((displayValue + 80)*10);
+            scaleValue = (ushort)System.Math.Round((displayValue + 80)*10);
 
             return scaleValue;
         }
