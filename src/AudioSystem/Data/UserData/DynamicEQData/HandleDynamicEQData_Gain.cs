@@ -157,7 +157,7 @@ namespace AudioSystem.Data.UserData.DynamicEQData
         public static UInt16 DisplayToScaleValue(double displayValue)
         {
             UInt16 scaleValue = 0;
-            scaleValue = (UInt16)((displayValue + 20)*10);
+            scaleValue = (UInt16)Math.Round((displayValue + 20)*10);
 
             //返回刻度系数
             return scaleValue;
