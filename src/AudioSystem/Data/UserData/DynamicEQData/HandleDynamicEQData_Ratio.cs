@@ -176,7 +176,7 @@ namespace AudioSystem.Data.UserData.DynamicEQData
         public static ushort DisplayToScaleValue(double displayValue)
         {
             ushort value = 0;
-            value = (ushort)((displayValue - 1) * 100);
+            value = (ushort)System.Math.Round((displayValue - 1) * 100);
             return value;
         }
         #endregion
