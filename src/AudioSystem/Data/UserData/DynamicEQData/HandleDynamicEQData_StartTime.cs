@@ -191,7 +191,7 @@ namespace AudioSystem.Data.UserData.DynamicEQData
             UInt16 scaleValue = 0;
             if (displayValue < 1)
             {
-                scaleValue = (UInt16)(7 - (1 - displayValue) * 10);
+                scaleValue = (UInt16)Math.Round(7 - (1 - displayValue) * 10);
             }
             else
             {
