@@ -161,7 +161,7 @@ namespace AudioSystem.Data.UserData.InputSourceData
         {
             ushort retValue = 0;
 
-            retValue = (ushort)((displayValue + 80) * 10);
+            retValue = (ushort)System.Math.Round((displayValue + 80) * 10);
 
             return retValue;
         }
