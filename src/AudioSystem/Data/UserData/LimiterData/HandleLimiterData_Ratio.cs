@@ -246,7 +246,7 @@ namespace AudioSystem.Data.UserData.LimiterData
         {
 
             ushort result = 0;
-            result = (ushort)((displayValue-1) * 100.0);
+            result = (ushort)System.Math.Round((displayValue-1) * 100.0);
 
             return result;
         }
