@@ -45,7 +45,7 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -53,9 +53,12 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
-                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        var items = MyMessageQueue.SendQueue.send_Queue.ToArray();
+                        MyMessageQueue.SendQueue.send_Queue.Clear();
+                        for (int i = 0; i < items.Length - 1; i++)
+                        {
+                            MyMessageQueue.SendQueue.send_Queue.Enqueue(items[i]);
+                        }
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
