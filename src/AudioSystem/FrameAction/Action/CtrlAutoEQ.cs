@@ -34,7 +34,7 @@ namespace AudioSystem.FrameAction.Action
         {
             if (currentType == (int)userState.dataFrame_Type)
             {
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -42,9 +42,12 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
-                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        var pending = MyMessageQueue.SendQueue.send_Queue.ToArray();
+                        MyMessageQueue.SendQueue.send_Queue.Clear();
+                        for (int i = 0; i < pending.Length - 1; i++)
+                        {
+                            MyMessageQueue.SendQueue.send_Queue.Enqueue(pending[i]);
+                        }
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
