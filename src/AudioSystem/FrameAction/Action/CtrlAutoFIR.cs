@@ -33,7 +33,7 @@ namespace AudioSystem.FrameAction.Action
         {
             if (currentType == (int)userState.dataFrame_Type)
             {
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -41,9 +41,13 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
-                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        int pending = MyMessageQueue.SendQueue.send_Queue.Count;
+                        for (int i = 0; i < pending; i++)
+                        {
+                            var item = MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                            if (i < pending - 1)
+                                MyMessageQueue.SendQueue.send_Queue.Enqueue(item);
+                        }
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
