@@ -41,15 +41,16 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     else
                     {
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        int count = MyMessageQueue.SendQueue.send_Queue.Count;
+                        for (int i = 0; i < count - 1; i++)
+                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
