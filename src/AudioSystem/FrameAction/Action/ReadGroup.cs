@@ -176,7 +176,7 @@ namespace AudioSystem.FrameAction.Action
         {
             if (this.currentType == (int)userState.dataFrame_Type)
             {
-                lock (this.lockState)
+                lock (SendQueue.send_Queue)
                 {
                     if(MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -184,9 +184,12 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        SendQueue.send_Queue.Reverse();
+                        int count = SendQueue.send_Queue.Count;
+                        for (int i = 0; i < count - 1; i++)
+                        {
+                            SendQueue.send_Queue.Enqueue(SendQueue.send_Queue.Dequeue());
+                        }
                         SendQueue.send_Queue.Dequeue();
-                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
