@@ -63,7 +63,7 @@ namespace AudioSystem.FrameAction.Action
         {
             if (this.currentType == (int)userState.dataFrame_Type)
             {
-                lock (this.lockState)
+                lock (SendQueue.send_Queue)
                 {
                     if (MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -71,9 +71,10 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        SendQueue.send_Queue.Reverse();
-                        SendQueue.send_Queue.Dequeue();
-                        SendQueue.send_Queue.Reverse();
+                        var pending = SendQueue.send_Queue.ToArray();
+                        SendQueue.send_Queue.Clear();
+                        for (int i = 0; i < pending.Length - 1; i++)
+                            SendQueue.send_Queue.Enqueue(pending[i]);
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
