@@ -53,15 +53,15 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     else
                     {
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        for (int i = MyMessageQueue.SendQueue.send_Queue.Count - 1; i > 0; i--)
+                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
