@@ -45,7 +45,7 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (this.lockState)
+                lock (SendQueue.send_Queue)
                 {
                     if(MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.send_Queue.Count < 10)
                     {
@@ -53,9 +53,12 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        SendQueue.send_Queue.Reverse();
+                        int pending = SendQueue.send_Queue.Count;
+                        for (int i = 0; i < pending - 1; i++)
+                        {
+                            SendQueue.send_Queue.Enqueue(SendQueue.send_Queue.Dequeue());
+                        }
                         SendQueue.send_Queue.Dequeue();
-                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
