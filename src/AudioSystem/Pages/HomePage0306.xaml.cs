@@ -42,7 +42,7 @@ namespace AudioSystem.Pages
                 {
                     inSignalPath.Margin = new System.Windows.Thickness(0, 0, 0, -1);
                 }
-                else if (i == 4 - 1)
+                else if (i == 3 - 1)
                 {
                     inSignalPath.Margin = new System.Windows.Thickness(0, -1, 0, 0);
 
@@ -76,7 +76,7 @@ namespace AudioSystem.Pages
                 {
                     outSignalPath.Margin = new System.Windows.Thickness(0, 0, 0, -1);
                 }
-                else if (i == 8 - 1)
+                else if (i == 6 - 1)
                 {
                     outSignalPath.Margin = new System.Windows.Thickness(0, -1, 0, 0);
 
