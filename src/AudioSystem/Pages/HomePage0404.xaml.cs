@@ -356,7 +356,7 @@ namespace AudioSystem.Pages
                     int row = Convert.ToInt32(btn.Name.Substring(6, 1)) - 1;
                     int column = Convert.ToInt32(btn.Name.Substring(7, 1)) - 1;
 
-                    if (column < 8 && row < 4)
+                    if (column < (DataCollection.Project_Version == 8 ? 4 : 8) && row < 4)
                     {
                         btn.Visibility = System.Windows.Visibility.Visible;
 
@@ -1344,11 +1344,11 @@ namespace AudioSystem.Pages
                     if (DataCollection.Project_Version == 1)
                         StructUserData.stuDA0408Data.structUserData.stChName.OutChName[ch_id].ChannelName[j] = buf[j];
                     else if (DataCollection.Project_Version == 2)
-                        continue;
+                        StructUserData.stuDA0206Data.structUserData.stChName.OutChName[ch_id].ChannelName[j] = buf[j];
                     else if (DataCollection.Project_Version == 3)
-                        continue;
+                        StructUserData.stuDA0408FData.structUserData.stChName.OutChName[ch_id].ChannelName[j] = buf[j];
                     else if (DataCollection.Project_Version == 4)
-                        continue;
+                        StructUserData.stuDA0206FData.structUserData.stChName.OutChName[ch_id].ChannelName[j] = buf[j];
                     else if (DataCollection.Project_Version == 5)
                         StructUserData.stuDA0408BData.structUserData.stChName.OutChName[ch_id].ChannelName[j] = buf[j];
                     else if (DataCollection.Project_Version == 6)
