@@ -1445,6 +1445,12 @@ namespace AudioSystem.Pages
                         StructUserData.stuDA0408AData.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
                     if (DataCollection.Project_Version == (int)ProjectVersion.Proj0408_S1)
                         StructUserData.stuDA0408Data.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
+                    else if (DataCollection.Project_Version == (int)ProjectVersion.Proj0206_T2)
+                        StructUserData.stuDA0206Data.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
+                    else if (DataCollection.Project_Version == (int)ProjectVersion.Proj0409BS)
+                        StructUserData.stuDA0408FData.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
+                    else if (DataCollection.Project_Version == (int)ProjectVersion.Proj0202_T4)
+                        StructUserData.stuDA0206FData.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
                     else if (DataCollection.Project_Version == (int)ProjectVersion.Proj0408BS)
                         StructUserData.stuDA0408BData.structUserData.stChName.OutChName[ch_id].ChannelName[i] = data_value[i];
                     else if (DataCollection.Project_Version == (int)ProjectVersion.Proj0408CS)
