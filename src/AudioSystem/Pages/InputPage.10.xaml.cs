@@ -61,7 +61,7 @@ namespace AudioSystem.Pages
             {
                 string regString_general = @"[-+]?\d+(\.\d+)?";   //匹配浮点数或者整数的正则表达式
 
-                for (dataline = 0; dataline < datalines.Length; dataline++)
+                for (dataline = 0; dataline < datalines.Length && count < m_eqData.Length; dataline++)
                 {
                     if (datalines[dataline].Contains("Filter") && datalines[dataline].Contains("ON")
                         && datalines[dataline].Contains("Fc") && datalines[dataline].Contains("Gain"))
@@ -154,6 +154,8 @@ namespace AudioSystem.Pages
                 {
                     JObject prod = (JObject)token;
                     string type = prod["type"].ToObject<string>();
+                    if (count >= m_eqData.Length && (type == "peak" || type == "lowShelf" || type == "hiShelf"))
+                        continue;
                     if (type == "peak")
                     {
                         m_eqData[count].type = 0;
@@ -336,7 +338,7 @@ namespace AudioSystem.Pages
                 {
                     ChangeEqualizerData();
                     ChangeEqDrawBoardData();
-                    sendAutoEqToMcu(count);
+                    sendAutoEqToMcu(Math.Min(count, DataCollection.GetProjectInfo("InMaxEqNum")));
                 }
             }
         }
