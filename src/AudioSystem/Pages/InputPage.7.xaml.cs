@@ -370,12 +370,12 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408AData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     } if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408AData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                  
                 }
@@ -391,13 +391,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408Data.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -412,14 +412,14 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0206Data.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0206Data.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -442,13 +442,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408BData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408BData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -463,13 +463,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408CData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408CData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -484,13 +484,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408XData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408XData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -505,13 +505,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0404MData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0404MData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -526,13 +526,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408MData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408MData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
@@ -547,13 +547,13 @@ namespace AudioSystem.Pages {
                     if (Structsource.sourceSelect == 0 && Structsource1.sourceSelect == 4)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408NData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
 
                     }
                     if (Structsource.sourceSelect == 4 && Structsource1.sourceSelect == 0)
                     {
                         AudioSystem.Data.DataCollection.GetInstance().handleInputSourceData.Data_handle(User_State1, source);
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Structsource1, User_State1);
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(Data.StructData.StructUserData.stuDA0408NData.structUserData.stInChParam[User_State1.channel_ID].stInputSource, User_State1);
                     }
                 }
             }
