@@ -740,8 +740,11 @@ namespace AudioSystem.Pages
             //先重绘图形
             eqDrawBoardControl.InvalidateVisual();
 
-            IIRSendValue(100, "Enable");
-            IIRSendValue(200, "Enable");
+            if (XoverContent.Content != null)
+            {
+                IIRSendValue(100, "Enable");
+                IIRSendValue(200, "Enable");
+            }
         }
         #endregion
     }
