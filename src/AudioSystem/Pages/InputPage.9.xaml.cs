@@ -231,7 +231,7 @@ namespace AudioSystem.Pages
 		{
 			User_State userState = new User_State(DataCollection.GetInstance().systemSate);
 			bool isInput = userState.channel_Type == Channel_Type.Input;
-			userState.channel_Type = Channel_Type.Input;
+			userState.channel_Type = isInput ? Channel_Type.Input : userState.channel_Type;
 			userState.readAndWrite_Type = ReadAndWrite_Type.Write;
 			userState.module_ID = 4;
 			userState.data_ID = Convert.ToByte(n);
