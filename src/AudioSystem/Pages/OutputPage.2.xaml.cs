@@ -29,7 +29,7 @@ namespace AudioSystem.Pages
         public void LoadPageWindow()
         {
 
-            if(this.selectIndex != 10 || !(this.selectIndex == 11))
+            if(this.selectIndex != 10 && !(this.selectIndex == 11))
             {
                 if (ContainsElement(AeqGrid, subItemGrid))
                 {
@@ -736,7 +736,7 @@ namespace AudioSystem.Pages
                         borderRect.Rect = new Rect(0, 0, 1286, 620);
                     }
 
-                    int block_column_aeq2 = Grid.GetColumn(btnAEQ);
+                    int block_column_aeq2 = Grid.GetColumn(btnAutoFIR);
                     int col_max_aeq2 = titleGrid.ColumnDefinitions.Count;
                     if (block_column_aeq2 == 0)
                     {
