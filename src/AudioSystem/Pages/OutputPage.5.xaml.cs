@@ -22,7 +22,7 @@ namespace AudioSystem.Pages
         void IIRSendValue(int mouseDownNum, string valueType)
         {
             OutXoverControl outXoverControl = this.XoverContent.Content as OutXoverControl;
-            IIRControl iIRControl_ = outXoverControl.IIRContent.Content as IIRControl;
+            IIRControl iIRControl_ = outXoverControl?.IIRContent.Content as IIRControl;
             User_State systemAndUserState = new User_State(DataCollection.GetInstance().systemSate);
             systemAndUserState.channel_Type = Channel_Type.Out;
             systemAndUserState.readAndWrite_Type = ReadAndWrite_Type.W;
@@ -32,10 +32,10 @@ namespace AudioSystem.Pages
                 systemAndUserState.module_ID = 38;
                 bool[] bools = new bool[]{ "Type" == valueType, "Freq" == valueType, "Slope" == valueType, "DrawBoard" == valueType, "Enable" == valueType };
                 if (!bools.Any(p => p == true)) return;
-                int iirHighPassTypeIndex = iIRControl_.iIRViewModel.IIRDataModel.HPTypeIndex;
-                double iirHighPassFrenquency = iIRControl_.iIRViewModel.IIRDataModel.HPFreqValue;
-                int iirHighPassSlope = iIRControl_.iIRViewModel.IIRDataModel.HPSlopeValue;
-                bool iirHighPassEnable = iIRControl_.iIRViewModel.IIRDataModel.HPEnableSwitch;
+                int iirHighPassTypeIndex = iIRControl_?.iIRViewModel.IIRDataModel.HPTypeIndex ?? 0;
+                double iirHighPassFrenquency = iIRControl_?.iIRViewModel.IIRDataModel.HPFreqValue ?? 0;
+                int iirHighPassSlope = iIRControl_?.iIRViewModel.IIRDataModel.HPSlopeValue ?? 0;
+                bool iirHighPassEnable = iIRControl_?.iIRViewModel.IIRDataModel.HPEnableSwitch ?? false;
 
                 //找出联动的通道，发送联动数据
                 int outMaxChNum = 0;
@@ -46,6 +46,7 @@ namespace AudioSystem.Pages
                     {
                         systemAndUserState.Linkage |= (byte)(1 << j);
                         systemAndUserState.channel_ID = (byte)j;
+                        if (iIRControl_ == null) continue;
                         systemAndUserState.data_ID = 40;
                         DataCollection.GetInstance().handleIIRData.Data_handle(systemAndUserState, iirHighPassTypeIndex);
                         systemAndUserState.data_ID = 42;
@@ -120,10 +121,10 @@ namespace AudioSystem.Pages
                 systemAndUserState.module_ID = 39;
                 bool[] bools = new bool[] { "Type" == valueType, "Freq" == valueType, "Slope" == valueType, "DrawBoard" == valueType, "Enable" == valueType };
                 if (!bools.Any(p => p == true)) return;
-                int iirLowPassTypeIndex = iIRControl_.iIRViewModel.IIRDataModel.LPTypeIndex;
-                double iirLowPassFrenquency = iIRControl_.iIRViewModel.IIRDataModel.LPFreqValue;
-                int iirLowPassSlope = iIRControl_.iIRViewModel.IIRDataModel.LPSlopeValue;
-                bool iirLowPassEnable = iIRControl_.iIRViewModel.IIRDataModel.LPEnableSwitch;
+                int iirLowPassTypeIndex = iIRControl_?.iIRViewModel.IIRDataModel.LPTypeIndex ?? 0;
+                double iirLowPassFrenquency = iIRControl_?.iIRViewModel.IIRDataModel.LPFreqValue ?? 0;
+                int iirLowPassSlope = iIRControl_?.iIRViewModel.IIRDataModel.LPSlopeValue ?? 0;
+                bool iirLowPassEnable = iIRControl_?.iIRViewModel.IIRDataModel.LPEnableSwitch ?? false;
                 //找出联动的通道，发送联动数据
                 int outMaxChNum = 0;
                 outMaxChNum = DataCollection.GetProjectInfo("OutMaxChNum");
@@ -133,6 +134,7 @@ namespace AudioSystem.Pages
                     {
                         systemAndUserState.Linkage |= (byte)(1 << j);
                         systemAndUserState.channel_ID = (byte)j;
+                        if (iIRControl_ == null) continue;
                         systemAndUserState.data_ID = 40;
                         DataCollection.GetInstance().handleIIRData.Data_handle(systemAndUserState, iirLowPassTypeIndex);
                         systemAndUserState.data_ID = 42;
