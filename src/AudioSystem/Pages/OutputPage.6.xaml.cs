@@ -167,7 +167,7 @@ namespace AudioSystem.Pages
             {
                 string pattern = @"[-+]?\d+(\.\d+)?";
 
-                for (i = 0; i < lines.Length; i++)
+                for (i = 0; i < lines.Length && n < recEQs.Length; i++)
                 {
                     string line = lines[i];
                     if (line.Contains("Filter") && line.Contains("ON") && line.Contains("Fc") && line.Contains("Gain"))
@@ -264,6 +264,8 @@ namespace AudioSystem.Pages
                 {
                     JObject filterValue = (JObject)filterItem;
                     string filterType = filterValue["type"].ToObject<string>();
+                    if (n >= recEQs.Length)
+                        Array.Resize(ref recEQs, recEQs.Length * 2);
 
                     if (filterType == "peak")
                     {
@@ -341,7 +343,7 @@ namespace AudioSystem.Pages
             #region Show Import Value
             User_State user_State = new User_State(DataCollection.GetInstance().systemSate);
             MainWindow mw_I = System.Windows.Window.GetWindow(this) as MainWindow;
-            if (n == 0)
+            if (n == 0 && !f1 && !f2)
             {
                 TipWindow tipWindow_I = new TipWindow("FileError");
                 tipWindow_I.Owner = mw_I;
@@ -460,7 +462,7 @@ namespace AudioSystem.Pages
                     IIRSendValue(200, "Enable");
                     ChangeEqualizerData();
                     ChangeEqDrawBoardData();
-                    sendAutoEqToMcu(n);
+                    sendAutoEqToMcu(Math.Min(n, DataCollection.GetProjectInfo("OutMaxEqNum")));
                 }
             }
             #endregion
