@@ -154,7 +154,7 @@ namespace AudioSystem.Pages
 
                     //fir
                     var jsonFirs = jsonObject["fir"];
-                    if (jsonFirs != null)
+                    if (jsonFirs != null && jsonFirs["b"] != null)
                     {
                         JObject firs = (JObject)jsonObject["fir"];
                         double fRate = 0;
