@@ -60,7 +60,7 @@ namespace AudioSystem.PartClass
             bool _bResult = false;
             send_net_cmd.flag = SerializationTool.StructToBytes(CH9120_CFG_FLAG);
             send_net_cmd.cmd = NET_MODULE_CMD_SEARCH;
-            CommunicationExamples.udpServer.BroadcastPort = 8087;
+            CommunicationExamples.udpServer.BroadcastPort = MODULE_DEFAULT_CONFIG_PORT;
             byte[] sendData = SerializationTool.StructToBytes(send_net_cmd);
 
             _bResult = CommunicationExamples.udpServer.Broadcast(sendData);
@@ -75,7 +75,7 @@ namespace AudioSystem.PartClass
             {
                 send_net_cmd.flag = SerializationTool.StructToBytes(CH9120_CFG_FLAG);
                 send_net_cmd.cmd = NET_MODULE_CMD_GET;
-                CommunicationExamples.udpServer.BroadcastPort = 8087;
+                CommunicationExamples.udpServer.BroadcastPort = MODULE_DEFAULT_CONFIG_PORT;
                 byte[] sendData = SerializationTool.StructToBytes(send_net_cmd);
 
                 _bResult = CommunicationExamples.udpServer.Broadcast(sendData);
@@ -90,7 +90,7 @@ namespace AudioSystem.PartClass
                 bool _bResult = false;
                 send_net_cmd.flag = SerializationTool.StructToBytes(CH9120_CFG_FLAG);
                 send_net_cmd.cmd = NET_MODULE_CMD_SET;
-                CommunicationExamples.udpServer.BroadcastPort = 8087;
+                CommunicationExamples.udpServer.BroadcastPort = MODULE_DEFAULT_CONFIG_PORT;
                 byte[] sendData = SerializationTool.StructToBytes(send_net_cmd);
 
                 _bResult = CommunicationExamples.udpServer.Broadcast(sendData);
