@@ -280,10 +280,10 @@ namespace AudioSystem.Windows
                         //获取组帧类型
                         userState.dataFrame_Type = DataFrame_Type.DEVICEID_SEARCH;
                         userState.device_Number = 0xFF;
+                        ReadDeviceId.waitEvent.Reset();
                         SendQueue.SendFrame(null, userState);
 
                         //但是有连动，先要查看是否能响应，否则返回无设备
-                        ReadDeviceId.waitEvent.Reset();
                         bool deviceSearch = ReadDeviceId.waitEvent.WaitOne(1000);
                         messageResult = deviceSearch;
                     }
@@ -295,10 +295,10 @@ namespace AudioSystem.Windows
                 case (byte)Connection_Mode.USB:
                     userState.dataFrame_Type = DataFrame_Type.DEVICEID_SEARCH;
                     userState.device_Number = 0xFF;
+                    ReadDeviceId.waitEvent.Reset();
                     SendQueue.SendFrame(null, userState);
 
                     //但是有连动，先要查看是否能响应，否则返回无设备
-                    ReadDeviceId.waitEvent.Reset();
                     bool deviceSearch2 = ReadDeviceId.waitEvent.WaitOne(200);
                     messageResult = deviceSearch2;
                     break;
@@ -353,13 +353,13 @@ namespace AudioSystem.Windows
 
             while (searchCount > 0)
             {
+                ReadDeviceId.waitEvent.Reset();
                 messageConfirmFlag = SearchScanning((byte)Connection_Mode.UDP);
                 if (!messageConfirmFlag)
                 {
                     break;
                 }
 
-                ReadDeviceId.waitEvent.Reset();
                 frameConfirmFlag = ReadDeviceId.waitEvent.WaitOne(2000);
                 //超时时无设备回码
                 if (frameConfirmFlag)
@@ -729,10 +729,11 @@ namespace AudioSystem.Windows
                 }
 
                 //如果没有进行操作中断
-                if (borderShandow.Visibility == Visibility.Visible && operationIndex >= 0)
+                if ((bool)this.Dispatcher.Invoke(new Func<bool>(() => borderShandow.Visibility == Visibility.Visible)) && operationIndex >= 0)
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (operationIndex < 0) return;
                         txtProBar.Visibility = Visibility.Collapsed;
                         gridProgressBar.Visibility = Visibility.Collapsed;
 
@@ -835,9 +836,9 @@ namespace AudioSystem.Windows
                 dataFrame_Type = DataFrame_Type.USERNAME_READ
             };
 
+            GetUserNameFrame.waitEvent.Reset();
             SendQueue.SendFrame(null, readUserState);
 
-            GetUserNameFrame.waitEvent.Reset();
             bool operationResult = GetUserNameFrame.waitEvent.WaitOne(1000);
             if (operationResult == false)
             {
@@ -855,9 +856,9 @@ namespace AudioSystem.Windows
                 dataFrame_Type = DataFrame_Type.LOCK_READ
             };
 
+            ReadLockState.waitEvent.Reset();
             SendQueue.SendFrame(null, readUserState);
 
-            ReadLockState.waitEvent.Reset();
             bool operationResult = ReadLockState.waitEvent.WaitOne(1000);
             if (operationResult == false)
             {
@@ -876,9 +877,9 @@ namespace AudioSystem.Windows
                 user_ID = 0
             };
 
+            ReadGroup.waitEvent.Reset();
             SendQueue.SendFrame(null, readUserState);
 
-            ReadGroup.waitEvent.Reset();
             bool operationResult = ReadGroup.waitEvent.WaitOne(2500);     //等待时间可能会过长
             //读取组信息成功之后，将加载的信息应用到内存变量和显示当中
             if (operationResult)
@@ -932,8 +933,8 @@ namespace AudioSystem.Windows
                 for (int i = 0; i < channelBuffer; i++)
                 {
                     readUserState.channel_ID = (byte)i;
-                    SendQueue.SendFrame(null, readUserState);
                     ReadFIRCoefs.waitEvent.Reset();
+                    SendQueue.SendFrame(null, readUserState);
                     operationResult = ReadFIRCoefs.waitEvent.WaitOne(1800);
                     if (operationResult == false)
                     {
@@ -948,8 +949,8 @@ namespace AudioSystem.Windows
                 for (int i = 0; i < channelBuffer; i++)
                 {
                     readUserState.channel_ID = (byte)i;
-                    SendQueue.SendFrame(null, readUserState);
                     ReadFIRCoefs.waitEvent.Reset();
+                    SendQueue.SendFrame(null, readUserState);
                     operationResult = ReadFIRCoefs.waitEvent.WaitOne(1800);
                     if (operationResult == false)
                     {
@@ -964,8 +965,8 @@ namespace AudioSystem.Windows
                 for (int i = 0; i < channelBuffer; i++)
                 {
                     readUserState.channel_ID = (byte)i;
-                    SendQueue.SendFrame(null, readUserState);
                     ReadFIRCoefs.waitEvent.Reset();
+                    SendQueue.SendFrame(null, readUserState);
                     operationResult = ReadFIRCoefs.waitEvent.WaitOne(1800);
                     if (operationResult == false)
                     {
@@ -973,13 +974,17 @@ namespace AudioSystem.Windows
                     }
                 }
             }
+            if (channelBuffer > 0 && operationResult == false)
+            {
+                return false;
+            }
             readUserState.channel_Type = Channel_Type.OutputChannel;
             channelBuffer = DataCollection.GetProjectInfo("OutMaxChNum");
             for (int i = 0; i < channelBuffer; i++)
             {
                 readUserState.channel_ID = (byte)i;
-                SendQueue.SendFrame(null, readUserState);
                 ReadFIRCoefs.waitEvent.Reset();
+                SendQueue.SendFrame(null, readUserState);
                 operationResult = ReadFIRCoefs.waitEvent.WaitOne(2800);
                 if (operationResult == false)
                 {
