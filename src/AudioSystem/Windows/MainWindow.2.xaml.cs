@@ -298,7 +298,7 @@ namespace AudioSystem.Windows
                 DataCollection.Project_Version = 2;
                 DataCollection.VersionChange = 1;
             }
-            else if (comboBoxItem.Content.ToString() == "DA0408" || comboBoxItem.Content.ToString() == "CP4800C" )
+            else if (comboBoxItem.Content.ToString() == "DA0408")
             {
                 DataCollection.Project_Version = 1;
                 DataCollection.VersionChange = 1;
