@@ -366,10 +366,10 @@ namespace AudioSystem.Windows
                 bFlag = false;
                 Thread threadEvent = new Thread(new ThreadStart(() =>
                 {
-                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(strUserData, userState);
                     FrameAction.Action.WriteGroup.waitEvent.Reset();
+                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(strUserData, userState);
                     bFlag = FrameAction.Action.WriteGroup.waitEvent.WaitOne(5000);
-                    progressBarWin.scheduleComplete = bFlag;
+                    if (!bFlag) progressBarWin.scheduleComplete = bFlag;
                     if (bFlag)
                     {
                         userState.dataFrame_Type = DataFrame_Type.IMPORT_FIR_COEFS;
@@ -408,6 +408,7 @@ namespace AudioSystem.Windows
                         {
                             userState.channel_Type = Channel_Type.INCHANELL;
                             userState.channel_ID = (byte)i;
+                            FrameAction.Action.WirteFIRCoefs.waitEvent.Reset();
                             if (DataCollection.Project_Version == 0) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408A.StructFIRCoefsData)strFIRData).stInFIRCoefs[i], userState);
                             else if (DataCollection.Project_Version == 1) { }
                             else if (DataCollection.Project_Version == 2) { }
@@ -420,19 +421,19 @@ namespace AudioSystem.Windows
                             else if (DataCollection.Project_Version == 9) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408M.StructFIRCoefsData)strFIRData).stInFIRCoefs[i], userState);
                             else if (DataCollection.Project_Version == 10) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408N.StructFIRCoefsData)strFIRData).stInFIRCoefs[i], userState);
 
-                            FrameAction.Action.WirteFIRCoefs.waitEvent.Reset();
                             bFlag = FrameAction.Action.WirteFIRCoefs.waitEvent.WaitOne(2800);
                             if (!bFlag)
                             {
                                 break;
                             }
                         }
-                        channelMaxNum = DataCollection.GetProjectInfo("OutMaxChNum");
+                        channelMaxNum = bFlag ? DataCollection.GetProjectInfo("OutMaxChNum") : 0;
                         userState.channel_Type = Channel_Type.OUTCHANELL;
                         for (int i = 0; i < channelMaxNum; i++)
                         {
                             userState.channel_Type = Channel_Type.OUTCHANELL;
                             userState.channel_ID = (byte)i;
+                            FrameAction.Action.WirteFIRCoefs.waitEvent.Reset();
                             if (DataCollection.Project_Version == 0) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408A.StructFIRCoefsData)strFIRData).stOutFIRCoefs[i], userState);
                             else if (DataCollection.Project_Version == 1) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408.StructFIRCoefsData)strFIRData).stOutFIRCoefs[i], userState);
                             else if (DataCollection.Project_Version == 2) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0206.StructFIRCoefsData)strFIRData).stFIRCoefs[i], userState);
@@ -445,7 +446,6 @@ namespace AudioSystem.Windows
                             else if (DataCollection.Project_Version == 9) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408M.StructFIRCoefsData)strFIRData).stOutFIRCoefs[i], userState);
                             else if (DataCollection.Project_Version == 10) MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(((StuDA0408N.StructFIRCoefsData)strFIRData).stOutFIRCoefs[i], userState);
 
-                            FrameAction.Action.WirteFIRCoefs.waitEvent.Reset();
                             bFlag = FrameAction.Action.WirteFIRCoefs.waitEvent.WaitOne(2800);
                             if (!bFlag)
                             {
