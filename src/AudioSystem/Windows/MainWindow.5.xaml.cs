@@ -193,10 +193,10 @@ namespace AudioSystem.Windows
 
                     user_State.channel_ID = (byte)sourceChannel;
 
+                    FrameAction.Action.ChannelCopy.waitEvent.Reset();
                     MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(data, user_State);
 
                     //阻塞等待
-                    FrameAction.Action.ChannelCopy.waitEvent.Reset();
                     bool isSet = FrameAction.Action.ChannelCopy.waitEvent.WaitOne(1000); //等待1s      
                     if (isSet == true)//成功得到反馈
                     {
@@ -413,10 +413,10 @@ namespace AudioSystem.Windows
 
                     user_State.channel_ID = (byte)sourceChannel;
 
+                    FrameAction.Action.ChannelCopy.waitEvent.Reset();
                     MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(data, user_State);
 
                     //阻塞等待
-                    FrameAction.Action.ChannelCopy.waitEvent.Reset();
                     bool isSet = FrameAction.Action.ChannelCopy.waitEvent.WaitOne(1000); //等待1s      
                     if (isSet == true)//成功得到反馈
                     {
