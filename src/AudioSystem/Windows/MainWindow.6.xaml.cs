@@ -79,11 +79,11 @@ namespace AudioSystem.Windows
             var deal = new System.Threading.Thread(() => 
             {
                 //发送设置数据重置
-                MessageQueue.SendQueue.SendFrame(null, user_state);
                 SetRestore.waitEvent.Reset();
+                MessageQueue.SendQueue.SendFrame(null, user_state);
                 iswriteSure = SetRestore.waitEvent.WaitOne(87000);//1分半检测一次，如果等不到就结束等待退出线程
                 //终止进度提示
-                progressWin.scheduleComplete = iswriteSure;
+                if (!iswriteSure) progressWin.scheduleComplete = iswriteSure;
 
 
                 //写入后读取
@@ -109,8 +109,8 @@ namespace AudioSystem.Windows
                     {
                         user_state.channel_Type = Channel_Type.InputChannel;
                         user_state.channel_ID = ((byte)j);
-                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         iswriteSure = ReadFIRCoefs.waitEvent.WaitOne(1800);
                         if (!iswriteSure)
                         {
@@ -118,12 +118,12 @@ namespace AudioSystem.Windows
                         }
                     }
                     total = DataCollection.GetProjectInfo("OutMaxChNum");
-                    for (int i = 0; i < total; i++)
+                    for (int i = 0; iswriteSure && i < total; i++)
                     {
                         user_state.channel_Type = Channel_Type.OutputChannel;
                         user_state.channel_ID = ((byte)i);
-                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         iswriteSure = ReadFIRCoefs.waitEvent.WaitOne(1800);
                         if (!iswriteSure)
                         {
@@ -228,11 +228,11 @@ namespace AudioSystem.Windows
             var deal = new System.Threading.Thread(() => 
             {
                 //发送设置数据重置
-                MessageQueue.SendQueue.SendFrame(null, user_state);
                 DataReset.waitEvent.Reset();
+                MessageQueue.SendQueue.SendFrame(null, user_state);
                 iswriteSure = DataReset.waitEvent.WaitOne(8000);//等待8秒，如果等不到就结束等待退出线程
                 //终止进度提示
-                progressWin.scheduleComplete = iswriteSure;
+                if (!iswriteSure) progressWin.scheduleComplete = iswriteSure;
 
 
                 //写入后读取
@@ -258,8 +258,8 @@ namespace AudioSystem.Windows
                     {
                         user_state.channel_Type = Channel_Type.InputChannel;
                         user_state.channel_ID = ((byte)j);
-                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         iswriteSure = ReadFIRCoefs.waitEvent.WaitOne(1500);
                         if (!iswriteSure)
                         {
@@ -267,12 +267,12 @@ namespace AudioSystem.Windows
                         }
                     }
                     total = DataCollection.GetProjectInfo("OutMaxChNum");
-                    for (int i = 0; i < total; i++)
+                    for (int i = 0; iswriteSure && i < total; i++)
                     {
                         user_state.channel_Type = Channel_Type.OutputChannel;
                         user_state.channel_ID = ((byte)i);
-                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MessageQueue.SendQueue.SendFrame(null, user_state);
                         iswriteSure = ReadFIRCoefs.waitEvent.WaitOne(1500);
                         if (!iswriteSure)
                         {
@@ -413,6 +413,7 @@ namespace AudioSystem.Windows
                         {
                             Application.Current.Resources.MergedDictionaries.Remove(oldDict_en);
                         }
+                        Application.Current.Resources.MergedDictionaries.Add(resourceDictionary);
                     }
                 }
                 return true;
