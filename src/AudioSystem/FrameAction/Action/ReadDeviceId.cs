@@ -204,7 +204,7 @@ namespace AudioSystem.FrameAction.Action
             {
                 if (ConnectionStatus.ConnectionMode == 2 || ConnectionStatus.ConnectionMode == 3)
                 {
-                    lock (lockState)
+                    lock (MyMessageQueue.SendQueue.send_Queue)
                     {
                         if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                             MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
