@@ -183,7 +183,7 @@ namespace AudioSystem.FrameAction.Action
         {
             if (this.currentType == (int)userState.dataFrame_Type)
             {
-                lock (this.lockState)
+                lock (SendQueue.send_Queue)
                 {
                     if (SendQueue.send_Queue.Count < 10)
                     {
