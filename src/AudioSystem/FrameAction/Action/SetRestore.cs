@@ -148,7 +148,7 @@ namespace AudioSystem.FrameAction.Action
                 }
 
                 //使用线程锁进入指令发送方法
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {//复位指令不能丢弃，因此需要写成入队不限制队列积压个数
                     MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                 }
