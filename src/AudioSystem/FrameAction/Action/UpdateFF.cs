@@ -53,7 +53,7 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     if (MyMessageQueue.SendQueue.send_Queue.Count < 10)
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
