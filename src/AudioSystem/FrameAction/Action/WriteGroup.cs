@@ -52,7 +52,7 @@ namespace AudioSystem.FrameAction.Action
                 {
                     return;
                 }
-                lock (lockState)
+                lock (MyMessageQueue.SendQueue.send_Queue)
                 {
                     MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                 }
