@@ -223,6 +223,42 @@ namespace AudioSystem.Tests.Comm
                 f.Key.channel_ID == 1 && f.Key.module_ID == 1 && f.Value.SequenceEqual(BitConverter.GetBytes(gain)))));
         }
 
+        /// <summary>A link whose Send holds the send thread until released, so the send queue stays as the test fills it.</summary>
+        private class HeldLink : CommunicationInterface
+        {
+            public readonly ManualResetEventSlim Taken = new ManualResetEventSlim(), Released = new ManualResetEventSlim();
+            public override bool Send(byte[] frame) { Taken.Set(); Released.Wait(); return true; }
+        }
+
+        [Fact]
+        public void ModuleWrite_WithTenFramesQueued_ReplacesTheNewestQueuedFrame_AndKeepsTheOldest()
+        {
+            ConnectionStatus.ConnectionStateFlag = true;
+            CommunicationInterface before = CommunicationExamples.communicationInterface;
+            HeldLink held = new HeldLink();
+            CommunicationExamples.communicationInterface = held;
+            try
+            {
+                SendQueue.send_Queue.Enqueue(new byte[] { 0xFF });
+                Assert.True(held.Taken.Wait(2000));
+                SendQueue.send_Queue.Clear();
+                byte[][] queued = Enumerable.Range(0, 10).Select(k => new[] { (byte)k }).ToArray();
+                foreach (byte[] frame in queued)
+                    SendQueue.send_Queue.Enqueue(frame);
+
+                // a page's parameter write (0xA4) while ten frames wait
+                FrameTypeSetGenerator.Head.HandleSend(new byte[] { 10 }, State(DataFrame_Type.sound_Cedar));
+
+                Assert.Equal(Enumerable.Range(0, 9).Append(10), SendQueue.send_Queue.Select(f => (int)f[0]));
+            }
+            finally
+            {
+                CommunicationExamples.communicationInterface = before;
+                SendQueue.send_Queue.Clear();
+                held.Released.Set();
+            }
+        }
+
         [Fact]
         public void GroupReply_WithAnotherModelByte_IsRefused()
         {
