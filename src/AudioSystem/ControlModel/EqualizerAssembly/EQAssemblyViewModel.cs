@@ -170,6 +170,7 @@ namespace AudioSystem.ControlModel.EqualizerAssembly
                     if (numerice.OldText == "")
                     {
                         numerice.OldText = numerice.CurrentValue.ToString();
+                        oldValue = numerice.CurrentValue;
                     }
                     else
                     {
