@@ -181,6 +181,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                 {
                     case "Gain":
                         btnGain.Visibility = Visibility.Visible;
+                        txtGain.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnGain, i + 2);
                         Grid.SetRow(btnGain, 0);
                         Grid.SetColumn(txtGain, i + 2);
@@ -188,6 +189,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "Delayed":
                         btnDelayed.Visibility = Visibility.Visible;
+                        txtDelayed.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnDelayed, i + 2);
                         Grid.SetRow(btnDelayed, 0);
                         Grid.SetColumn(txtDelayed, i + 2);
@@ -195,6 +197,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "Equalizer":
                         btnEqualizer.Visibility = Visibility.Visible;
+                        txtEqualizer.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnEqualizer, i + 2);
                         Grid.SetRow(btnEqualizer, 0);
                         Grid.SetColumn(txtEqualizer, i + 2);
@@ -202,6 +205,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "Xover":
                         btnXover.Visibility = Visibility.Visible;
+                        txtXover.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnXover, i + 2);
                         Grid.SetRow(btnXover, 0);
                         Grid.SetColumn(txtXover, i + 2);
@@ -209,6 +213,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "AutoEQ":
                         btnAEQ.Visibility = Visibility.Visible;
+                        txtAEQ.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnAEQ, i + 2);
                         Grid.SetRow(btnAEQ, 0);
                         Grid.SetColumn(txtAEQ, i + 2);
@@ -216,6 +221,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "AutoFIR":
                         btnAutoFIR.Visibility = Visibility.Visible;
+                        txtAutoFIR.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnAutoFIR, i + 2);
                         Grid.SetRow(btnAutoFIR, 0);
                         Grid.SetColumn(txtAutoFIR, i + 2);
@@ -223,6 +229,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "FIR":
                         btnFIR.Visibility = Visibility.Visible;
+                        txtFIR.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnFIR, i + 2);
                         Grid.SetRow(btnFIR, 0);
                         Grid.SetColumn(txtFIR, i + 2);
@@ -230,6 +237,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "Compressor":
                         btnCompressor.Visibility = Visibility.Visible;
+                        txtCompressor.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnCompressor, i + 2);
                         Grid.SetRow(btnCompressor, 0);
                         Grid.SetColumn(txtCompressor, i + 2);
@@ -237,6 +245,7 @@ namespace AudioSystem.ControlModel.OutputOptions
                         break;
                     case "Limiter":
                         btnLimiter.Visibility = Visibility.Visible;
+                        txtLimiter.Visibility = Visibility.Visible;
                         Grid.SetColumn(btnLimiter, i + 2);
                         Grid.SetRow(btnLimiter, 0);
                         Grid.SetColumn(txtLimiter, i + 2);
