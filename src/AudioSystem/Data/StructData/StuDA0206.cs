@@ -143,7 +143,8 @@ namespace AudioSystem.Data.StructData
         {
             InstantiationDataStruct();
 
-            InitUserData();
+            if (DataCollection.Project_Version == 2)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
