@@ -94,7 +94,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0206F()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if (DataCollection.Project_Version == 4)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
