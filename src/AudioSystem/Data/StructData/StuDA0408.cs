@@ -100,7 +100,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0408()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if (DataCollection.Project_Version == 1)
+                InitUserData();
         }
         private void InstantiationDataStruct()
         {
