@@ -97,7 +97,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0408B()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if(DataCollection.Project_Version == 5)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
