@@ -21,7 +21,8 @@ namespace AudioSystem.Data.StructData
         public StuDA0408C()
         {
             InstantiationDataStruct();
-            InitUserData();
+            if (DataCollection.Project_Version == 6)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
