@@ -25,7 +25,8 @@ namespace AudioSystem.Data.StructData
         {
             InstantiationDataStruct();
 
-            InitUserData();
+            if(DataCollection.Project_Version == 10)
+                InitUserData();
         }
 
         private void InstantiationDataStruct()
