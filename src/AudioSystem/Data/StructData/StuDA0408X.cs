@@ -23,7 +23,8 @@ namespace AudioSystem.Data.StructData
         {
             InstantiationDataStruct();
             // 初始化设备参数设置 请检查少需要的参数初始化项目
-            InitUserData();
+            if (DataCollection.Project_Version == 7)
+                InitUserData();
         }
 
         /*****************************************
