@@ -56,6 +56,19 @@ namespace AudioSystem.Tests.Shell
             Assert.Equal(12.5, (double)data.handleBaseData.Data_handle(r, null), 2);
         }
 
+        /// <summary>A two-decimal delay the page sends (0.29 ms) reads back as sent, not one step lower.</summary>
+        [Fact]
+        public void TwoDecimalDelayReadsBackAsSent()
+        {
+            DataCollection data = DataCollection.GetInstance();
+            User_State w = Input((byte)Define.MemoryInit.Module_in.Base, ReadAndWrite_Type.Write);
+            w.data_ID = (byte)Key_ID.delayKey;
+            data.handleBaseData.Data_handle(w, 0.29);
+            User_State r = Input((byte)Define.MemoryInit.Module_in.Base, ReadAndWrite_Type.Read);
+            r.data_ID = (byte)Define.MemoryInit.Base.DelayValue;
+            Assert.Equal(0.29, (double)data.handleBaseData.Data_handle(r, null), 2);
+        }
+
         /// <summary>
         /// Each read InputPage.6 makes with DataCollection.ModuleType/*Property returns the type the page unboxes it to.
         /// </summary>
