@@ -260,6 +260,20 @@ namespace AudioSystem.Tests.Comm
         }
 
         [Fact]
+        public void TenthGainWrite_ReadsBackAsWritten()
+        {
+            // InputPage.VolumeSendValue("Volume") for input 1, then the page's read of the same value
+            User_State st = new User_State(DataCollection.GetInstance().systemSate)
+            {
+                channel_Type = Channel_Type.Input, readAndWrite_Type = ReadAndWrite_Type.Write, module_ID = 1, data_ID = 1, channel_ID = 1,
+            };
+            DataCollection.GetInstance().handleBaseData.Data_handle(st, -75.9);
+            st.readAndWrite_Type = ReadAndWrite_Type.Read;
+
+            Assert.Equal(-75.9, (double)DataCollection.GetInstance().handleBaseData.Data_handle(st, null), 1);
+        }
+
+        [Fact]
         public void GroupReply_WithAnotherModelByte_IsRefused()
         {
             link.Connect();
