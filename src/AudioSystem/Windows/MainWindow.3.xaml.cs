@@ -91,8 +91,8 @@ namespace AudioSystem.Windows
             bool saveResult = false;
             int delayCount = 0;
 
-            MyMessageQueue.SendQueue.SendFrame(null, user_State);
             DeviceProgramSave.waitEvent.Reset();
+            MyMessageQueue.SendQueue.SendFrame(null, user_State);
             saveResult = DeviceProgramSave.waitEvent.WaitOne(5000);
             delayCount = DataCollection.GetProjectInfo("OutMaxChNum");
 
@@ -173,8 +173,8 @@ namespace AudioSystem.Windows
             bool loadResult = false;
             Thread thread = new Thread(() =>
             {
-                MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 DeviceProgramRead.waitEvent.Reset();
+                MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 loadResult = DeviceProgramRead.waitEvent.WaitOne(9000);
                 progressBarWindow.scheduleComplete = loadResult;
 
@@ -219,8 +219,8 @@ namespace AudioSystem.Windows
                         user_State.channel_Type = Channel_Type.Input;
                         user_State.channel_ID = (byte)i;
 
-                        MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         loadResult = ReadFIRCoefs.waitEvent.WaitOne(1800);
                         if (loadResult == false)
                         {
@@ -235,8 +235,8 @@ namespace AudioSystem.Windows
                         user_State.channel_Type = Channel_Type.Output;
                         user_State.channel_ID = (byte)i;
 
-                        MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         ReadFIRCoefs.waitEvent.Reset();
+                        MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         loadResult = ReadFIRCoefs.waitEvent.WaitOne(1800);
                         if (loadResult == false)
                         {
