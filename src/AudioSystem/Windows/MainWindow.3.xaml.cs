@@ -176,7 +176,7 @@ namespace AudioSystem.Windows
                 DeviceProgramRead.waitEvent.Reset();
                 MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 loadResult = DeviceProgramRead.waitEvent.WaitOne(9000);
-                progressBarWindow.scheduleComplete = loadResult;
+                if (!loadResult) progressBarWindow.scheduleComplete = loadResult;
 
                 if (loadResult)
                 {
@@ -230,7 +230,7 @@ namespace AudioSystem.Windows
 
                     // 将输出通道的FIR系数全部读出来
                     delayCount = DataCollection.GetProjectInfo("OutMaxChNum");
-                    for (int i = 0; i < delayCount; i++)
+                    for (int i = 0; loadResult && i < delayCount; i++)
                     {
                         user_State.channel_Type = Channel_Type.Output;
                         user_State.channel_ID = (byte)i;
