@@ -74,8 +74,8 @@ namespace AudioSystem.PartClass
                     bool resetAppFlag = false;
                     for (int j = 0; j < 3; j++)
                     {
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         AudioSystem.FrameAction.Action.FirmwareUpdate.waitEvent.Reset();
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                         resetAppFlag = AudioSystem.FrameAction.Action.FirmwareUpdate.waitEvent.WaitOne(2500);
                         if (resetAppFlag)
                         {
@@ -108,8 +108,8 @@ namespace AudioSystem.PartClass
                     else if (UpdateInfo.MCUAndDSPMode == 1)
                         user_State.channel_Type = Channel_Type.Channel_DSP;
                     bool resetAppFlag = false;
-                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                     AudioSystem.FrameAction.Action.FirmwareUpdate.waitEvent.Reset();
+                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                     resetAppFlag = AudioSystem.FrameAction.Action.FirmwareUpdate.waitEvent.WaitOne(3000);
                 }
                 if (MyCommonFiles.MyCommunication.ConnectionState.ConnectionStatus.ConnectionMode == 0 && DataCollection.GetInstance().EquipmentInfomationData[i].AppBootMode == "APP")
@@ -241,8 +241,8 @@ namespace AudioSystem.PartClass
             bool resultBol = false;
             for (int i = 0; i < 2; i++)
             {
-                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 UpdateFA.waitEvent.Reset();
+                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 resultBol = UpdateFA.waitEvent.WaitOne(3000);
                 if (resultBol)
                 {
@@ -304,8 +304,8 @@ namespace AudioSystem.PartClass
             {
                 user_State.data_ID = (byte)(0x60);//1 K 256个4字节
             }
-            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
             UpdateFD.waitEvent.Reset();
+            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
             bool resultBol = UpdateFD.waitEvent.WaitOne(5000);
             return resultBol;
         } //升级前擦除
@@ -370,18 +370,18 @@ namespace AudioSystem.PartClass
             {
                 byte[] buf = new byte[1024];
                 Array.Copy(UpdateInfo.UpdateBuffer, i * 1024, buf, 0, 1024);
-                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                 UpdateFE.waitEvent.Reset();
+                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                 resultBol = UpdateFE.waitEvent.WaitOne(5000);
                 if (resultBol == false)
                 {
-                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                     UpdateFE.waitEvent.Reset();
+                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                     resultBol = UpdateFE.waitEvent.WaitOne(4000);
                     if (resultBol == false)
                     {
-                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                         UpdateFE.waitEvent.Reset();
+                        MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(buf, user_State);
                         resultBol = UpdateFE.waitEvent.WaitOne(4000);
                         if (resultBol == false)
                         {
@@ -400,18 +400,18 @@ namespace AudioSystem.PartClass
             int fractionUpdate = UpdateInfo.BufferLen % 1024;//不足整K 部分
             byte[] bufUpdate = new byte[fractionUpdate];
             Array.Copy(UpdateInfo.UpdateBuffer, integerUpdate * 1024, bufUpdate, 0, fractionUpdate);
-            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
             UpdateFE.waitEvent.Reset();
+            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
             resultBol = UpdateFE.waitEvent.WaitOne(5000);
             if (resultBol == false)
             {
-                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
                 UpdateFE.waitEvent.Reset();
+                MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
                 resultBol = UpdateFE.waitEvent.WaitOne(4000);
                 if (resultBol == false)
                 {
-                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
                     UpdateFE.waitEvent.Reset();
+                    MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(bufUpdate, user_State);
                     resultBol = UpdateFE.waitEvent.WaitOne(4000);
                     if (resultBol == false)
                     {
@@ -439,8 +439,8 @@ namespace AudioSystem.PartClass
             }
             else if (UpdateInfo.MCUAndDSPMode == 1)
                 user_State.channel_Type = Channel_Type.Channel_DSP;
-            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
             UpdateFF.waitEvent.Reset();
+            MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(null, user_State);
             return UpdateFF.waitEvent.WaitOne(2000);
         }//升级完成处理
 
