@@ -108,9 +108,9 @@ namespace AudioSystem.ControlModel.PasswordModification
                     user_State.version = DataCollection.GetInstance().systemSate.version;
                     user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
                     user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
+                    FrameAction.Action.ClearPassword.waitEvent.Reset();
                     MyMessageQueue.SendQueue.SendFrame(null, user_State);
 
-                    FrameAction.Action.ClearPassword.waitEvent.Reset();
                     // Blocks the UI thread for at most 1000 ms; true means the event was set
                     // within that time.
                     bool flag = FrameAction.Action.ClearPassword.waitEvent.WaitOne(1000);
@@ -145,9 +145,9 @@ namespace AudioSystem.ControlModel.PasswordModification
                     user_State.version = DataCollection.GetInstance().systemSate.version;
                     user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
                     user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
+                    FrameAction.Action.ChangePassword.waitEvent.Reset();
                     MyMessageQueue.SendQueue.SendFrame(sendBuffer, user_State);
 
-                    FrameAction.Action.ChangePassword.waitEvent.Reset();
                     bool flag = FrameAction.Action.ChangePassword.waitEvent.WaitOne(1000);
                     if (flag)
                     {
@@ -284,9 +284,9 @@ namespace AudioSystem.ControlModel.PasswordModification
             user_State.version = DataCollection.GetInstance().systemSate.version;
             user_State.device_Number = DataCollection.GetInstance().systemSate.device_Number;
             user_State.user_ID = DataCollection.GetInstance().systemSate.user_ID;
+            FrameAction.Action.ChangePassword.waitEvent.Reset();
             MyMessageQueue.SendQueue.SendFrame(sendBuffer, user_State);
 
-            FrameAction.Action.ChangePassword.waitEvent.Reset();
             //等待
             bool flag = FrameAction.Action.ChangePassword.waitEvent.WaitOne(1000);
             // The modal result window reports whether the wait succeeded or timed out, with
