@@ -154,11 +154,15 @@ namespace AudioSystem.Pages
             if (grid == null || VisualTreeHelper.GetChildrenCount(grid) == 0)
                 return false;
 
-            UIElement firstChild = VisualTreeHelper.GetChild(grid, 0) as UIElement;
-            if (firstChild == null)
-                return false;
+            int childCount = VisualTreeHelper.GetChildrenCount(grid);
+            for (int i = 0; i < childCount; i++)
+            {
+                UIElement child = VisualTreeHelper.GetChild(grid, i) as UIElement;
+                if (child != null && (child == element || ContainsElement(child as Grid, element)))
+                    return true;
+            }
 
-            return firstChild == element || ContainsElement(firstChild as Grid, element);
+            return false;
         }
     }
 }
