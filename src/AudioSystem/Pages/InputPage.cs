@@ -127,7 +127,7 @@ namespace AudioSystem.Pages
                     EqualizerImportRewEvent(str_Filepath);
                 }
 
-                if (root["fir"] != null)
+                if (root["fir"] != null && root["fir"]["b"] != null)
                 {
                     Newtonsoft.Json.Linq.JObject firObject = (Newtonsoft.Json.Linq.JObject)root["fir"];
                     if (firObject["rate"] != null) rate = (double)firObject["rate"];
