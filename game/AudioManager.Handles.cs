@@ -1,8 +1,9 @@
 /*
- * Handle declarations and static constructor of the AudioManager proxy (src/AudioManager.2.cs,
- * src/AudioManager.5.cs, src/Audio/AudioManager.cs use these names). Fields are found by their
- * native names; the native method tokens are not in the repo, so these are chosen, one per
- * method, unique within the class.
+ * Handle declarations and static constructor of the AudioManager proxy
+ * (src/AudioManager.Properties.cs, src/AudioManager.MethodsAndUpdateSetFields.cs,
+ * src/Audio/AudioManager.cs use these names). Fields are found by their native names; the
+ * native method tokens are not in the repo, so these are chosen, one per method, unique within
+ * the class.
  */
 using System;
 using Il2CppInterop.Runtime;
