@@ -2,8 +2,8 @@
  * Static constructor of the AudioSourceController proxy: assigns the handles that
  * src/AudioSourceController.cs declares. Fields are found by their native names; the native
  * method tokens are not in the repo, so these are chosen, one per method, unique within the class.
- * ASCEvent (src/AudioSourceController.8.cs) reads the field handles declared here.
- * Storage16 (copied here from src/AudioSourceController.7.cs, which stays out of the build) is the value slot of ASCEvent.
+ * ASCEvent (src/AudioSourceController.ActionRunnersAndASCEvent.cs) reads the field handles declared here.
+ * Storage16 (copied here from src/AudioSourceController.PlainFields.cs, which stays out of the build) is the value slot of ASCEvent.
  */
 using System;
 using System.Runtime.InteropServices;
