@@ -1,6 +1,6 @@
 /*
  * Handle declarations of AudioDynamicReverb: its static constructor (src/AudioDynamicReverb.cs)
- * assigns these names, and SideRaycastResult (src/AudioDynamicReverb.6.cs) reads ClosestMaterial.
+ * assigns these names, and SideRaycastResult (src/AudioDynamicReverb.SideRaycastResult.cs) reads ClosestMaterial.
  * InvokeHandle runs a method handle through il2cpp_runtime_invoke like every other proxy; a
  * value-type result comes back boxed, an object result as its pointer. SetFieldValue and
  * SetFieldObject write an instance field of this object (its accessors read instance fields).
