@@ -1,7 +1,7 @@
 namespace ProjectHelpFiles.PublicFunctionClass
 {
     /// <summary>
-    /// 机型，与 DataCollection.Project_Version 的取值 0..10 相同（见 MainWindow.2 cbxMachineModel_SelectionChanged）。
+    /// 机型，与 DataCollection.Project_Version 的取值 0..10 相同（见 MainWindow.ConnectionAndModel cbxMachineModel_SelectionChanged）。
     /// A… 是同一机型的另一组名字（HandleLimiterData_ReleaseTime 用）。
     /// </summary>
     public enum Project_Version

@@ -21,7 +21,7 @@
  *   ReadAndWrite_Type: 读类写法 0, 写类写法 1。
  *   Enum_Data_ID: DynamicEQ_* 56..66。
  *   Connection_Mode / ConnectionStatus.ConnectionMode: TCP 0, UDP 1, Uart 2, USB 3
- *     （MainWindow.2 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
+ *     （MainWindow.ConnectionAndModel 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
  *   EnumModel.ConnectionMode: TCP_Server 0, UDP_Server 1, UART 2, HID 3, TCP_Client 4。
  *   没有专门应答类的发送帧名（参数写）都用 0xA4 模块写；FIR 系数写的名字用 0xC9；自动EQ的名字用 0xCE。
  *   FIRCoefsType: Order_256 0。
