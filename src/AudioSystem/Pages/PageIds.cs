@@ -8,7 +8,7 @@
  */
 namespace AudioSystem.Pages
 {
-    /// <summary>输入页 module_ID / data_ID（InputPage.5）</summary>
+    /// <summary>输入页 module_ID / data_ID（InputPage.EqPointAndModuleData）</summary>
     public static class Define
     {
         public static class MemoryInit
@@ -41,7 +41,7 @@ namespace AudioSystem.Pages
         }
     }
 
-    /// <summary>输入页发送参数的 data_ID（InputPage.8）</summary>
+    /// <summary>输入页发送参数的 data_ID（InputPage.ModuleSend）</summary>
     public enum Key_ID : byte
     {
         delayKey = 3,
@@ -52,7 +52,7 @@ namespace AudioSystem.Pages
         reverbHighDampkey = 35, reverbRoomSizekey = 36, reverbHumiditykey = 37, reverbPreDelaykey = 38,
     }
 
-    /// <summary>模块号首值（InputPage.10 直接赋给 byte 的 module_ID，故为常量）</summary>
+    /// <summary>模块号首值（InputPage.EqualizerImportAndDynamicEqSend 直接赋给 byte 的 module_ID，故为常量）</summary>
     public static class Envelope
     {
         public const byte EQ1 = 4;
@@ -85,7 +85,7 @@ namespace AudioSystem.Data
 {
     public partial class DataCollection
     {
-        /// <summary>InputPage.6 读数据时的 module_ID</summary>
+        /// <summary>InputPage.FilterAndVolumeData 读数据时的 module_ID</summary>
         public enum ModuleType : byte { Mute = 0, Volume = 1, Polarity = 2, Equalizer1 = 4, DynamicEQ1 = 35, HighPass = 38, LowPass = 39, FreqShifter = 48 }
         public enum MuteProperty : byte { IsMute = 0 }
         public enum VolumeProperty : byte { VolumeValue = 1 }

@@ -2,7 +2,7 @@
  * StuDA0408F 初始化默认值用到的名字，放在它 using 的 PropertyCommon 命名空间里（别处没有定义）。
  * 取值与客户端其余部分一致：
  *   SwitchOff 0, Peak 0：其它机型 StuDA04xx 的同一初始化都写 0（False、Peak）。
- *   Slope06 0：IIR 斜率 0 = 6dB/oct, 1 = 12dB/oct（InputPage.4 的注释，"6dB","12dB" 列表）。
+ *   Slope06 0：IIR 斜率 0 = 6dB/oct, 1 = 12dB/oct（InputPage.FirFilesTitleAndDrawBoard 的注释，"6dB","12dB" 列表）。
  *   CrossoverType 同 Model/IIR/FilterTypeEnum（IIRControl 0/1/2 = Butterworth/Link/Bessel）：Bessel 2。
  *   EQType.PEQ 0：EQ 类型列表 "EQ", "LowShelf", ... 的第一项。
  *   WindowType.BLACKMAN 3：FIR 窗函数序号 KAISER, HANNING, HAMMING, BLACKMAN, ...（MyMethod.Fir）。
