@@ -9,7 +9,7 @@
  *     0xB0 EQ全部复位, 0xCE 自动EQ, 0xCF 自动FIR, 0xFA/0xFD/0xFE/0xFF 固件升级各步。
  *   BaseData_Type: Mute 0, Gain 1, Polarity 2, Delay 3（Pages 直接写 data_ID = 0..3）。
  *   基本数据的 module_ID = 其 data_ID（Pages 直接写 module_ID = 0..3）：SystemModule_ID、Out_Modular_ID、Module_ID.Delayed 同值。
- *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.3/5/6）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
+ *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.TitleDrawBoardAndModuleData / .IirAndEqualizerSend / .AutoEqSendAndEqualizerImport）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
  *     43 输入源, 49 FIR（Data/UserData 的处理类）。
  *   Hardware_Version = DataCollection.Project_Version 的取值 0..10。
  *
