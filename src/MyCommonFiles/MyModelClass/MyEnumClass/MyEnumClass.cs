@@ -9,7 +9,7 @@
  *     0xB0 EQ全部复位, 0xCE 自动EQ, 0xCF 自动FIR, 0xFA/0xFD/0xFE/0xFF 固件升级各步。
  *   BaseData_Type: Mute 0, Gain 1, Polarity 2, Delay 3（Pages 直接写 data_ID = 0..3）。
  *   基本数据的 module_ID = 其 data_ID（Pages 直接写 module_ID = 0..3）：SystemModule_ID、Out_Modular_ID、Module_ID.Delayed 同值。
- *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.3/5/6）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
+ *   IIR data_ID 39 使能, 40 类型, 41 斜率, 42 频率（OutputPage.TitleDrawBoardAndModuleData / .IirAndEqualizerSend / .AutoEqSendAndEqualizerImport）；FIR data_ID 43..49, EQ data_ID 50..55；module_ID 4.. EQ, 35.. 动态EQ, 38/39 IIR, 40 压缩, 41 输出限幅, 42 输入扩展,
  *     43 输入源, 49 FIR（Data/UserData 的处理类）。
  *   Hardware_Version = DataCollection.Project_Version 的取值 0..10。
  *
@@ -21,7 +21,7 @@
  *   ReadAndWrite_Type: 读类写法 0, 写类写法 1。
  *   Enum_Data_ID: DynamicEQ_* 56..66。
  *   Connection_Mode / ConnectionStatus.ConnectionMode: TCP 0, UDP 1, Uart 2, USB 3
- *     （MainWindow.2 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
+ *     （MainWindow.ConnectionAndModel 先设 1 = UDP 再设 3 = USB；ReadDeviceId 在 2/3 时由设备报告自己的 IP）。
  *   EnumModel.ConnectionMode: TCP_Server 0, UDP_Server 1, UART 2, HID 3, TCP_Client 4。
  *   没有专门应答类的发送帧名（参数写）都用 0xA4 模块写；FIR 系数写的名字用 0xC9；自动EQ的名字用 0xCE。
  *   FIRCoefsType: Order_256 0。
