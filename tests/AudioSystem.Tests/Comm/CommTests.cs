@@ -431,7 +431,7 @@ namespace AudioSystem.Tests.Comm
             factory.stInChParam[0].stBase.gain = 100;
             Device.FactoryData = SerializationTool.StructToBytes(factory);
 
-            // MainWindow.6: RestoreFactoryEvent waits on SetRestore, DefaultEvent on DataReset
+            // MainWindow.RestoreAndLanguage: RestoreFactoryEvent waits on SetRestore, DefaultEvent on DataReset
             foreach (var (type, done) in new[] { (DataFrame_Type.SetRestoreFactory, SetRestore.waitEvent), (DataFrame_Type.SetDataRestore, DataReset.waitEvent) })
             {
                 StuDA0408A.StructUserData changed = new StuDA0408A().structUserData;

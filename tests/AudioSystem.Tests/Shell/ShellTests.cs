@@ -34,8 +34,8 @@ namespace AudioSystem.Tests.Shell
         }
 
         /// <summary>
-        /// A value the page sends with a Key_ID (InputPage.8) is the value it shows again with the Define id
-        /// (InputPage.5): expander and delay land in the same fields.
+        /// A value the page sends with a Key_ID (InputPage.ModuleSend) is the value it shows again with the Define id
+        /// (InputPage.EqPointAndModuleData): expander and delay land in the same fields.
         /// </summary>
         [Fact]
         public void SentParametersReadBackThroughTheDisplayIds()
@@ -70,7 +70,7 @@ namespace AudioSystem.Tests.Shell
         }
 
         /// <summary>
-        /// Each read InputPage.6 makes with DataCollection.ModuleType/*Property returns the type the page unboxes it to.
+        /// Each read InputPage.FilterAndVolumeData makes with DataCollection.ModuleType/*Property returns the type the page unboxes it to.
         /// </summary>
         [Fact]
         public void PageReadsUnboxToThePageTypes()
@@ -106,7 +106,7 @@ namespace AudioSystem.Tests.Shell
         }
 
         /// <summary>
-        /// OutputPage.3/5/6 send the high-pass values with the literal data_IDs 39..42 (enable, type, slope, freq):
+        /// OutputPage.TitleDrawBoardAndModuleData, .IirAndEqualizerSend and .AutoEqSendAndEqualizerImport send the high-pass values with the literal data_IDs 39..42 (enable, type, slope, freq):
         /// the IIR handler takes them into the output channel's struct.
         /// </summary>
         [Fact]
