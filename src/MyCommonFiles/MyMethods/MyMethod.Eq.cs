@@ -79,14 +79,12 @@ namespace MyCommonFiles.MyMethods
         public static void AutoEqDesign(double[] freq, double[] target, int n, double[] freq2, double[] design, int n2, int fs,
                                         ref stEQParam eqParam, int bands, ref stAutoEqConfig config)
         {
-            stAutoEqConfig cfg = config;
             bool[] inBand = new bool[n];
-            for (int i = 0; i < n; i++) inBand[i] = freq[i] >= cfg.minFreq && freq[i] <= cfg.maxFreq;
+            for (int i = 0; i < n; i++) inBand[i] = freq[i] >= config.minFreq && freq[i] <= config.maxFreq;
 
             stEQParam[] eq = new stEQParam[bands];
             double[][] resp = new double[bands][];
             double[] residual = (double[])target.Clone();
-            double[] buf = new double[n];
 
             for (int b = 0; b < bands; b++)
             {
@@ -94,10 +92,10 @@ namespace MyCommonFiles.MyMethods
                 for (int i = 0; i < n; i++)
                     if (inBand[i] && (peak < 0 || Math.Abs(residual[i]) > Math.Abs(residual[peak]))) peak = i;
                 if (peak < 0) peak = 0;
-                eq[b].freq = Math.Clamp(freq[peak], cfg.minFreq, cfg.maxFreq);
-                eq[b].gain = Math.Clamp(residual[peak], cfg.minGain, cfg.maxGain);
+                eq[b].freq = Math.Clamp(freq[peak], config.minFreq, config.maxFreq);
+                eq[b].gain = Math.Clamp(residual[peak], config.minGain, config.maxGain);
                 eq[b].qval = 2;
-                eq[b] = FitBand(eq[b], freq, residual, inBand, n, fs, cfg);
+                eq[b] = FitBand(eq[b], freq, residual, inBand, n, fs, config);
                 resp[b] = new double[n];
                 BandResponse(eq[b], freq, resp[b], n, fs);
                 for (int i = 0; i < n; i++) residual[i] -= resp[b][i];
@@ -108,7 +106,7 @@ namespace MyCommonFiles.MyMethods
                 for (int b = 0; b < bands; b++)
                 {
                     for (int i = 0; i < n; i++) residual[i] += resp[b][i];
-                    eq[b] = FitBand(eq[b], freq, residual, inBand, n, fs, cfg);
+                    eq[b] = FitBand(eq[b], freq, residual, inBand, n, fs, config);
                     BandResponse(eq[b], freq, resp[b], n, fs);
                     for (int i = 0; i < n; i++) residual[i] -= resp[b][i];
                 }
