@@ -128,7 +128,7 @@ namespace Device
             User_State st = FrameFormat.Parse(frame);
             if (st == null || st.dataFrame_Type != DataFrame_Type.DEVICEID_SEARCH || frame[11] + frame[12] * 256 != 6)
                 return null;
-            return new IPEndPoint(new IPAddress(frame.Skip(13).Take(4).ToArray()), frame[17] * 256 + frame[18]);
+            return new IPEndPoint(new IPAddress(frame.Skip(FrameFormat.HeaderLength).Take(4).ToArray()), frame[17] * 256 + frame[18]);
         }
 
         /// <summary>This machine's address on the way to the client (the search reply reports it).</summary>
