@@ -144,81 +144,81 @@ namespace AudioSystem.Pages
 
                 string allText = File.ReadAllText(path);
                 JObject obj = JObject.Parse(allText);
-                JArray cars = (JArray)obj["iir"];
+                JArray filters = (JArray)obj["iir"];
                 eQGainAttenuationOutput = (double)obj["gain"];
                 eQDelayOutput = (double)obj["delay"];
                 isInvertOn = (bool)obj["polar"];
 
                 count = 0;
-                foreach (JToken token in cars.Children())
+                foreach (JToken token in filters.Children())
                 {
-                    JObject prod = (JObject)token;
-                    string type = prod["type"].ToObject<string>();
+                    JObject filter = (JObject)token;
+                    string type = filter["type"].ToObject<string>();
                     if (count >= m_eqData.Length && (type == "peak" || type == "lowShelf" || type == "hiShelf"))
                         continue;
                     if (type == "peak")
                     {
                         m_eqData[count].type = 0;
-                        m_eqData[count].freq = prod["freq"].ToObject<Double>();
-                        m_eqData[count].gain = prod["gain"].ToObject<Double>();
-                        m_eqData[count].qval = prod["q"].ToObject<Double>();
+                        m_eqData[count].freq = filter["freq"].ToObject<Double>();
+                        m_eqData[count].gain = filter["gain"].ToObject<Double>();
+                        m_eqData[count].qval = filter["q"].ToObject<Double>();
                         count++;
                     }
                     else if (type == "lowShelf")
                     {
                         m_eqData[count].type = 1;
-                        m_eqData[count].freq = prod["freq"].ToObject<Double>();
-                        m_eqData[count].gain = prod["gain"].ToObject<Double>();
+                        m_eqData[count].freq = filter["freq"].ToObject<Double>();
+                        m_eqData[count].gain = filter["gain"].ToObject<Double>();
                         m_eqData[count].slope = 0;
                         count++;
                     }
                     else if (type == "hiShelf")
                     {
                         m_eqData[count].type = 2;
-                        m_eqData[count].freq = prod["freq"].ToObject<Double>();
-                        m_eqData[count].gain = prod["gain"].ToObject<Double>();
+                        m_eqData[count].freq = filter["freq"].ToObject<Double>();
+                        m_eqData[count].gain = filter["gain"].ToObject<Double>();
                         m_eqData[count].slope = 0;
                         count++;
                     }
                     else if (type == "lpfButter")
                     {
-                        xoLoType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoLoType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoLoType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoLoType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoLoType_Output.type = 0;
                         xoverLoFlag = true;
                     }
                     else if (type == "hpfButter")
                     {
-                        xoHiType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoHiType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoHiType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoHiType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoHiType_Output.type = 0;
                         xoverHiFlag = true;
                     }
                     else if (type == "lpfBessel")
                     {
-                        xoLoType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoLoType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoLoType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoLoType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoLoType_Output.type = 1;
                         xoverLoFlag = true;
                     }
                     else if (type == "hpfBessel")
                     {
-                        xoHiType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoHiType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoHiType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoHiType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoHiType_Output.type = 1;
                         xoverHiFlag = true;
                     }
                     else if (type == "lpfLr")
                     {
-                        xoLoType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoLoType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoLoType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoLoType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoLoType_Output.type = 2;
                         xoverLoFlag = true;
                     }
                     else if (type == "hpfLr")
                     {
-                        xoHiType_Output.freq = prod["freq"].ToObject<Double>();
-                        xoHiType_Output.slope = prod["order"].ToObject<Byte>() * 6;
+                        xoHiType_Output.freq = filter["freq"].ToObject<Double>();
+                        xoHiType_Output.slope = filter["order"].ToObject<Byte>() * 6;
                         xoHiType_Output.type = 2;
                         xoverHiFlag = true;
                     }
