@@ -53,12 +53,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        var items = MyMessageQueue.SendQueue.send_Queue.ToArray();
-                        MyMessageQueue.SendQueue.send_Queue.Clear();
-                        for (int i = 0; i < items.Length - 1; i++)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(items[i]);
-                        }
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

@@ -42,12 +42,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        var pending = MyMessageQueue.SendQueue.send_Queue.ToArray();
-                        MyMessageQueue.SendQueue.send_Queue.Clear();
-                        for (int i = 0; i < pending.Length - 1; i++)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(pending[i]);
-                        }
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

@@ -41,13 +41,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        int pending = MyMessageQueue.SendQueue.send_Queue.Count;
-                        for (int i = 0; i < pending; i++)
-                        {
-                            var item = MyMessageQueue.SendQueue.send_Queue.Dequeue();
-                            if (i < pending - 1)
-                                MyMessageQueue.SendQueue.send_Queue.Enqueue(item);
-                        }
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
+                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

@@ -83,19 +83,18 @@ namespace AudioSystem.FrameAction.Action
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
 
                     }
-                    else//如果发送的队大于等10则进入if语句，具体操作将队列尾部的指令移除
-                    {//移除后再将发送来的的指令入队。这样就能保证队列尾部都是最新的数据
+                    else//如果发送的队大于等10则进入if语句，具体操作循环将队列的数据翻转，将队列头部的指令移除
+                    {//移除后再翻转，再将发送来的的指令入队。这样就能保证队列头部都是最新的数据
 
 
-                        //取出发送线程队的数据并清空队列
-                        var items = System.Linq.Enumerable.ToArray(MyMessageQueue.SendQueue.send_Queue);
-                        MyMessageQueue.SendQueue.send_Queue.Clear();
+                        //将发送线程队的数据翻转
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
-                        //将除队尾元素外的数据按原顺序重新入队（即移除队尾元素）
-                        for (int i = 0; i < items.Length - 1; i++)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(items[i]);
-                        }
+                        //将发送线程队头元素移除
+                        MyMessageQueue.SendQueue.send_Queue.Dequeue();
+
+                        //将发送线程队的数据翻转（发送队列永远是最新数据）
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程直接将数据入队
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);

@@ -47,10 +47,9 @@ namespace AudioSystem.FrameAction.Action
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     else
                     {
-                        int count = MyMessageQueue.SendQueue.send_Queue.Count;
-                        for (int i = 0; i < count - 1; i++)
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

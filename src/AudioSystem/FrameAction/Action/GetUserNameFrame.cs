@@ -100,14 +100,14 @@ namespace AudioSystem.FrameAction.Action
                     {//移除后再翻转，再将发送来的的指令入队。这样就能保证队列头部都是最新的数据
 
 
-                        //将发送线程队的数据轮转，使队尾最新的指令来到队头，其余指令保持原有顺序
-                        for (int i = MyMessageQueue.SendQueue.send_Queue.Count - 1; i > 0; i--)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
-                        }
+                        //将发送线程队的数据翻转
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
-                        //将发送线程队头元素移除（发送队列永远是最新数据）
+                        //将发送线程队头元素移除
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
+
+                        //将发送线程队的数据翻转（发送队列永远是最新数据）
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程直接将数据入队
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);

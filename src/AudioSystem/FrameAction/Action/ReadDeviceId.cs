@@ -210,9 +210,9 @@ namespace AudioSystem.FrameAction.Action
                             MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                         else
                         {
-                            for (int i = MyMessageQueue.SendQueue.send_Queue.Count - 1; i > 0; i--)
-                                MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
+                            MyMessageQueue.SendQueue.send_Queue.Reverse();
                             MyMessageQueue.SendQueue.send_Queue.Dequeue();
+                            MyMessageQueue.SendQueue.send_Queue.Reverse();
                             MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
                         }
                     }

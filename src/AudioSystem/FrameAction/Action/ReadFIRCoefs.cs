@@ -191,12 +191,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        int count = SendQueue.send_Queue.Count;
-                        for (int i = 0; i < count - 1; i++)
-                        {
-                            SendQueue.send_Queue.Enqueue(SendQueue.send_Queue.Dequeue());
-                        }
+                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Dequeue();
+                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

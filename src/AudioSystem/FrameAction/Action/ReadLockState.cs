@@ -71,10 +71,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        var pending = SendQueue.send_Queue.ToArray();
-                        SendQueue.send_Queue.Clear();
-                        for (int i = 0; i < pending.Length - 1; i++)
-                            SendQueue.send_Queue.Enqueue(pending[i]);
+                        SendQueue.send_Queue.Reverse();
+                        SendQueue.send_Queue.Dequeue();
+                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }

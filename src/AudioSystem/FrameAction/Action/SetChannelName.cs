@@ -85,18 +85,18 @@ namespace AudioSystem.FrameAction.Action
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);
 
                     }
-                    else//如果发送的队大于等10则进入if语句，具体操作循环将队列的数据轮转，使最新的指令到队列头部后将其移除
-                    {//移除后其余指令保持原顺序，再将发送来的的指令入队。这样就能保证队列中都是最新的数据
+                    else//如果发送的队大于等10则进入if语句，具体操作循环将队列的数据翻转，将队列头部的指令移除
+                    {//移除后再翻转，再将发送来的的指令入队。这样就能保证队列头部都是最新的数据
 
 
-                        //将发送线程队的数据轮转，使最新的指令位于队头
-                        for (int i = MyMessageQueue.SendQueue.send_Queue.Count - 1; i > 0; i--)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
-                        }
+                        //将发送线程队的数据翻转
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程队头元素移除
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
+
+                        //将发送线程队的数据翻转（发送队列永远是最新数据）
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程直接将数据入队
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);

@@ -84,17 +84,14 @@ namespace AudioSystem.FrameAction.Action
                     {//移除后再翻转，再将发送来的的指令入队。这样就能保证队列头部都是最新的数据
 
 
-                        //将发送线程队的数据轮转，使队尾元素到达队头
-                        int queueCount = MyMessageQueue.SendQueue.send_Queue.Count;
-                        for (int i = 0; i < queueCount - 1; i++)
-                        {
-                            MyMessageQueue.SendQueue.send_Queue.Enqueue(MyMessageQueue.SendQueue.send_Queue.Dequeue());
-                        }
+                        //将发送线程队的数据翻转
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程队头元素移除
                         MyMessageQueue.SendQueue.send_Queue.Dequeue();
 
-                        //移除后发送线程队的其余数据保持原有顺序（发送队列永远是最新数据）
+                        //将发送线程队的数据翻转（发送队列永远是最新数据）
+                        MyMessageQueue.SendQueue.send_Queue.Reverse();
 
                         //将发送线程直接将数据入队
                         MyMessageQueue.SendQueue.send_Queue.Enqueue(buffer);

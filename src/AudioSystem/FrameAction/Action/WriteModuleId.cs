@@ -53,12 +53,9 @@ namespace AudioSystem.FrameAction.Action
                     }
                     else
                     {
-                        int pending = SendQueue.send_Queue.Count;
-                        for (int i = 0; i < pending - 1; i++)
-                        {
-                            SendQueue.send_Queue.Enqueue(SendQueue.send_Queue.Dequeue());
-                        }
+                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Dequeue();
+                        SendQueue.send_Queue.Reverse();
                         SendQueue.send_Queue.Enqueue(buffer);
                     }
                 }
