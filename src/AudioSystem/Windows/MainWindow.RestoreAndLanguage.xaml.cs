@@ -82,8 +82,6 @@ namespace AudioSystem.Windows
                 SetRestore.waitEvent.Reset();
                 MessageQueue.SendQueue.SendFrame(null, user_state);
                 iswriteSure = SetRestore.waitEvent.WaitOne(87000);//1分半检测一次，如果等不到就结束等待退出线程
-                //终止进度提示
-                if (!iswriteSure) progressWin.scheduleComplete = iswriteSure;
 
 
                 //写入后读取
@@ -231,8 +229,6 @@ namespace AudioSystem.Windows
                 DataReset.waitEvent.Reset();
                 MessageQueue.SendQueue.SendFrame(null, user_state);
                 iswriteSure = DataReset.waitEvent.WaitOne(8000);//等待8秒，如果等不到就结束等待退出线程
-                //终止进度提示
-                if (!iswriteSure) progressWin.scheduleComplete = iswriteSure;
 
 
                 //写入后读取

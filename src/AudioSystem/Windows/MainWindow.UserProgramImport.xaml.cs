@@ -369,7 +369,6 @@ namespace AudioSystem.Windows
                     FrameAction.Action.WriteGroup.waitEvent.Reset();
                     MyCommonFiles.MyCommunication.MyMessageQueue.SendQueue.SendFrame(strUserData, userState);
                     bFlag = FrameAction.Action.WriteGroup.waitEvent.WaitOne(5000);
-                    if (!bFlag) progressBarWin.scheduleComplete = bFlag;
                     if (bFlag)
                     {
                         userState.dataFrame_Type = DataFrame_Type.IMPORT_FIR_COEFS;

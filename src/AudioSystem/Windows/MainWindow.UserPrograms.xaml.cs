@@ -176,7 +176,6 @@ namespace AudioSystem.Windows
                 DeviceProgramRead.waitEvent.Reset();
                 MyMessageQueue.SendQueue.SendFrame(null, user_State);
                 loadResult = DeviceProgramRead.waitEvent.WaitOne(9000);
-                if (!loadResult) progressBarWindow.scheduleComplete = loadResult;
 
                 if (loadResult)
                 {
