@@ -2,8 +2,8 @@
  * Collects per-frame occlusion ray requests from two kinds of sound components into lists, backed
  * by fixed-size native command and hit buffers that are allocated once in Awake and freed in
  * OnDestroy. Each Update calls CompleteJobs. For each batch flagged as scheduled, it waits on that
- * batch's job handle, resets the flag and the queue, and then walks the hit buffer to write
- * distances back onto the requesting sources. Simple requests map one hit to each entry, while
+ * batch's job handle, resets the flag, walks the hit buffer to write distances back onto the
+ * requesting sources, and then clears the queue. Simple requests map one hit to each entry, while
  * complex requests read a slice of the complex hit buffer starting at their stored offset.
  */
 using System.Collections.Generic;
@@ -140,7 +140,6 @@ public partial class AudioOcclusionManager : MonoBehaviour
 
     /// <summary>
     /// For each queued <see cref="Request"/>, perform a raycast and process the results.
-    /// Clears requests when done.
     /// </summary>
     private void ScheduleRaycasts()
     {
@@ -151,12 +150,11 @@ public partial class AudioOcclusionManager : MonoBehaviour
         // is read.
         _raycastJobHandle.Complete();
         _isJobScheduled = false;
-
-        _requests.Clear();
     }
 
     /// <summary>
     /// For each queued <see cref="Request"/>, process the raycast hit and distance.
+    /// Clears requests when done.
     /// </summary>
     private void ProcessRaycastResults()
     {
@@ -169,11 +167,12 @@ public partial class AudioOcclusionManager : MonoBehaviour
             // and one that hits nothing stores 10.
             request.source.raycastedDistance = hit.collider != null ? hit.distance : request.distance;
         }
+
+        _requests.Clear();
     }
 
     /// <summary>
     /// For each queued <see cref="Request"/>, perform a raycast using the <see cref="_complexRequests"/> raycast and raycast offsets.
-    /// Clears requests when done.
     /// </summary>
     private void ScheduleComplexRaycastJob()
     {
@@ -184,13 +183,12 @@ public partial class AudioOcclusionManager : MonoBehaviour
         // Resetting the running total lets the next batch fill the complex buffers from slot 0
         // again.
         _totalComplexRaycastCount = 0;
-
-        _complexRequests.Clear();
     }
 
     /// <summary>
     /// For each queued <see cref="Request"/>, process the raycast hit and distance.
     /// Uses <see cref="_complexRequests"/> raycast and raycast offsets to process results.
+    /// Clears requests when done.
     /// </summary>
     private void ProcessComplexRaycastResults()
     {
@@ -238,6 +236,8 @@ public partial class AudioOcclusionManager : MonoBehaviour
                 }
             }
         }
+
+        _complexRequests.Clear();
     }
 
     /// <summary>
