@@ -777,6 +777,7 @@ public partial class AudioManager : MonoBehaviour
 
         var asc = AudioManager.Instance.AudioPool.PullFromPool();
         AudioSourceController.SetupAudioSourceController(
+            asc,
             ascUid,
             soundReference,
             audioClipOverride,
