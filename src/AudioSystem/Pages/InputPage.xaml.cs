@@ -528,12 +528,14 @@ namespace AudioSystem.Pages
                         "NUTTALL", "KAISER_BESSEL", "TRAPEZOID" , "GAUSS","SINE"};
                         InXoverControl xoverControl = new InXoverControl(20000, 10, 48, 6, fir_taps_list, fir_window_list, 120, 21);
                         XoverContent.Content = xoverControl;
-                        IIRControl iIRControl = xoverControl.IIRContent.Content as IIRControl;
-                        iIRControl.iIRViewModel.ChangeEQDrawBoardAction = ChangeEQDrawBoardEvent;
-                        iIRControl.iIRViewModel.SendValueAction = IIRSendValue;
-                        iIRControl.iIRViewModel.AllEnableAction = IIRAllEnableEvent;
-                        iIRControl.iIRViewModel.AllResetAction = IIRAllResetEvent;
                     }
+                    (XoverContent.Content as InXoverControl).InXoverViewModel.InXoverDataModel.XoverType = 0;
+                    (XoverContent.Content as InXoverControl).ChangeXoverType();
+                    IIRControl iIRControl = (XoverContent.Content as InXoverControl).IIRContent.Content as IIRControl;
+                    iIRControl.iIRViewModel.ChangeEQDrawBoardAction = ChangeEQDrawBoardEvent;
+                    iIRControl.iIRViewModel.SendValueAction = IIRSendValue;
+                    iIRControl.iIRViewModel.AllEnableAction = IIRAllEnableEvent;
+                    iIRControl.iIRViewModel.AllResetAction = IIRAllResetEvent;
                     inputSourceContent.Visibility = Visibility.Hidden;
                     extenderContent.Visibility = Visibility.Hidden;
                     delayedContent.Visibility = Visibility.Hidden;
